@@ -1,0 +1,107 @@
+using System;
+
+using System.Runtime.InteropServices;
+
+namespace AudioSoundEditorApi
+{
+    /// <summary>
+    /// Holds the SVX encoding mode and forwards mode queries to the engine; each query overwrites
+    /// the editor's last error code.
+    /// </summary>
+    [ComVisible(true)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("F8D3F927-3D4C-4DA5-BF6F-F6B10DCD5969")]
+    [ProgId("AudioSoundEditorApiObj.EncodeSVX")]
+    public class EncodeSVX : IEncodeSVX
+    {
+        /// <summary>
+        /// Set only by Init; query methods throw before Init has been called.
+        /// </summary>
+        private AudioSoundEditorApiObj m_editor;
+        internal enumSVXEncodeModes m_nEncodeMode;
+
+        public EncodeSVX()
+        {
+            m_nEncodeMode = enumSVXEncodeModes.SVX_ENCODE_PCM_S16;
+        }
+
+        internal void Init(AudioSoundEditorApiObj sender)
+        {
+            m_editor = sender;
+        }
+        #region IEncodeSVX Members
+        public enumSVXEncodeModes EncodeMode
+        {
+            get
+            {
+                return m_nEncodeMode;
+            }
+            set
+            {
+                m_nEncodeMode = value;
+            }
+        }
+
+        /// <summary>
+        /// Returns number of available encoding modes
+        /// </summary>
+        /// <returns>
+        /// A new <c>short</c> constant which indicates the encoding mode count
+        /// </returns>
+        public short GetEncodeModesCount()
+        {
+            // 11 is the format identifier for SVX; the description query must pass the same
+            // number.
+            short nRetVal = m_editor.DJ.GetEncodeModesCount(11);
+
+            // Zero or negative results become the last error and are returned unchanged, so only a
+            // value above zero is a valid count.
+            if (nRetVal > 0)
+            {
+                // Success
+                m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
+                return nRetVal;
+            }
+            else
+            {
+                // Error occurred
+                m_editor.m_errorLast = (enumErrorCodes)nRetVal;
+                return (short)m_editor.m_errorLast;
+            }
+        }
+
+        /// <summary>
+        /// Returns description of a specific encoding mode
+        /// </summary>
+        /// <param name="nEncodeModeIndex">
+        /// A <c>short</c> constant which indicates the encoding mode index
+        /// </param>
+        ///
+        /// <returns>
+        /// A new <c>string</c> constant which indicates the encoding mode description
+        /// </returns>
+        public string GetEncodeModeDesc(short nEncodeModeIndex)
+        {
+            char[] strModeDesc = new char[1024];
+            // The length argument 1024 must equal the buffer size.
+            long nResult = m_editor.DJ.GetEncodeModeDescDotNet(11, nEncodeModeIndex, strModeDesc, 1024);
+
+            if (nResult == 0)
+            {
+                // Success
+                m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
+                // Trim removes whitespace from the fixed 1024-char buffer but leaves '\0' padding
+                // in place.
+                string desc = new string(strModeDesc); desc = desc.Trim();
+                return desc;
+            }
+            else
+            {
+                // Error occurred
+                m_editor.m_errorLast = (enumErrorCodes)nResult;
+                return "";
+            }
+        }
+        #endregion
+    }
+}

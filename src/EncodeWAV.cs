@@ -1,0 +1,106 @@
+using System;
+
+using System.Runtime.InteropServices;
+
+namespace AudioSoundEditorApi
+{
+    /// <summary>
+    /// Holds the WAV encoding mode and forwards mode queries to the engine; each query overwrites
+    /// the editor's last error code.
+    /// </summary>
+    [ComVisible(true)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("723BF89E-0A62-4B9F-A9CF-FB456384EBA7")]
+    [ProgId("AudioSoundEditorApiObj.EncodeWAV")]
+    public class EncodeWAV : IEncodeWAV
+    {
+        /// <summary>
+        /// Set only by Init; query methods throw before Init has been called.
+        /// </summary>
+        private AudioSoundEditorApiObj m_editor;
+        internal enumWavEncodeModes m_nEncodeMode;
+
+        public EncodeWAV()
+        {
+            m_nEncodeMode = enumWavEncodeModes.WAV_ENCODE_PCM_S16;
+        }
+
+        internal void Init(AudioSoundEditorApiObj sender)
+        {
+            m_editor = sender;
+        }
+        #region IEncodeWAV Members
+
+        public enumWavEncodeModes EncodeMode
+        {
+            get 
+            { 
+                return m_nEncodeMode; 
+            }  
+            set 
+            { 
+                m_nEncodeMode = value; 
+            }
+        }
+        /// <summary>
+        /// Returns number of available encoding modes
+        /// </summary>
+        /// <returns>
+        /// A new <c>short</c> constant which indicates the encoding mode count
+        /// </returns>
+        public short GetEncodeModesCount()
+        {
+            // 1 is the format identifier for WAV; the description query must pass the same number.
+            short nRetVal = m_editor.DJ.GetEncodeModesCount(1);
+
+            // Zero or negative results become the last error and are returned unchanged, so only a
+            // value above zero is a valid count.
+            if (nRetVal > 0)
+            {
+                // Success
+                m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
+                return nRetVal;
+            }
+            else
+            {
+                // Error occurred
+                m_editor.m_errorLast = (enumErrorCodes) nRetVal;
+                return (short) m_editor.m_errorLast;
+            }
+        }
+
+        /// <summary>
+        /// Returns description of a specific encoding mode
+        /// </summary>
+        /// <param name="nEncodeModeIndex">
+        /// A <c>short</c> constant which indicates the encoding mode index
+        /// </param>
+        ///
+        /// <returns>
+        /// A new <c>string</c> constant which indicates the encoding mode description
+        /// </returns>
+        public string GetEncodeModeDesc(short nEncodeModeIndex)
+        {
+            char[] strModeDesc = new char[1024];
+            // The length argument 1024 must equal the buffer size.
+            long nResult = m_editor.DJ.GetEncodeModeDescDotNet(1, nEncodeModeIndex, strModeDesc, 1024);
+
+            if (nResult == 0)
+            {
+                // Success
+                m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
+                // Trim removes whitespace from the fixed 1024-char buffer but leaves '\0' padding
+                // in place.
+                string desc = new string(strModeDesc); desc = desc.Trim();
+                return desc;
+            }
+            else
+            {
+                // Error occurred
+                m_editor.m_errorLast = (enumErrorCodes)nResult;
+                return "";
+            }
+        }
+        #endregion
+    }
+}
