@@ -751,14 +751,13 @@ namespace AudioSoundEditorApi
 			return result;
 		}
 		/// <summary>
-		/// The engine result is truncated to an integer before the sign test. A negative value is
-		/// stored as the error and returned as a float.
+		/// A negative engine result is stored as the error and returned as a float.
 		/// </summary>
 		public float EqualizerBandGetFrequency(int nIndex)
 		{
 			float result;
 			float num;
-			if ((num = (int)this.m_editor.DJ.EditorEqualizerBandGetFrequency(this.m_editor.m_nEditorIndex, nIndex)) >= 0f)
+			if ((num = this.m_editor.DJ.EditorEqualizerBandGetFrequency(this.m_editor.m_nEditorIndex, nIndex)) >= 0f)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
 				result = num;
@@ -838,7 +837,8 @@ namespace AudioSoundEditorApi
 		/// </summary>
 		public enumErrorCodes CustomDspFree(int nIdDsp)
 		{
-			return (enumErrorCodes)this.m_editor.DJ.CustomDSPFree(nIdDsp);
+			this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.CustomDSPFree(nIdDsp);
+			return this.m_editor.m_errorLast;
 		}
 		public enumErrorCodes CustomDspExternalSetFunction(int nIdDsp, enumDspExternalFunctions nFunctionType, string strFunctionName)
 		{

@@ -1,0 +1,8 @@
+namespace AudioSoundEditorApi
+{
+    public struct EffectsGargle
+    {
+        public float RateHz;
+        public float WaveShape;
+    }
+}

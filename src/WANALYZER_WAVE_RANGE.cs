@@ -1,0 +1,11 @@
+using System.Drawing;
+
+namespace AudioSoundEditorApi
+{
+    public struct WANALYZER_WAVE_RANGE
+    {
+        public Color colorBack;
+        public Color colorWaveLinePeak;
+        public Color colorWaveLineCenter;
+    }
+}

@@ -1,0 +1,7 @@
+namespace AudioSoundEditorApi
+{
+    public enum enumAIFFEncodeModes
+    {
+        AIFF_ENCODE_PCM_S16
+    }
+}

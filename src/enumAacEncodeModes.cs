@@ -1,0 +1,7 @@
+namespace AudioSoundEditorApi
+{
+    public enum enumAacEncodeModes
+    {
+        AAC_ENCODE_VBR_QUALITY
+    }
+}

@@ -1,0 +1,7 @@
+namespace AudioSoundEditorApi
+{
+    public enum enumAacPlusEncodeModes
+    {
+        AACPLUS_ENCODE_MPEG4_HE
+    }
+}

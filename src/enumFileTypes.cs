@@ -1,0 +1,9 @@
+namespace AudioSoundEditorApi
+{
+    /// <summary>
+    /// The code names no member; it only casts the engine's number to it.
+    /// </summary>
+    public enum enumFileTypes
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace AudioSoundEditorApi
+{
+    public enum enumGraphicBarOrientations
+    {
+        AM_BAR_HORIZONTAL
+    }
+}

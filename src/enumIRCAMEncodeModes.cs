@@ -1,0 +1,7 @@
+namespace AudioSoundEditorApi
+{
+    public enum enumIRCAMEncodeModes
+    {
+        IRCAM_ENCODE_PCM_S16
+    }
+}

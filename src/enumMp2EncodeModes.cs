@@ -1,0 +1,7 @@
+namespace AudioSoundEditorApi
+{
+    public enum enumMp2EncodeModes
+    {
+        MP2_ENCODE_CBR
+    }
+}

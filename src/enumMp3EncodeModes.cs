@@ -1,0 +1,7 @@
+namespace AudioSoundEditorApi
+{
+    public enum enumMp3EncodeModes
+    {
+        MP3_ENCODE_PRESETS
+    }
+}

@@ -1,0 +1,7 @@
+namespace AudioSoundEditorApi
+{
+    public enum enumMp3EncodePresets
+    {
+        MP3_PRESET_STANDARD
+    }
+}

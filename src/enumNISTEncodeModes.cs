@@ -1,0 +1,7 @@
+namespace AudioSoundEditorApi
+{
+    public enum enumNISTEncodeModes
+    {
+        NIST_ENCODE_PCM_S16
+    }
+}

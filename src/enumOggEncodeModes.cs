@@ -1,0 +1,7 @@
+namespace AudioSoundEditorApi
+{
+    public enum enumOggEncodeModes
+    {
+        OGG_ENCODE_BITRATE
+    }
+}

@@ -1,0 +1,7 @@
+namespace AudioSoundEditorApi
+{
+    public enum enumPAFEncodeModes
+    {
+        PAF_ENCODE_PCM_S16
+    }
+}

@@ -1,0 +1,7 @@
+namespace AudioSoundEditorApi
+{
+    public enum enumPVFEncodeModes
+    {
+        PVF_ENCODE_PCM_S16
+    }
+}

@@ -1,0 +1,7 @@
+namespace AudioSoundEditorApi
+{
+    public enum enumSVXEncodeModes
+    {
+        SVX_ENCODE_PCM_S16
+    }
+}

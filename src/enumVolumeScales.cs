@@ -1,0 +1,10 @@
+namespace AudioSoundEditorApi
+{
+    /// <summary>
+    /// VolumeAutomationSetScales accepts values 0 to 1.
+    /// </summary>
+    public enum enumVolumeScales
+    {
+        SCALE_LINEAR
+    }
+}

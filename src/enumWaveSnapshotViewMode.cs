@@ -1,0 +1,6 @@
+namespace AudioSoundEditorApi
+{
+    public enum enumWaveSnapshotViewMode
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace AudioSoundEditorApi
+{
+    public enum enumWindowType
+    {
+        WT_SPECTRUM_ENH
+    }
+}
