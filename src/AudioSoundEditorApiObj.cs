@@ -428,8 +428,8 @@ namespace AudioSoundEditorApi
             // g_this must be assigned before the last-error callback is registered, because
             // SetLastErrorCallback dereferences it.
             g_this = this;
-            // A fresh delegate is passed here rather than the addrCallbackSetLastError field.
-            DJ.CallbackSetLastErrorSet((short)(m_nEditorIndex + 2000), new CallbackSetLastError(SetLastErrorCallback));
+            // The addrCallbackSetLastError field keeps the delegate alive while the engine holds it.
+            DJ.CallbackSetLastErrorSet((short)(m_nEditorIndex + 2000), addrCallbackSetLastError);
             DJ.CallbackManagerCreate(m_hCtrlHandle);
 
             m_bInitialized = true;
@@ -437,7 +437,7 @@ namespace AudioSoundEditorApi
             return enumErrorCodes.ERR_NOERROR;
         }
         /// <summary>
-        /// Same sequence as InitEditor, but starts without outputs. In this variant ZIP,
+        /// Same sequence as InitEditor, but starts without outputs. In this variant the
         /// Downloader, the last-error callback and the callback manager are not set up.
         /// </summary>
         public enumErrorCodes InitEditorNoPlayback()
@@ -473,6 +473,7 @@ namespace AudioSoundEditorApi
             SoundComposer.Init(this);
             GraphicBarsManager.Init(this);
             DisplaySpectrumEnh.Init(this);
+            ZIP.Init(this);
             DisplayTracksBoard.Init(this);
 
             // Add Player
@@ -1470,7 +1471,7 @@ namespace AudioSoundEditorApi
         {
             Int16 nRes = DJ.EditorUndoIsAvailable(m_nEditorIndex);
 
-            if(nRes == 0) // No undo!
+            if(nRes <= 0) // No undo, or an error
                 return false;
 
             // Undo available!
@@ -2192,11 +2193,11 @@ namespace AudioSoundEditorApi
             return m_errorLast;
         }
         /// <summary>
-        /// The unsigned result is cast directly to enumFileTypes.
+        /// A negative result is an error code; any other is cast directly to enumFileTypes.
         /// </summary>
         public enumFileTypes GetFileType()
         {
-            UInt32 nInfo = DJ.GetFileType((Int16)(m_nEditorIndex + 2000));
+            Int32 nInfo = (Int32)DJ.GetFileType((Int16)(m_nEditorIndex + 2000));
 
             if(nInfo < 0)
             {
@@ -4136,6 +4137,8 @@ namespace AudioSoundEditorApi
         /// </summary>
         public enumErrorCodes LoadSoundChannel(String strPathname, Int16 nChannel)
         {
+            strPathname = CheckUnicodePathname(strPathname, false);
+
             m_errorLast = (enumErrorCodes)DJ.EditorLoadFileChannelFromDisk(m_nEditorIndex, strPathname, nChannel);
 
             return m_errorLast;

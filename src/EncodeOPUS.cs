@@ -25,11 +25,11 @@ namespace AudioSoundEditorApi
         internal string m_strCustomString;
 
         /// <summary>
-        /// No defaults are set here, so the enums start at their zero value, the bitrate at 0 and
-        /// CustomString at null rather than "".
+        /// The enums start at their zero value, the bitrate at 0 and CustomString at "".
         /// </summary>
         public EncodeOPUS()
         {
+            m_strCustomString = "";
         }
 
         internal void Init(AudioSoundEditorApiObj sender)

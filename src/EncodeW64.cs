@@ -25,6 +25,7 @@ namespace AudioSoundEditorApi
         /// </summary>
         public EncodeW64()
         {
+            m_nEncodeMode = enumW64EncodeModes.W64_ENCODE_PCM_S16;
         }
 
         internal void Init(AudioSoundEditorApiObj sender)

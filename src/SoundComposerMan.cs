@@ -75,9 +75,7 @@ namespace AudioSoundEditorApi
         }
         public enumErrorCodes ItemSlidingWaveToneAdd(string strFriendlyName, int nChannel, enumSoundGenSlidingWaveTypes nWaveType, float fFrequencyStart, float fFrequencyEnd, float fAmplitudeStart, float fAmplitudeEnd, bool bLogInterpolation, int nDurationMs, int nFadeInMs, int nFadeOutMs, int nOffsetMs, ref int nUniqueId)
         {
-            // The engine takes the offset before the fade lengths, unlike this method's own
-            // parameter order; keep this mapping if either order changes.
-            m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.SoundComposerEditorAddSlidingTone(m_editor.m_nEditorIndex, strFriendlyName, (short)nChannel, (short)nWaveType, fFrequencyStart, fFrequencyEnd, fAmplitudeStart, fAmplitudeEnd, bLogInterpolation, nDurationMs, nOffsetMs, nFadeInMs, nFadeOutMs, ref nUniqueId);
+            m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.SoundComposerEditorAddSlidingTone(m_editor.m_nEditorIndex, strFriendlyName, (short)nChannel, (short)nWaveType, fFrequencyStart, fFrequencyEnd, fAmplitudeStart, fAmplitudeEnd, bLogInterpolation, nDurationMs, nFadeInMs, nFadeOutMs, nOffsetMs, ref nUniqueId);
             return m_editor.m_errorLast;
         }
         public enumErrorCodes ItemSoundFileAdd(string strFriendlyName, int nChannel, string strPathname, bool bDownMixToMono, float fAmplitude, int nOffsetMs, ref int nUniqueId)
@@ -316,10 +314,11 @@ namespace AudioSoundEditorApi
                 m_editor.m_errorLast = code;
                 return "";
             }
-            // The buffer size equals the reported length, and the same length goes to the engine
-            // as the buffer capacity.
+            // One extra slot on top of the reported length, to leave room for a terminator; the
+            // same length goes to the engine as the buffer capacity.
+            nDtmfLength++;
             char[] pDtmfString = new char[nDtmfLength];
-            m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.SoundGeneratorStreamElementDtmfStringGet((short)(m_editor.m_nEditorIndex + 2000), nUniqueId, pDtmfString, nDtmfLength, ref nToneDurationMs, ref nSilenceDurationMs, ref nFadeInMs, ref nFadeOutMs);
+            code = (enumErrorCodes)m_editor.DJ.SoundGeneratorStreamElementDtmfStringGet((short)(m_editor.m_nEditorIndex + 2000), nUniqueId, pDtmfString, nDtmfLength, ref nToneDurationMs, ref nSilenceDurationMs, ref nFadeInMs, ref nFadeOutMs);
             if (code == enumErrorCodes.ERR_NOERROR)
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -357,10 +356,12 @@ namespace AudioSoundEditorApi
             }
             // The engine reports the file flag as an int; any non-zero value maps to true.
             int isFile = 0;
+            // One extra slot on top of the reported length, to leave room for a terminator.
+            nSpeechLength++;
             char[] pSpeechString = new char[nSpeechLength];
             // nSpeechLength is passed by ref, so the engine can update it. The whole buffer is
             // still converted to the string afterwards.
-            m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.SoundGeneratorStreamElementSpeechTextGet((short)(m_editor.m_nEditorIndex + 2000), nUniqueId, ref isFile, pSpeechString, ref nSpeechLength);
+            code = (enumErrorCodes)m_editor.DJ.SoundGeneratorStreamElementSpeechTextGet((short)(m_editor.m_nEditorIndex + 2000), nUniqueId, ref isFile, pSpeechString, ref nSpeechLength);
             if (isFile == 0)
                 bIsFile = false;
             else

@@ -2441,11 +2441,14 @@ namespace AudioSoundEditorApi
             string  strResult;
 
             nSize = 0;
-            // The result of the size query is overwritten by the next assignment and is never
-            // stored as the last error.
+            // A failed size query is stored as the last error and gives "".
             nRetValue = m_editor.DJ.LYRICS3GetLyricsSize(ref nSize);
-            // When nSize is zero or less, no data call is made and "" is returned. The last error
-            // is left as the previous call set it.
+            if (nRetValue != 0)
+            {
+                m_editor.m_errorLast = (enumErrorCodes)nRetValue;
+                return "";
+            }
+            // When nSize is zero or less, no data call is made and "" is returned with no error.
             if (nSize > 0)
             {
                 // The buffer is sized to exactly nSize. The data call must not report more than
@@ -2466,6 +2469,7 @@ namespace AudioSoundEditorApi
                 }
             }
 
+            m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
             return "";
         }
         

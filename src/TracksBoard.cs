@@ -954,7 +954,7 @@ namespace AudioSoundEditorApi
             nBufferLength++;
             char[] pszTextBlockBlock = new char[nBufferLength];
 
-            m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.TrackBoardItemSpeechTextGet((short)(m_editor.m_nEditorIndex + 2000), nUniqueId, ref bIsFile, pszTextBlockBlock, ref nBufferLength);
+            nResult = (enumErrorCodes)m_editor.DJ.TrackBoardItemSpeechTextGet((short)(m_editor.m_nEditorIndex + 2000), nUniqueId, ref bIsFile, pszTextBlockBlock, ref nBufferLength);
             if (nResult == enumErrorCodes.ERR_NOERROR) {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 string strFriendlyName = new string(pszTextBlockBlock);

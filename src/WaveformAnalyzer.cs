@@ -1678,8 +1678,7 @@ namespace AudioSoundEditorApi
         //---------------------------------------------------------------------
         public enumErrorCodes GraphicItemsSave(string strPathname)
         {
-            // This path is normalised with false, even though it is written to.
-            strPathname = m_editor.CheckUnicodePathname(strPathname, false);
+            strPathname = m_editor.CheckUnicodePathname(strPathname, true);
             m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.WaveformAnalyzerGraphicItemsSave((short)(m_editor.m_nEditorIndex + 2000), strPathname);
             return m_editor.m_errorLast;
         }
@@ -2122,7 +2121,7 @@ namespace AudioSoundEditorApi
         //---------------------------------------------------------------------
         public enumErrorCodes SettingsSave(string strPathname)
         {
-            strPathname = m_editor.CheckUnicodePathname(strPathname, false);
+            strPathname = m_editor.CheckUnicodePathname(strPathname, true);
             m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.WaveformAnalyzerSaveSettings((short)(m_editor.m_nEditorIndex + 2000), strPathname);
             return m_editor.m_errorLast;
         }
@@ -2219,8 +2218,7 @@ namespace AudioSoundEditorApi
                                                        enumWaveformChannels nChannel, string strPathname, 
                                                        enumGraphicFormats nFormat, int nFormatParameter)
         {
-            // This path is passed to the engine without CheckUnicodePathname, unlike
-            // BitmapViewSaveToFile.
+            strPathname = m_editor.CheckUnicodePathname(strPathname, true);
             m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.CreateWaveSnapshotViewOnSizedBitmap((short)(m_editor.m_nEditorIndex + 2000), (short)nMode, nStartPos, nEndPos, nBitmapWidth, nBitmapHeight, (short)nChannel, strPathname, (short)nFormat, nFormatParameter);
             return m_editor.m_errorLast;
         }
@@ -2325,7 +2323,7 @@ namespace AudioSoundEditorApi
         //---------------------------------------------------------------------
         public enumErrorCodes SnapshotWindowSaveToFile(string strPathname, enumGraphicFormats nFormat, int nFormatParameter)
         {
-            // This path also goes to the engine without CheckUnicodePathname.
+            strPathname = m_editor.CheckUnicodePathname(strPathname, true);
             m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.WaveformAnalyzerSnapshotWindowSaveToFile((short)(m_editor.m_nEditorIndex + 2000), strPathname, (short)nFormat, nFormatParameter);
             return m_editor.m_errorLast;
         }

@@ -360,9 +360,7 @@ namespace AudioSoundEditorApi
         /// <returns>error code</returns>
         public enumErrorCodes SetCursor(System.IntPtr hWndWaveformScroller, System.IntPtr hCursor)
         {
-            // The cursor handle is forwarded through WaveformScrollerSetDisplayDuration, the same
-            // engine entry that SetViewLength uses, with the handle cast to int.
-            m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.WaveformScrollerSetDisplayDuration(hWndWaveformScroller, (int)hCursor);
+            m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.WaveformScrollerSetCursor(hWndWaveformScroller, hCursor);
 	
             return m_editor.m_errorLast;
         }
