@@ -13,4 +13,6 @@ if [ ${#need[@]} -gt 0 ]; then
 	DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
 fi
 
+bash stubs/build.sh
 dotnet build src/AudioSoundEditorApi.csproj -c Release -nologo -v q
+dotnet build examples/Example.csproj -c Release -nologo -v q
