@@ -995,7 +995,7 @@ namespace AdjRenvatecEngWrapper {
         static extern short djGetLoadedSoundInfoString(short nEditor, short nInfo, [In, Out] char[] pszString, int nValue);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern uint djGetMsFromSamples(short nEditor, long nTimeInSamples);
+        static extern long djGetMsFromSamples(short nEditor, long nTimeInSamples);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern uint djGetOutputDescDotNet(short nOutputIndex, [In, Out] char[] szInfo, uint nValue);
@@ -1010,7 +1010,7 @@ namespace AdjRenvatecEngWrapper {
         static extern float djGetPlayerVolume(short nEditor, short nScaleType);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern uint djGetSamplesFromMs(short nEditor, long nTimeInMs);
+        static extern long djGetSamplesFromMs(short nEditor, long nTimeInMs);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern uint djGetSoundDuration(short nEditor);

@@ -1326,7 +1326,7 @@ namespace AdjRenvatecEngWrapper {
             return djGetLoadedSoundInfoString(nEditor, nInfo, pszString, nValue);
         }
 
-        public uint GetMsFromSamples(short nEditor, long nTimeInSamples) {
+        public long GetMsFromSamples(short nEditor, long nTimeInSamples) {
             return djGetMsFromSamples(nEditor, nTimeInSamples);
         }
 
@@ -1346,7 +1346,7 @@ namespace AdjRenvatecEngWrapper {
             return djGetPlayerVolume(nEditor, nScaleType);
         }
 
-        public uint GetSamplesFromMs(short nEditor, long nTimeInMs) {
+        public long GetSamplesFromMs(short nEditor, long nTimeInMs) {
             return djGetSamplesFromMs(nEditor, nTimeInMs);
         }
 

@@ -336,12 +336,12 @@ namespace AdjRenvatecEngWrapper {
         short GetInitInfo(int nValue, string asoednetapi);
         short GetLastError();
         short GetLoadedSoundInfoString(short nEditor, short nInfo, char[] pszString, int nValue);
-        uint GetMsFromSamples(short nEditor, long nTimeInSamples);
+        long GetMsFromSamples(short nEditor, long nTimeInSamples);
         uint GetOutputDescDotNet(short nOutputIndex, char[] szInfo, uint nValue);
         short GetOutputDevice(short nEditor);
         int GetOutputsCount();
         float GetPlayerVolume(short nEditor, short nScaleType);
-        uint GetSamplesFromMs(short nEditor, long nTimeInMs);
+        long GetSamplesFromMs(short nEditor, long nTimeInMs);
         uint GetSoundDuration(short nEditor);
         int GetSoundFileDuration(string strPathname);
         short GetSoundFileInfoString(string strPathname, short nInfo, char[] pszString, int nValue);

@@ -13,7 +13,8 @@
 #include <string.h>
 
 #define STAND_IN_VERSION "0, 0, 0, 0"
-#define ERR_FEATURE_REFUSED -1
+/* An error code that the library names no member for: the unlock is refused. */
+#define ERR_FEATURE_REFUSED -100
 
 static short g_nEditors = 0;
 static short g_nPlayers = 0;
@@ -344,12 +345,12 @@ long long djGetFormattedTimeFromSamples(short nEditor, long long nTimeInSamples,
 short djGetInitInfo(int nValue, const char *asoednetapi) { return 0; }
 short djGetLastError(void) { return 0; }
 short djGetLoadedSoundInfoString(short nEditor, short nInfo, char *pszString, int nValue) { return 0; }
-unsigned int djGetMsFromSamples(short nEditor, long long nTimeInSamples) { return 0; }
+long long djGetMsFromSamples(short nEditor, long long nTimeInSamples) { return 0; }
 unsigned int djGetOutputDescDotNet(short nOutputIndex, char *szInfo, unsigned int nValue) { return 0; }
 short djGetOutputDevice(short nEditor) { return 0; }
 int djGetOutputsCount(void) { return 0; }
 float djGetPlayerVolume(short nEditor, short nScaleType) { return 0; }
-unsigned int djGetSamplesFromMs(short nEditor, long long nTimeInMs) { return 0; }
+long long djGetSamplesFromMs(short nEditor, long long nTimeInMs) { return 0; }
 unsigned int djGetSoundDuration(short nEditor) { return 0; }
 int djGetSoundFileDuration(const char *strPathname) { return 0; }
 short djGetSoundFileInfoString(const char *strPathname, short nInfo, char *pszString, int nValue) { return 0; }
