@@ -1465,7 +1465,7 @@ namespace AudioSoundEditorApi
             DJ.EditorUndoEnable(bEnable);
         }
         /// <summary>
-        /// Any non-zero result, including a negative one, counts as available.
+        /// Only a positive result counts as available; zero and a negative error do not.
         /// </summary>
         public bool UndoIsAvailable()
         {
@@ -4132,8 +4132,7 @@ namespace AudioSoundEditorApi
         }
 
         /// <summary>
-        /// This path is not passed through the short-path conversion, unlike the other disk
-        /// loaders.
+        /// The path is passed through the short-path conversion, as in the other disk loaders.
         /// </summary>
         public enumErrorCodes LoadSoundChannel(String strPathname, Int16 nChannel)
         {

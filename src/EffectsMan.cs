@@ -833,7 +833,7 @@ namespace AudioSoundEditorApi
 			return num;
 		}
 		/// <summary>
-		/// The engine result is returned without being stored in m_errorLast.
+		/// The engine result is stored in m_errorLast and returned, as VstFree does.
 		/// </summary>
 		public enumErrorCodes CustomDspFree(int nIdDsp)
 		{

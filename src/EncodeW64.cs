@@ -21,7 +21,7 @@ namespace AudioSoundEditorApi
         internal enumW64EncodeModes m_nEncodeMode;
 
         /// <summary>
-        /// No default is set, so the encode mode starts at the enum's zero value.
+        /// The encode mode starts at 16-bit PCM, as in the other PCM containers.
         /// </summary>
         public EncodeW64()
         {

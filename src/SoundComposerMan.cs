@@ -306,7 +306,7 @@ namespace AudioSoundEditorApi
             int nDtmfLength = 0;
             enumErrorCodes code;
 
-            // The length is queried first so the buffer can be sized exactly. A zero length
+            // The length is queried first so the buffer can be sized from it. A zero length
             // returns "" with the query's code recorded.
             code = (enumErrorCodes)m_editor.DJ.SoundGeneratorStreamElementDtmfStringGetLength((short)(m_editor.m_nEditorIndex + 2000), nUniqueId, ref nDtmfLength);
             if (code != enumErrorCodes.ERR_NOERROR || nDtmfLength == 0)

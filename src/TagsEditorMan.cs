@@ -2431,7 +2431,8 @@ namespace AudioSoundEditorApi
 
         /// <summary>
         /// Here the size comes from a separate size getter, not from a data call with no buffer.
-        /// Only nSize decides whether the data call is made.
+        /// A failed size query is kept as the last error; then nSize decides whether the data call
+        /// is made.
         /// </summary>
         public string LYRICS3_LyricsGet()
         {
