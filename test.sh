@@ -16,3 +16,14 @@ fi
 bash stubs/build.sh
 dotnet build src/AudioSoundEditorApi.csproj -c Release -nologo -v q
 dotnet build examples/Example.csproj -c Release -nologo -v q
+
+# The stand-ins go on LD_LIBRARY_PATH; Windows Forms needs an X display, which Xvfb gives.
+export LD_LIBRARY_PATH="$PWD/stubs/out${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}"
+export DISPLAY=:99
+Xvfb :99 -screen 0 1024x768x24 >/dev/null 2>&1 &
+xvfb=$!
+trap 'kill $xvfb 2>/dev/null' EXIT
+out=$(mktemp)
+dotnet test tests/AudioSoundEditorApi.Tests.csproj -c Release -nologo | tee "$out"
+sed -n 's/.*Failed: *\([0-9]*\), Passed: *\([0-9]*\), Skipped: *\([0-9]*\).*/\2 passed, \1 failed, \3 skipped/p' "$out"
+rm -f "$out"
