@@ -10,22 +10,11 @@ namespace AudioSoundEditorApi.Tests
     /// PLAN.md's display jobs (10-14) and silence/track detection (18) through the real editor
     /// on the engine stand-in, then the display rules the stand-in reaches without a mock.
     /// </summary>
-    public class DisplayJobTests : IDisposable
+    public class DisplayJobTests : TempFolderTests
     {
         private const enumErrorCodes OK = enumErrorCodes.ERR_NOERROR;
         private const enumErrorCodes STALE = enumErrorCodes.ERR_VALUE_OUT_OF_RANGE;
         private static readonly Color Black = Color.FromArgb(255, 0, 0, 0);
-        private readonly string m_dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-
-        public DisplayJobTests()
-        {
-            Directory.CreateDirectory(m_dir);
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(m_dir, true);
-        }
 
         [Fact]
         public void Job10_WaveformAnalyzer()

@@ -9,20 +9,9 @@ namespace AudioSoundEditorApi.Tests
     /// PLAN.md's jobs 1-6 through the real editor on the engine stand-in, then the rules those
     /// jobs rest on that the stand-in reaches. Every test works in a temp folder of its own.
     /// </summary>
-    public class EditorJobTests : IDisposable
+    public class EditorJobTests : TempFolderTests
     {
         private const enumErrorCodes OK = enumErrorCodes.ERR_NOERROR;
-        private readonly string m_dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-
-        public EditorJobTests()
-        {
-            Directory.CreateDirectory(m_dir);
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(m_dir, true);
-        }
 
         private string NewFile(string name)
         {

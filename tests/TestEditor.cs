@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using AdjRenvatecEngWrapper;
 using Moq;
 using Xunit;
@@ -27,6 +29,24 @@ namespace AudioSoundEditorApi.Tests
             engine = new Mock<djWrapper>();
             editor.DJ = engine.Object;
             return editor;
+        }
+    }
+
+    /// <summary>
+    /// Tests that work in a temp folder of their own, made before each test and removed after it.
+    /// </summary>
+    public abstract class TempFolderTests : IDisposable
+    {
+        protected readonly string m_dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+        protected TempFolderTests()
+        {
+            Directory.CreateDirectory(m_dir);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(m_dir, true);
         }
     }
 }
