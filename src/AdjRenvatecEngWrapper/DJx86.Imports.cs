@@ -624,7 +624,7 @@ namespace AdjRenvatecEngWrapper {
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djEditorLoadFileChannelFromMemory(short nEditor, IntPtr pBuffer, int nBufferLength, short nChannel);
 
-        [DllImport("AdjRenvatecEng.dll")]
+        [DllImport("AdjRenvatecEng.dll", CharSet = CharSet.Unicode)]
         static extern short djEditorLoadFileChannelFromZipW(short nEditor, string strZipPathname, string szPassword, string szEntryName, short nChannel, bool bFailOnLowMemory);
 
         [DllImport("AdjRenvatecEng.dll")]
@@ -651,7 +651,7 @@ namespace AdjRenvatecEngWrapper {
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djEditorLoadFileFromMemory(short nEditor, IntPtr pBuffer, int nBufferLength);
 
-        [DllImport("AdjRenvatecEng.dll")]
+        [DllImport("AdjRenvatecEng.dll", CharSet = CharSet.Unicode)]
         static extern short djEditorLoadFileFromZipW(short nEditor, string strZipPathname, string szPassword, string szEntryName, bool bFailOnLowMemory);
 
         [DllImport("AdjRenvatecEng.dll")]
@@ -711,10 +711,10 @@ namespace AdjRenvatecEngWrapper {
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djEditorRequestKeepRange(short nEditor, int nStartPosition, int nEndPosition);
 
-        [DllImport("AdjRenvatecEng.dll")]
+        [DllImport("AdjRenvatecEng.dll", CharSet = CharSet.Unicode)]
         static extern short djEditorRequestSplitChannelsToFileW(short nEditor, short nFirstChannel, bool bStereoOut, int nStartPosition, int nEndPosition, string strOutputPath);
 
-        [DllImport("AdjRenvatecEng.dll")]
+        [DllImport("AdjRenvatecEng.dll", CharSet = CharSet.Unicode)]
         static extern short djEditorRequestSplitToFileW(short nEditor, int nStartPosition, int nEndPosition, string strOutputPathLeft, string strOutputPathRight);
 
         [DllImport("AdjRenvatecEng.dll")]
@@ -832,7 +832,7 @@ namespace AdjRenvatecEngWrapper {
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djExternalSoundLoadingStop(short nEditor, bool bSuccess);
 
-        [DllImport("AdjRenvatecEng.dll")]
+        [DllImport("AdjRenvatecEng.dll", CharSet = CharSet.Unicode)]
         static extern short djExtractAudioFromVideoFileParamW(short nEditor, int nFrequency, int nChannels, int nValue, string strOutputPath, string strInputPath);
 
         [DllImport("AdjRenvatecEng.dll")]
@@ -1043,7 +1043,7 @@ namespace AdjRenvatecEngWrapper {
         static extern int djGetSoundWaveformPeaksNumForRange(short nEditor, int nStartPos, int nEndPos);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern string djGetVersion();
+        static extern IntPtr djGetVersion();
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern int djGraphicBarCreateDotNet(IntPtr hWndParent, int nValue, int nLeft, int nTop, int nWidth, int nHeight, int nParentBackColor);
@@ -1620,10 +1620,10 @@ namespace AdjRenvatecEngWrapper {
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djSoundComposerEditorAddDtmfString(short nEditor, string strFriendlyName, short nChannel, string strDtmf, int nToneDurationMs, int nSilenceDurationMs, int nFadeInMs, int nFadeOutMs, float fAmplitude, int nOffsetMs, ref int nUniqueId);
 
-        [DllImport("AdjRenvatecEng.dll")]
+        [DllImport("AdjRenvatecEng.dll", CharSet = CharSet.Unicode)]
         static extern short djSoundComposerEditorAddFileRawW(short nEditor, string strFriendlyName, short nChannel, string strPathname, short nEncodeMode, bool bIsBigEndian, int nFrequency, int nChannels, bool bDownMixToMono, float fAmplitude, int nOffsetMs, ref int nUniqueId);
 
-        [DllImport("AdjRenvatecEng.dll")]
+        [DllImport("AdjRenvatecEng.dll", CharSet = CharSet.Unicode)]
         static extern short djSoundComposerEditorAddFileW(short nEditor, string strFriendlyName, short nChannel, string strPathname, bool bDownMixToMono, float fAmplitude, int nOffsetMs, ref int nUniqueId);
 
         [DllImport("AdjRenvatecEng.dll")]
@@ -2823,7 +2823,7 @@ namespace AdjRenvatecEngWrapper {
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djZipCloseFile(short nEditor);
 
-        [DllImport("AdjRenvatecEng.dll")]
+        [DllImport("AdjRenvatecEng.dll", CharSet = CharSet.Unicode)]
         static extern short djZipCreateFileW(short nEditor, string strZipFilePathname, short nEncryptionType, string strPassword, bool bReplaceExisting);
 
         [DllImport("AdjRenvatecEng.dll")]
@@ -2835,31 +2835,31 @@ namespace AdjRenvatecEngWrapper {
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djZipEntryAddFromMemory(short nEditor, string strEntryName, IntPtr pBuffer, int nBufferLength);
 
-        [DllImport("AdjRenvatecEng.dll")]
+        [DllImport("AdjRenvatecEng.dll", CharSet = CharSet.Unicode)]
         static extern short djZipEntryAddW(short nEditor, string strSourcePath, bool bRecurseDirs, bool bAddExtraPath);
 
-        [DllImport("AdjRenvatecEng.dll")]
+        [DllImport("AdjRenvatecEng.dll", CharSet = CharSet.Unicode)]
         static extern short djZipEntryExtractToMemoryW(short nEditor, string strEntryName, string strPassword, byte[] pBuffer, int nBufferLength);
 
-        [DllImport("AdjRenvatecEng.dll")]
+        [DllImport("AdjRenvatecEng.dll", CharSet = CharSet.Unicode)]
         static extern short djZipEntryExtractToMemoryW(short nEditor, string strEntryName, string strPassword, IntPtr pBuffer, int nBufferLength);
 
-        [DllImport("AdjRenvatecEng.dll")]
+        [DllImport("AdjRenvatecEng.dll", CharSet = CharSet.Unicode)]
         static extern short djZipEntryExtractW(short nEditor, string strEntryName, string strPassword, string strDestPath, bool bAddRelativePathToDest);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern int djZipEntryGetName(short nEditor, int nEntryIndex, ref bool bIsDirectory, [In, Out] char[] chName, ref int nValue);
 
-        [DllImport("AdjRenvatecEng.dll")]
+        [DllImport("AdjRenvatecEng.dll", CharSet = CharSet.Unicode)]
         static extern short djZipEntryGetUncompressedSizeW(short nEditor, string strEntryName, ref int nSize);
 
-        [DllImport("AdjRenvatecEng.dll")]
+        [DllImport("AdjRenvatecEng.dll", CharSet = CharSet.Unicode)]
         static extern short djZipEntryRemoveW(short nEditor, string strEntryName);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djZipIsProtected(short nEditor, ref bool bHasPassword, ref bool bHasEncryption);
 
-        [DllImport("AdjRenvatecEng.dll")]
+        [DllImport("AdjRenvatecEng.dll", CharSet = CharSet.Unicode)]
         static extern short djZipOpenFileW(short nEditor, string strZipFilePathname, string strPassword);
 
         [DllImport("AdjRenvatecEng.dll")]

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 
 namespace AdjRenvatecEngWrapper {
     /// <summary>
@@ -1391,7 +1392,7 @@ namespace AdjRenvatecEngWrapper {
         }
 
         public string GetVersion() {
-            return djGetVersion();
+            return Marshal.PtrToStringAnsi(djGetVersion());
         }
 
         public int GraphicBarCreateDotNet(IntPtr hWndParent, int nValue, int nLeft, int nTop, int nWidth, int nHeight, int nParentBackColor) {

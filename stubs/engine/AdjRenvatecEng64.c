@@ -9,8 +9,6 @@
  * Built by stubs/build.sh into stubs/out/libAdjRenvatecEng64.so.
  */
 #include <stdint.h>
-#include <stdlib.h>
-#include <string.h>
 
 #define STAND_IN_VERSION "0, 0, 0, 0"
 /* An error code that the library names no member for: the unlock is refused. */
@@ -230,14 +228,14 @@ long long djEditorGetTempFileSize64(short nEditor) { return 0; }
 short djEditorJoinFilesFromDisk(short nEditor, int nOutputFrequency, const char *strPathnameLeft, int nOffsetLeftInMs, const char *strPathnameRight, int nOffsetRightInMs, const char *strPathnameOutput) { return 0; }
 short djEditorLoadFileChannelFromDisk(short nEditor, const char *strPathname, short nChannel) { return 0; }
 short djEditorLoadFileChannelFromMemory(short nEditor, unsigned char *pBuffer, int nBufferLength, short nChannel) { return 0; }
-short djEditorLoadFileChannelFromZipW(short nEditor, const char *strZipPathname, const char *szPassword, const char *szEntryName, short nChannel, int bFailOnLowMemory) { return 0; }
+short djEditorLoadFileChannelFromZipW(short nEditor, const uint16_t *strZipPathname, const uint16_t *szPassword, const uint16_t *szEntryName, short nChannel, int bFailOnLowMemory) { return 0; }
 short djEditorLoadFileChannelRawFromDisk(short nEditor, const char *strPathname, short nChannel, short nEncodeMode, int bIsBigEndian, int nFrequency, int nChannels) { return 0; }
 short djEditorLoadFileChannelRawFromMemory(short nEditor, unsigned char *pBuffer, int nBufferLength, short nChannel, short nEncodeMode, int bIsBigEndian, int nFrequency, int nChannels) { return 0; }
 short djEditorLoadFileEncryptedFromDisk(short nEditor, const char *strPathname, const char *strDecryptionKey) { return 0; }
 short djEditorLoadFileFromClipboard(short nEditor) { return 0; }
 short djEditorLoadFileFromDisk(short nEditor, const char *strPathname) { return 0; }
 short djEditorLoadFileFromMemory(short nEditor, unsigned char *pBuffer, int nBufferLength) { return 0; }
-short djEditorLoadFileFromZipW(short nEditor, const char *strZipPathname, const char *szPassword, const char *szEntryName, int bFailOnLowMemory) { return 0; }
+short djEditorLoadFileFromZipW(short nEditor, const uint16_t *strZipPathname, const uint16_t *szPassword, const uint16_t *szEntryName, int bFailOnLowMemory) { return 0; }
 short djEditorLoadFileRawFromDisk(short nEditor, const char *strPathname, short nEncodeMode, int bIsBigEndian, int nFrequency, int nChannels) { return 0; }
 short djEditorLoadFileRawFromMemory(short nEditor, unsigned char *pBuffer, int nBufferLength, short nEncodeMode, int bIsBigEndian, int nFrequency, int nChannels) { return 0; }
 short djEditorLoadSoundCancel(short nEditor) { return 0; }
@@ -255,8 +253,8 @@ short djEditorRequestDeleteRange(short nEditor, int nStartPosition, int nEndPosi
 short djEditorRequestExportToFile(short nEditor, int nFrequency, int nChannels, int nValue, int nStartPosition, int nEndPosition, const char *strPathname) { return 0; }
 short djEditorRequestInsertSilence(short nEditor, int nStartPosition, int nSilenceLength) { return 0; }
 short djEditorRequestKeepRange(short nEditor, int nStartPosition, int nEndPosition) { return 0; }
-short djEditorRequestSplitChannelsToFileW(short nEditor, short nFirstChannel, int bStereoOut, int nStartPosition, int nEndPosition, const char *strOutputPath) { return 0; }
-short djEditorRequestSplitToFileW(short nEditor, int nStartPosition, int nEndPosition, const char *strOutputPathLeft, const char *strOutputPathRight) { return 0; }
+short djEditorRequestSplitChannelsToFileW(short nEditor, short nFirstChannel, int bStereoOut, int nStartPosition, int nEndPosition, const uint16_t *strOutputPath) { return 0; }
+short djEditorRequestSplitToFileW(short nEditor, int nStartPosition, int nEndPosition, const uint16_t *strOutputPathLeft, const uint16_t *strOutputPathRight) { return 0; }
 short djEditorRequestTrimSilence(short nEditor, short nSilenceThreshold) { return 0; }
 short djEditorRequestTrimSilenceEnh(short nEditor, short nSilenceThresholdInitial, short nSilenceThresholdFinal) { return 0; }
 short djEditorRequestUploadFileToFTP(short nEditor, const char *strInputPathname, const char *strHost, const char *strUsername, const char *strPassword, int nPort, int bPassiveMode, const char *strDirectory, const char *strFilename) { return 0; }
@@ -294,7 +292,7 @@ short djEnableScrollbarsDuringPlayback(short nEditor, int bEnable) { return 0; }
 short djExternalSoundLoadingPushData(short nEditor, unsigned char *pBuffer, int nBufferLength) { return 0; }
 short djExternalSoundLoadingStart(short nEditor, short nEncodeMode, int bIsBigEndian, int nFrequency, int nChannels) { return 0; }
 short djExternalSoundLoadingStop(short nEditor, int bSuccess) { return 0; }
-short djExtractAudioFromVideoFileParamW(short nEditor, int nFrequency, int nChannels, int nValue, const char *strOutputPath, const char *strInputPath) { return 0; }
+short djExtractAudioFromVideoFileParamW(short nEditor, int nFrequency, int nChannels, int nValue, const uint16_t *strOutputPath, const uint16_t *strInputPath) { return 0; }
 short djFLACAllFramesRemove(void) { return 0; }
 int djFLACGetUserField(const char *strFrameId, void *hHandle, void *nCount) { return 0; }
 short djFLACPictureFrameBitmapGet(short nIndex, void *nBitmap, void *nOriginalWidth, void *nOriginalHeight, int nResizeWidth, int nResizeHeight) { return 0; }
@@ -360,9 +358,9 @@ short djGetSoundWaveformMinMaxPeakLevelsForRange(short nEditor, int nBeginPosInM
 short djGetSoundWaveformPeakLevelsForRange(short nEditor, short nChannel, int nStartPos, int nEndPos, int bValueInPerc, short *pBufferMin, short *pBufferMax, int nBufferLength) { return 0; }
 short djGetSoundWaveformPeakLevelsForRangeSize(short nEditor, int nStartPos, int nEndPos, void *nBufferLength) { return 0; }
 int djGetSoundWaveformPeaksNumForRange(short nEditor, int nStartPos, int nEndPos) { return 0; }
-char *djGetVersion(void)
+const char *djGetVersion(void)
 {
-	return strdup(STAND_IN_VERSION);
+	return STAND_IN_VERSION;
 }
 
 int djGraphicBarCreateDotNet(void *hWndParent, int nValue, int nLeft, int nTop, int nWidth, int nHeight, int nParentBackColor) { return 0; }
@@ -542,8 +540,8 @@ short djSetRawEndianness(short nEditor, short nEndian) { return 0; }
 short djSetRewindOnEOF(short nEditor, int bRewind) { return 0; }
 short djShowFeedback(short nEditor, int nValue, int bShow) { return 0; }
 short djSoundComposerEditorAddDtmfString(short nEditor, const char *strFriendlyName, short nChannel, const char *strDtmf, int nToneDurationMs, int nSilenceDurationMs, int nFadeInMs, int nFadeOutMs, float fAmplitude, int nOffsetMs, void *nUniqueId) { return 0; }
-short djSoundComposerEditorAddFileRawW(short nEditor, const char *strFriendlyName, short nChannel, const char *strPathname, short nEncodeMode, int bIsBigEndian, int nFrequency, int nChannels, int bDownMixToMono, float fAmplitude, int nOffsetMs, void *nUniqueId) { return 0; }
-short djSoundComposerEditorAddFileW(short nEditor, const char *strFriendlyName, short nChannel, const char *strPathname, int bDownMixToMono, float fAmplitude, int nOffsetMs, void *nUniqueId) { return 0; }
+short djSoundComposerEditorAddFileRawW(short nEditor, const uint16_t *strFriendlyName, short nChannel, const uint16_t *strPathname, short nEncodeMode, int bIsBigEndian, int nFrequency, int nChannels, int bDownMixToMono, float fAmplitude, int nOffsetMs, void *nUniqueId) { return 0; }
+short djSoundComposerEditorAddFileW(short nEditor, const uint16_t *strFriendlyName, short nChannel, const uint16_t *strPathname, int bDownMixToMono, float fAmplitude, int nOffsetMs, void *nUniqueId) { return 0; }
 short djSoundComposerEditorAddInstance(short nEditor, const char *strFriendlyName, short nChannel, int hWndEditorCtrl, int bDownMixToMono, float fAmplitude, int nOffsetMs, void *nUniqueId) { return 0; }
 short djSoundComposerEditorAddMemory(short nEditor, const char *strFriendlyName, short nChannel, unsigned char *pBuffer, int nBufferLength, int bDownMixToMono, float fAmplitude, int nOffsetMs, void *nUniqueId) { return 0; }
 short djSoundComposerEditorAddMemoryRaw(short nEditor, const char *strFriendlyName, short nChannel, unsigned char *pBuffer, int nBufferLength, short nEncodeMode, int bIsBigEndian, int nFrequency, int nChannels, int bDownMixToMono, float fAmplitude, int nOffsetMs, void *nUniqueId) { return 0; }
@@ -931,15 +929,15 @@ short djWaveformScrollerSettingsGet(void *hWndWaveformScroller, void *s) { retur
 short djWaveformScrollerSettingsSet(void *hWndWaveformScroller, void *s) { return 0; }
 short djWaveformScrollerShow(void *hWndWaveformScroller, int bShow) { return 0; }
 short djZipCloseFile(short nEditor) { return 0; }
-short djZipCreateFileW(short nEditor, const char *strZipFilePathname, short nEncryptionType, const char *strPassword, int bReplaceExisting) { return 0; }
+short djZipCreateFileW(short nEditor, const uint16_t *strZipFilePathname, short nEncryptionType, const uint16_t *strPassword, int bReplaceExisting) { return 0; }
 short djZipEntriesNumGet(short nEditor, void *nCount) { return 0; }
 short djZipEntryAddFromMemory(short nEditor, const char *strEntryName, unsigned char *pBuffer, int nBufferLength) { return 0; }
-short djZipEntryAddW(short nEditor, const char *strSourcePath, int bRecurseDirs, int bAddExtraPath) { return 0; }
-short djZipEntryExtractToMemoryW(short nEditor, const char *strEntryName, const char *strPassword, unsigned char *pBuffer, int nBufferLength) { return 0; }
-short djZipEntryExtractW(short nEditor, const char *strEntryName, const char *strPassword, const char *strDestPath, int bAddRelativePathToDest) { return 0; }
+short djZipEntryAddW(short nEditor, const uint16_t *strSourcePath, int bRecurseDirs, int bAddExtraPath) { return 0; }
+short djZipEntryExtractToMemoryW(short nEditor, const uint16_t *strEntryName, const uint16_t *strPassword, unsigned char *pBuffer, int nBufferLength) { return 0; }
+short djZipEntryExtractW(short nEditor, const uint16_t *strEntryName, const uint16_t *strPassword, const uint16_t *strDestPath, int bAddRelativePathToDest) { return 0; }
 int djZipEntryGetName(short nEditor, int nEntryIndex, void *bIsDirectory, char *chName, void *nValue) { return 0; }
-short djZipEntryGetUncompressedSizeW(short nEditor, const char *strEntryName, void *nSize) { return 0; }
-short djZipEntryRemoveW(short nEditor, const char *strEntryName) { return 0; }
+short djZipEntryGetUncompressedSizeW(short nEditor, const uint16_t *strEntryName, void *nSize) { return 0; }
+short djZipEntryRemoveW(short nEditor, const uint16_t *strEntryName) { return 0; }
 short djZipIsProtected(short nEditor, void *bHasPassword, void *bHasEncryption) { return 0; }
-short djZipOpenFileW(short nEditor, const char *strZipFilePathname, const char *strPassword) { return 0; }
+short djZipOpenFileW(short nEditor, const uint16_t *strZipFilePathname, const uint16_t *strPassword) { return 0; }
 short djZipSaveFile(short nEditor) { return 0; }
