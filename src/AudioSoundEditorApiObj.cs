@@ -3917,11 +3917,11 @@ namespace AudioSoundEditorApi
 
             g_strCommonDialogOpenFullPathname = dlg.FileName;
             g_strCommonDialogOpenFilename = dlg.SafeFileName;
-            int dwIndex2 = g_strCommonDialogOpenFullPathname.LastIndexOf("\\");
+            int dwIndex2 = g_strCommonDialogOpenFullPathname.LastIndexOf(Path.DirectorySeparatorChar);
             int dwIndex3 = g_strCommonDialogOpenFullPathname.LastIndexOf(".");
             g_strCommonDialogOpenPath = g_strCommonDialogOpenFullPathname.Substring(0, dwIndex2);
-            // A dot counts as the extension only if it comes after the last backslash. For
-            // "C:\a\song.mp3" the backslash is at 4 and the dot at 9, so the length (9-1)-4 = 4
+            // A dot counts as the extension only if it comes after the last path separator. For
+            // "C:\a\song.mp3" the separator is at 4 and the dot at 9, so the length (9-1)-4 = 4
             // gives "song" and the extension is "mp3".
             if(dwIndex3 > dwIndex2)
             {
@@ -4002,7 +4002,7 @@ namespace AudioSoundEditorApi
             g_strCommonDialogSaveFilename = fi.Name;
 
             // path
-            int dwIndex2 = g_strCommonDialogSaveFullPathname.LastIndexOf("\\");
+            int dwIndex2 = g_strCommonDialogSaveFullPathname.LastIndexOf(Path.DirectorySeparatorChar);
             g_strCommonDialogSavePath = g_strCommonDialogSaveFullPathname.Substring(0, dwIndex2);
 
             // pos of .
@@ -4015,7 +4015,7 @@ namespace AudioSoundEditorApi
             else
             {
                 // With no extension the name runs to the end: (nLen-1)-dwIndex2 characters
-                // starting after the backslash.
+                // starting after the separator.
                 int nLen = g_strCommonDialogSaveFullPathname.Length;
 
                 g_strCommonDialogSaveFilenameNoExt = g_strCommonDialogSaveFullPathname.Substring(dwIndex2 + 1, (nLen - 1) - (dwIndex2));

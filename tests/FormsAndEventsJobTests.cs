@@ -23,29 +23,28 @@ namespace AudioSoundEditorApi.Tests
             Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.LastError);
         }
 
-        // The library splits the chosen path at '\\' (Windows paths): a Linux file name holding a
-        // backslash stands in for a Windows folder and file, so the accept path can run here.
         [Fact]
         public void Job20_CommonDialogs()
         {
             AudioSoundEditorApiObj editor = TestEditor.New();
             string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
-            File.WriteAllText(dir + "/x\\song.wav", "");
+            File.WriteAllText(dir + "/my song.wav", "");
             int nFilterIndex = 0;
             string strPath = null;
 
             // A trailing '|' left in the filter makes the dialog throw ArgumentException.
-            Modal(() => strPath = editor.CommonDialogShowOpen("Open", dir, "WAV|*.wav|", ref nFilterIndex), Accept("x\\song.wav"));
-            Assert.Equal(dir + "/x\\song.wav", strPath);
+            Modal(() => strPath = editor.CommonDialogShowOpen("Open", dir, "WAV|*.wav|", ref nFilterIndex), Accept("my song.wav"));
+            Assert.Equal(dir + "/my song.wav", strPath);
             Assert.Equal(1, nFilterIndex);
-            Assert.Equal(dir + "/x", editor.CommonDialogGetInfoFromLastOpen(enumCommonDialogInfo.COMMON_DLG_PATH));
-            Assert.Equal("song", editor.CommonDialogGetInfoFromLastOpen(enumCommonDialogInfo.COMMON_DLG_FILENAME_NOEXT));
+            Assert.Equal(dir, editor.CommonDialogGetInfoFromLastOpen(enumCommonDialogInfo.COMMON_DLG_PATH));
+            Assert.Equal("my song", editor.CommonDialogGetInfoFromLastOpen(enumCommonDialogInfo.COMMON_DLG_FILENAME_NOEXT));
             Assert.Equal("wav", editor.CommonDialogGetInfoFromLastOpen(enumCommonDialogInfo.COMMON_DLG_EXT));
             Assert.Equal("1", editor.CommonDialogGetInfoFromLastOpen(enumCommonDialogInfo.COMMON_DLG_FILTER_INDEX));
 
             Modal(() => strPath = editor.CommonDialogShowOpen("Open", "", "WAV|*.wav|", ref nFilterIndex), Cancel);
             Assert.Equal("", strPath);
-            Assert.Equal(dir + "/x\\song.wav", editor.CommonDialogGetInfoFromLastOpen(enumCommonDialogInfo.COMMON_DLG_FULLPATHNAME));
+            Assert.Equal(dir + "/my song.wav", editor.CommonDialogGetInfoFromLastOpen(enumCommonDialogInfo.COMMON_DLG_FULLPATHNAME));
+            Assert.Equal(dir, editor.CommonDialogGetInfoFromLastOpen(enumCommonDialogInfo.COMMON_DLG_PATH));
             Directory.Delete(dir, true);
         }
 
@@ -121,16 +120,23 @@ namespace AudioSoundEditorApi.Tests
         // Save keeps its own copy of the filter and path handling; a name with no extension takes
         // its own branch. Cancelling leaves the last accepted values.
         [Fact]
-        public void CommonDialogShowSave_NameWithoutExtension_ThenCancelKeepsIt()
+        public void CommonDialogShowSave_SplitsTheName_ThenCancelKeepsIt()
         {
             AudioSoundEditorApiObj editor = TestEditor.New();
             string dir = Path.GetTempPath().TrimEnd('/');
             int nFilterIndex = 0;
             string strPath = null;
 
-            Modal(() => strPath = editor.CommonDialogShowSave("Save", dir, "All|*.*|", ref nFilterIndex), Accept("y\\noext"));
-            Assert.Equal(dir + "/y\\noext", strPath);
-            Assert.Equal(dir + "/y", editor.CommonDialogGetInfoFromLastSave(enumCommonDialogInfo.COMMON_DLG_PATH));
+            Modal(() => strPath = editor.CommonDialogShowSave("Save", dir, "All|*.*|", ref nFilterIndex), Accept("my song.wav"));
+            Assert.Equal(dir + "/my song.wav", strPath);
+            Assert.Equal(dir, editor.CommonDialogGetInfoFromLastSave(enumCommonDialogInfo.COMMON_DLG_PATH));
+            Assert.Equal("my song", editor.CommonDialogGetInfoFromLastSave(enumCommonDialogInfo.COMMON_DLG_FILENAME_NOEXT));
+            Assert.Equal("wav", editor.CommonDialogGetInfoFromLastSave(enumCommonDialogInfo.COMMON_DLG_EXT));
+            Assert.Equal("1", editor.CommonDialogGetInfoFromLastSave(enumCommonDialogInfo.COMMON_DLG_FILTER_INDEX));
+
+            Modal(() => strPath = editor.CommonDialogShowSave("Save", dir, "All|*.*|", ref nFilterIndex), Accept("noext"));
+            Assert.Equal(dir + "/noext", strPath);
+            Assert.Equal(dir, editor.CommonDialogGetInfoFromLastSave(enumCommonDialogInfo.COMMON_DLG_PATH));
             Assert.Equal("noext", editor.CommonDialogGetInfoFromLastSave(enumCommonDialogInfo.COMMON_DLG_FILENAME_NOEXT));
             Assert.Equal("", editor.CommonDialogGetInfoFromLastSave(enumCommonDialogInfo.COMMON_DLG_EXT));
 
