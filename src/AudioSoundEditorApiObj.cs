@@ -675,7 +675,7 @@ namespace AudioSoundEditorApi
             m_errorLast = (enumErrorCodes)enumErrorCodes.ERR_NOERROR;
 
             String strTimeAsString = new String(pszTimeAsString);
-            strTimeAsString = strTimeAsString.Trim();
+            strTimeAsString = strTimeAsString.TrimEnd('\0').Trim();
 
             return strTimeAsString;
         }
@@ -708,7 +708,7 @@ namespace AudioSoundEditorApi
             m_errorLast = enumErrorCodes.ERR_NOERROR;
 
             String strTimeAsString = new String(pszTimeAsString);
-            strTimeAsString = strTimeAsString.Trim();
+            strTimeAsString = strTimeAsString.TrimEnd('\0').Trim();
 
             return strTimeAsString;
        }
@@ -1378,7 +1378,7 @@ namespace AudioSoundEditorApi
             m_errorLast = enumErrorCodes.ERR_NOERROR;
 
             String strTempFilePathname = new String(szTempFilePathname);
-            strTempFilePathname = strTempFilePathname.Trim();
+            strTempFilePathname = strTempFilePathname.TrimEnd('\0').Trim();
 
             return strTempFilePathname;
         }
@@ -2054,7 +2054,7 @@ namespace AudioSoundEditorApi
             m_errorLast = enumErrorCodes.ERR_NOERROR;
 
             String strTimeAsString = new String(szPathname);
-            strTimeAsString = strTimeAsString.Trim();
+            strTimeAsString = strTimeAsString.TrimEnd('\0').Trim();
 
             return strTimeAsString;
         }
@@ -2227,7 +2227,7 @@ namespace AudioSoundEditorApi
             m_errorLast = enumErrorCodes.ERR_NOERROR;
 
             String strInfo2 = new String(szInfo);
-            strInfo2 = strInfo2.Trim();
+            strInfo2 = strInfo2.TrimEnd('\0').Trim();
 
             return strInfo2;
         }
@@ -2251,7 +2251,7 @@ namespace AudioSoundEditorApi
             m_errorLast = (enumErrorCodes)enumErrorCodes.ERR_NOERROR;
 
             String strTimeAsString = new String(pszTimeAsString);
-            strTimeAsString = strTimeAsString.Trim();
+            strTimeAsString = strTimeAsString.TrimEnd('\0').Trim();
 
             return strTimeAsString;
        }
@@ -2272,7 +2272,7 @@ namespace AudioSoundEditorApi
             m_errorLast = (enumErrorCodes)enumErrorCodes.ERR_NOERROR;
 
             String strTimeAsString = new String(pszTimeAsString);
-            strTimeAsString = strTimeAsString.Trim();
+            strTimeAsString = strTimeAsString.TrimEnd('\0').Trim();
 
             return strTimeAsString;
        }
@@ -2356,7 +2356,7 @@ namespace AudioSoundEditorApi
             m_errorLast = enumErrorCodes.ERR_NOERROR;
 
             String strTimeAsString = new String(pszTimeAsString);
-            strTimeAsString = strTimeAsString.Trim();
+            strTimeAsString = strTimeAsString.TrimEnd('\0').Trim();
 
             return strTimeAsString;
         }
@@ -2383,7 +2383,7 @@ namespace AudioSoundEditorApi
             m_errorLast = enumErrorCodes.ERR_NOERROR;
 
             String strInfo2 = new String(szInfo);
-            strInfo2 = strInfo2.Trim();
+            strInfo2 = strInfo2.TrimEnd('\0').Trim();
 
             return strInfo2;
         }
@@ -3287,7 +3287,7 @@ namespace AudioSoundEditorApi
             m_errorLast = enumErrorCodes.ERR_NOERROR;
 
             String strTimeAsString = new String(pszTimeAsString);
-            strTimeAsString = strTimeAsString.Trim();
+            strTimeAsString = strTimeAsString.TrimEnd('\0').Trim();
 
             return strTimeAsString;
         }
@@ -3647,7 +3647,7 @@ namespace AudioSoundEditorApi
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
 
                 string strTimeAsString = new String(pszString);
-                strTimeAsString = strTimeAsString.Trim();
+                strTimeAsString = strTimeAsString.TrimEnd('\0').Trim();
                 
                 return strTimeAsString;
             }
@@ -4069,7 +4069,7 @@ namespace AudioSoundEditorApi
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
 
                 String strInfo2 = new String(pszString);
-                strInfo2 = strInfo2.Trim();
+                strInfo2 = strInfo2.TrimEnd('\0').Trim();
                 
                 return strInfo2;
             }
@@ -4089,7 +4089,7 @@ namespace AudioSoundEditorApi
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
 
                 String strInfo2 = new String(pszString);
-                strInfo2 = strInfo2.Trim();
+                strInfo2 = strInfo2.TrimEnd('\0').Trim();
                 
                 return strInfo2;
             }

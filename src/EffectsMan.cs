@@ -988,7 +988,7 @@ namespace AudioSoundEditorApi
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
 				string text = new string(array);
-				text = text.Trim();
+				text = text.TrimEnd('\0').Trim();
 				result = text;
 			}
 			else
@@ -1141,7 +1141,7 @@ namespace AudioSoundEditorApi
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
 				string text = new string(array);
-				text = text.Trim();
+				text = text.TrimEnd('\0').Trim();
 				result = text;
 			}
 			else
@@ -1166,7 +1166,7 @@ namespace AudioSoundEditorApi
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
 				string text = new string(array);
-				text = text.Trim();
+				text = text.TrimEnd('\0').Trim();
 				result = text;
 			}
 			else

@@ -176,10 +176,10 @@ namespace AudioSoundEditorApi
             if (0 == nResult)
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                // The whole 1024-char buffer becomes the string, including any unused tail the
-                // engine left. Trim then removes the surrounding whitespace.
+                // The whole 1024-char buffer becomes the string, including any unused '\0' tail the
+                // engine left. TrimEnd strips that tail and Trim the surrounding whitespace.
                 string strDesc = new string(pDesc);
-                strDesc = strDesc.Trim();
+                strDesc = strDesc.TrimEnd('\0').Trim();
                 return strDesc;
             }
             else

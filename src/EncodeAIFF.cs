@@ -102,7 +102,7 @@ namespace AudioSoundEditorApi
                 // The whole buffer becomes the string, which is then trimmed of surrounding
                 // whitespace.
                 string strDesc = new string(pDesc);
-                strDesc = strDesc.Trim();
+                strDesc = strDesc.TrimEnd('\0').Trim();
                 return strDesc;
             }
             else

@@ -100,7 +100,7 @@ namespace AudioSoundEditorApi
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 // Built from the whole buffer, then trimmed of surrounding whitespace.
                 string strDesc = new string(pDesc);
-                strDesc = strDesc.Trim();
+                strDesc = strDesc.TrimEnd('\0').Trim();
                 return strDesc;
             }
             else

@@ -99,7 +99,7 @@ namespace AudioSoundEditorApi
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 // Built from the full buffer, then trimmed of surrounding whitespace.
                 string strDesc = new string(pDesc);
-                strDesc = strDesc.Trim();
+                strDesc = strDesc.TrimEnd('\0').Trim();
                 return strDesc;
             }
             else

@@ -172,9 +172,9 @@ namespace AudioSoundEditorApi
                 // Success
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
 
-                // The array is always 1024 chars, so Trim is what shortens the text; it removes
-                // whitespace only, not padding '\0' chars.
-                string desc = new string(strModeDesc); desc = desc.Trim();
+                // The array is always 1024 chars, so the padding '\0' chars are stripped first;
+                // Trim then removes the surrounding whitespace.
+                string desc = new string(strModeDesc); desc = desc.TrimEnd('\0').Trim();
                 return desc;
             }
             else

@@ -90,9 +90,9 @@ namespace AudioSoundEditorApi
             {
                 // Success
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                // Trim removes whitespace from the fixed 1024-char buffer but leaves '\0' padding
-                // in place.
-                string desc = new string(strModeDesc); desc = desc.Trim();
+                // The '\0' padding of the fixed 1024-char buffer is stripped first, then Trim
+                // removes whitespace.
+                string desc = new string(strModeDesc); desc = desc.TrimEnd('\0').Trim();
                 return desc;
             }
             else

@@ -93,8 +93,8 @@ namespace AudioSoundEditorApi
             {
                 // Success
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                // Trim removes whitespace from the fixed buffer but leaves '\0' padding in place.
-                string desc = new string(strModeDesc); desc = desc.Trim();
+                // The fixed buffer's '\0' padding is stripped first, then Trim removes whitespace.
+                string desc = new string(strModeDesc); desc = desc.TrimEnd('\0').Trim();
                 return desc;
             }
             else

@@ -151,10 +151,10 @@ namespace AudioSoundEditorApi
             if (nErrorCode == 0)
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                // The string is built from the whole buffer, so Trim removes surrounding
-                // whitespace but leaves any embedded or trailing null characters.
+                // The string is built from the whole buffer, so its trailing null characters are
+                // stripped before Trim removes surrounding whitespace; embedded ones stay.
                 string s = new string(buf);
-                s = s.Trim();
+                s = s.TrimEnd('\0').Trim();
                 return s;
             }
             else
@@ -423,7 +423,7 @@ namespace AudioSoundEditorApi
                 nEncodeMode = (enumWmaEncodeModes)(int)nInfo2;
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 string s = new string(buf);
-                s = s.Trim();
+                s = s.TrimEnd('\0').Trim();
                 return s;
             }
 
@@ -471,7 +471,7 @@ namespace AudioSoundEditorApi
                 nEncodeMode = (enumWmaEncodeModes)(int)nInfo2;
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 string s = new string(buf);
-                s = s.Trim();
+                s = s.TrimEnd('\0').Trim();
                 return s;
             }
 

@@ -323,9 +323,9 @@ namespace AudioSoundEditorApi
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 string strReturnVal = new string(pDtmfString);
-                // Trim removes surrounding whitespace from the text copied out of the fixed-size
-                // buffer.
-                strReturnVal = strReturnVal.Trim();
+                // The unused '\0' tail of the fixed-size buffer is stripped, then Trim removes
+                // surrounding whitespace from the text.
+                strReturnVal = strReturnVal.TrimEnd('\0').Trim();
                 return strReturnVal;
             }
             else
@@ -370,7 +370,7 @@ namespace AudioSoundEditorApi
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 string strReturnVal = new string(pSpeechString);
-                strReturnVal = strReturnVal.Trim();
+                strReturnVal = strReturnVal.TrimEnd('\0').Trim();
                 return strReturnVal;
             }
             else
@@ -449,7 +449,7 @@ namespace AudioSoundEditorApi
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 string strReturnVal = new string(name);
-                strReturnVal = strReturnVal.Trim();
+                strReturnVal = strReturnVal.TrimEnd('\0').Trim();
                 return strReturnVal;
             }
             else
@@ -560,7 +560,7 @@ namespace AudioSoundEditorApi
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 string strReturnVal = new string(name);
-                strReturnVal = strReturnVal.Trim();
+                strReturnVal = strReturnVal.TrimEnd('\0').Trim();
                 return strReturnVal;
             }
             else

@@ -301,9 +301,9 @@ namespace AudioSoundEditorApi
             lf.lfQuality = stFont.lfQuality;
             lf.lfPitchAndFamily = stFont.lfPitchAndFamily;
             // Builds the face name from all 256 characters, including any unused trailing NULs.
-            // Trim with no arguments removes whitespace only, not NUL characters.
+            // TrimEnd strips those NULs, then Trim removes whitespace.
             lf.lfFaceName = new string(strFaceName);
-            lf.lfFaceName = lf.lfFaceName.Trim();
+            lf.lfFaceName = lf.lfFaceName.TrimEnd('\0').Trim();
 
             // A new Font replaces the caller's reference. The previous Font is not disposed here.
             fontText = System.Drawing.Font.FromLogFont(lf);
@@ -349,7 +349,7 @@ namespace AudioSoundEditorApi
             lf.lfQuality = stFont.lfQuality;
             lf.lfPitchAndFamily = stFont.lfPitchAndFamily;
             lf.lfFaceName = new string(strFaceName);
-            lf.lfFaceName = lf.lfFaceName.Trim();
+            lf.lfFaceName = lf.lfFaceName.TrimEnd('\0').Trim();
 
             // The GDI font handle is truncated to int. The caller owns it and must release it with
             // DeleteObject, since nothing here frees it.

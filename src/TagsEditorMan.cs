@@ -289,10 +289,10 @@ namespace AudioSoundEditorApi
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 // The whole 1024-character array is turned into the string, because no length
-                // comes back. Trim removes white space only and leaves any other fill characters
-                // in place.
+                // comes back. The unused '\0' tail is stripped, then Trim removes white space; any
+                // other fill characters stay in place.
                 strResult = new string(chrs);
-                strResult = strResult.Trim();
+                strResult = strResult.TrimEnd('\0').Trim();
                 return strResult;
             }
             else
@@ -2341,7 +2341,7 @@ namespace AudioSoundEditorApi
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 strResult = new string(chrs);
-                strResult = strResult.Trim();
+                strResult = strResult.TrimEnd('\0').Trim();
                 return strResult;
             }
             else
@@ -2574,7 +2574,7 @@ namespace AudioSoundEditorApi
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 strResult = new string(chrs);
-                strResult = strResult.Trim();
+                strResult = strResult.TrimEnd('\0').Trim();
                 return strResult;
             }
             else
@@ -2937,7 +2937,7 @@ namespace AudioSoundEditorApi
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 strResult = new string(chrs);
-                strResult = strResult.Trim();
+                strResult = strResult.TrimEnd('\0').Trim();
                 return strResult;
             }
             else
@@ -3374,7 +3374,7 @@ namespace AudioSoundEditorApi
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 strResult = new string(chrs);
-                strResult = strResult.Trim();
+                strResult = strResult.TrimEnd('\0').Trim();
                 return strResult;
             }
             else
@@ -3489,7 +3489,7 @@ namespace AudioSoundEditorApi
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 strResult = new string(chrs);
-                strResult = strResult.Trim();
+                strResult = strResult.TrimEnd('\0').Trim();
                 return strResult;
             }
             else
@@ -4122,7 +4122,7 @@ namespace AudioSoundEditorApi
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 strResult = new string(chrs);
-                strResult = strResult.Trim();
+                strResult = strResult.TrimEnd('\0').Trim();
                 return strResult;
             }
             else

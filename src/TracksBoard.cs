@@ -304,10 +304,10 @@ namespace AudioSoundEditorApi
             LogFonttext.lfClipPrecision = tbRULFS.lfClipPrecision;
             LogFonttext.lfQuality = tbRULFS.lfQuality;
             LogFonttext.lfPitchAndFamily = tbRULFS.lfPitchAndFamily;
-            // The whole 256-char buffer becomes a string. Trim then removes surrounding whitespace
-            // before the name is used.
+            // The whole 256-char buffer becomes a string. Its '\0' tail and then surrounding
+            // whitespace are removed before the name is used.
             LogFonttext.lfFaceName = new string(pszFaceNameBlock);
-            LogFonttext.lfFaceName = LogFonttext.lfFaceName.Trim();
+            LogFonttext.lfFaceName = LogFonttext.lfFaceName.TrimEnd('\0').Trim();
             // Reached only after a successful native call. On failure fontText keeps the value the
             // caller passed in.
             fontText = System.Drawing.Font.FromLogFont(LogFonttext);
@@ -437,7 +437,7 @@ namespace AudioSoundEditorApi
             LogFonttext.lfQuality = tbIFS.lfQuality;
             LogFonttext.lfPitchAndFamily = tbIFS.lfPitchAndFamily;
             LogFonttext.lfFaceName = new string(pszFaceNameBlock);
-            LogFonttext.lfFaceName = LogFonttext.lfFaceName.Trim();
+            LogFonttext.lfFaceName = LogFonttext.lfFaceName.TrimEnd('\0').Trim();
             fontText = System.Drawing.Font.FromLogFont(LogFonttext);
             return m_editor.m_errorLast;
         }
@@ -625,7 +625,7 @@ namespace AudioSoundEditorApi
             if (nResult == (int)enumErrorCodes.ERR_NOERROR) {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 string strFriendlyName = new string(pszFriendlyNameBlock);
-                strFriendlyName = strFriendlyName.Trim();
+                strFriendlyName = strFriendlyName.TrimEnd('\0').Trim();
                 return strFriendlyName;
             }
 
@@ -690,7 +690,7 @@ namespace AudioSoundEditorApi
             if (nResult == (int)enumErrorCodes.ERR_NOERROR) {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 string strPathname = new string(pszPathnameBlock);
-                strPathname = strPathname.Trim();
+                strPathname = strPathname.TrimEnd('\0').Trim();
                 return strPathname;
             }
 
@@ -711,7 +711,7 @@ namespace AudioSoundEditorApi
             if (nResult == (int)enumErrorCodes.ERR_NOERROR) {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 string strPathname = new string(pszPathnameBlock);
-                strPathname = strPathname.Trim();
+                strPathname = strPathname.TrimEnd('\0').Trim();
                 return strPathname;
             }
 
@@ -912,7 +912,7 @@ namespace AudioSoundEditorApi
             if (nResult == (int)enumErrorCodes.ERR_NOERROR) {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 string strFriendlyName = new string(pszFriendlyNameBlock);
-                strFriendlyName = strFriendlyName.Trim();
+                strFriendlyName = strFriendlyName.TrimEnd('\0').Trim();
                 return strFriendlyName;
             }
 
@@ -958,7 +958,7 @@ namespace AudioSoundEditorApi
             if (nResult == enumErrorCodes.ERR_NOERROR) {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 string strFriendlyName = new string(pszTextBlockBlock);
-                strFriendlyName = strFriendlyName.Trim();
+                strFriendlyName = strFriendlyName.TrimEnd('\0').Trim();
                 return strFriendlyName;
             }
 

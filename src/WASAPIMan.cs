@@ -58,10 +58,10 @@ namespace AudioSoundEditorApi
             if (nReadChars == 0L) //ERR_NOERROR
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                // The buffer is built from all 1024 chars, so Trim is what strips the unused tail
+                // The buffer is built from all 1024 chars, so TrimEnd strips the unused '\0' tail
                 // before the text is returned; an error leaves an empty string.
                 string sTmp = new String(arrName);
-                sTmp = sTmp.Trim();
+                sTmp = sTmp.TrimEnd('\0').Trim();
                 return sTmp;
             }
 

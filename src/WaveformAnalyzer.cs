@@ -791,9 +791,9 @@ namespace AudioSoundEditorApi
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 // The whole 1024-element array becomes the string, not just the characters the
-                // engine wrote. Trim then removes leading and trailing white space.
+                // engine wrote. Its '\0' tail is stripped, then Trim removes the edge white space.
                 string str = new string(tempBuffer);
-                str = str.Trim();
+                str = str.TrimEnd('\0').Trim();
                 return str;
             }
             else
@@ -1446,10 +1446,10 @@ namespace AudioSoundEditorApi
             logfont.lfClipPrecision = fontParamsDll.lfClipPrecision;
             logfont.lfQuality = fontParamsDll.lfQuality;
             logfont.lfPitchAndFamily = fontParamsDll.lfPitchAndFamily;
-            // The face name uses the whole 256-element array, not the returned nFontLength. Trim
-            // is then applied to it.
+            // The face name uses the whole 256-element array, not the returned nFontLength. Its
+            // '\0' tail is stripped, then Trim is applied to it.
             logfont.lfFaceName = new string(pFontData);
-            logfont.lfFaceName = logfont.lfFaceName.Trim();
+            logfont.lfFaceName = logfont.lfFaceName.TrimEnd('\0').Trim();
 
             // A new managed Font is built from the engine's parameters and replaces the caller's
             // reference.
@@ -1495,7 +1495,7 @@ namespace AudioSoundEditorApi
             logfont.lfQuality = fontParamsDll.lfQuality;
             logfont.lfPitchAndFamily = fontParamsDll.lfPitchAndFamily;
             logfont.lfFaceName = new string(pFontData);
-            logfont.lfFaceName = logfont.lfFaceName.Trim();
+            logfont.lfFaceName = logfont.lfFaceName.TrimEnd('\0').Trim();
 
             // The new GDI font handle is narrowed to int for the caller, and the caller takes
             // ownership of it.
@@ -1954,7 +1954,7 @@ namespace AudioSoundEditorApi
             // The face name is built from the whole 256-element buffer, and the returned length is
             // not used.
             logfont.lfFaceName = new string(pFacenameOsd);
-            logfont.lfFaceName = logfont.lfFaceName.Trim();
+            logfont.lfFaceName = logfont.lfFaceName.TrimEnd('\0').Trim();
 
             // A new managed Font replaces the caller's reference, and only on success.
             fontText = System.Drawing.Font.FromLogFont(logfont);
@@ -1991,7 +1991,7 @@ namespace AudioSoundEditorApi
             logfont.lfQuality = fontParams.lfQuality;
             logfont.lfPitchAndFamily = fontParams.lfPitchAndFamily;
             logfont.lfFaceName = new string(pFacenameOsd);
-            logfont.lfFaceName = logfont.lfFaceName.Trim();
+            logfont.lfFaceName = logfont.lfFaceName.TrimEnd('\0').Trim();
 
             // This returns a new GDI font handle, narrowed to int, which the caller must
             // eventually release.

@@ -20,13 +20,6 @@ namespace AudioSoundEditorApi.Tests
             return path;
         }
 
-        // The stand-in writes no text, so a string result holds nothing visible; the trailing
-        // NULs are the unused buffer tail (see the report on Trim).
-        private static void AssertNoText(string text)
-        {
-            Assert.Equal("", text.TrimEnd('\0'));
-        }
-
         [Fact]
         public void Job1_EditorLifecycle()
         {
@@ -95,10 +88,10 @@ namespace AudioSoundEditorApi.Tests
                 editor.CloseSound()
             }, r => Assert.Equal(OK, r));
             Assert.Equal(0, editor.GetPlaybackPosition());
-            AssertNoText(editor.GetFormattedPlaybackPosition(true, true));
+            Assert.Equal("", editor.GetFormattedPlaybackPosition(true, true));
             Assert.Equal((enumPlaybackStatus)0, editor.GetPlaybackStatus());
             Assert.Equal(0, editor.OutputDeviceGetCount());
-            AssertNoText(editor.OutputDeviceGetDesc(0));
+            Assert.Equal("", editor.OutputDeviceGetDesc(0));
             Assert.Equal(0, editor.OutputDeviceGet());
             Assert.Equal(0f, editor.OutputVolumeGet(enumVolumeScales.SCALE_LINEAR));
 
@@ -107,7 +100,7 @@ namespace AudioSoundEditorApi.Tests
             bool mute = true;
             Assert.Equal(OK, wasapi.RenderDeviceGetCount(ref count));
             Assert.Equal(0, count);
-            AssertNoText(wasapi.RenderDeviceGetDesc(0));
+            Assert.Equal("", wasapi.RenderDeviceGetDesc(0));
             Assert.Equal(OK, wasapi.RenderDeviceStartShared(0, 0, 500, 10));
             Assert.False(wasapi.RenderDeviceIsStarted(0));
             Assert.Equal(OK, wasapi.RenderDeviceMuteSet(0, true));
@@ -125,21 +118,21 @@ namespace AudioSoundEditorApi.Tests
             Assert.Equal(OK, editor.LoadSound(wav));
 
             Assert.Equal(0, editor.GetSoundDuration());
-            AssertNoText(editor.GetFormattedSoundDuration(true, true));
+            Assert.Equal("", editor.GetFormattedSoundDuration(true, true));
             Assert.Equal(0, editor.GetFrequency());
             Assert.Equal(0, editor.GetChannels());
             Assert.Equal(0, editor.GetBitsPerSample());
             Assert.Equal((enumFileTypes)0, editor.GetFileType());
-            AssertNoText(editor.GetFileInfo((enumEditorSoundInfo)0));
-            AssertNoText(editor.SoundFileInfoGet(wav, (enumSoundFileInfo)0));
+            Assert.Equal("", editor.GetFileInfo((enumEditorSoundInfo)0));
+            Assert.Equal("", editor.SoundFileInfoGet(wav, (enumSoundFileInfo)0));
             Assert.Equal(0, editor.GetSoundFileDuration(wav));
             Assert.Equal(0L, editor.FromSamplesToMs(44100));
             Assert.Equal(0L, editor.FromMsToSamples(1000));
-            AssertNoText(editor.FromMsToFormattedTime(1000L, true, true));
-            AssertNoText(editor.FromSamplesToFormattedTime(44100L, false, true));
+            Assert.Equal("", editor.FromMsToFormattedTime(1000L, true, true));
+            Assert.Equal("", editor.FromSamplesToFormattedTime(44100L, false, true));
             Assert.Equal(0L, editor.GetMemoryPtr());
             Assert.Equal(0L, editor.GetMemorySize());
-            AssertNoText(editor.GetTempFilePathname());
+            Assert.Equal("", editor.GetTempFilePathname());
             Assert.Equal(0L, editor.GetTempFileSize64());
             Assert.Equal(OK, editor.LastError);
         }
@@ -214,7 +207,7 @@ namespace AudioSoundEditorApi.Tests
                 editor.ExtractAudioAbort()
             }, r => Assert.Equal(OK, r));
             Assert.Equal(0, editor.ConvertAutomationGetFilesCount());
-            AssertNoText(editor.ConvertAutomationGetFilePathname(0));
+            Assert.Equal("", editor.ConvertAutomationGetFilePathname(0));
         }
 
         [Fact]

@@ -259,9 +259,8 @@ namespace AudioSoundEditorApi.Tests
             engine.Setup(e => e.GetEncodeModeDescDotNet(2, 1, It.IsAny<char[]>(), 1024))
                 .Returns((int f, short i, char[] b, int c) => { "CBR".CopyTo(0, b, 0, 3); return 0; });
 
-            // The unused buffer tail stays in the string as NULs, which Trim keeps (reported).
-            Assert.Equal("PCM 16 bit", editor.GetFileInfo((enumEditorSoundInfo)3).TrimEnd('\0'));
-            Assert.Equal("CBR", editor.EncodeFormats.MP3.GetEncodeModeDesc(1).TrimEnd('\0'));
+            Assert.Equal("PCM 16 bit", editor.GetFileInfo((enumEditorSoundInfo)3));
+            Assert.Equal("CBR", editor.EncodeFormats.MP3.GetEncodeModeDesc(1));
             Assert.Equal(OK, editor.LastError);
 
             engine.Setup(e => e.EditorGetFileInfo(It.IsAny<short>(), 3, It.IsAny<char[]>(), 1024)).Returns(-2L);

@@ -33,7 +33,7 @@ namespace AudioSoundEditorApi.Tests
             formats.MP3.CBR = 192;
             // The stand-in lists no modes: a count of 0 is kept as the (zero) error code.
             Assert.Equal(0, formats.MP3.GetEncodeModesCount());
-            formats.MP3.GetEncodeModeDesc(0);
+            Assert.Equal("", formats.MP3.GetEncodeModeDesc(0));
             Assert.Equal(Ok, editor.LastError);
             Assert.Equal(Ok, editor.ExportToFile(44100, 2, 0, 0, -1, Temp(".mp3")));
         }
@@ -94,6 +94,7 @@ namespace AudioSoundEditorApi.Tests
                 tags.WAV_ListInfoChunkUniqueFramesCountGet(),
             }, n => Assert.Equal(0, n));
             Assert.Equal("", tags.LYRICS3_LyricsGet());
+            Assert.Equal("", tags.ID3V2_TextFrameGet("TIT2"));
         }
 
         [Fact]
@@ -116,7 +117,7 @@ namespace AudioSoundEditorApi.Tests
                 generator.SpeechGenerateFromString(22050, 1, "Hello", voices, 0.8f, true),
                 generator.SpeechGenerateFromFile(22050, 1, Temp(".txt"), 0, 0.8f, false),
             }, r => Assert.Equal(Ok, r));
-            editor.SpeechVoiceAttributeGet(0, (enumSapiVoiceAttributes)0);
+            Assert.Equal("", editor.SpeechVoiceAttributeGet(0, (enumSapiVoiceAttributes)0));
             Assert.Equal(Ok, editor.LastError);
         }
 

@@ -4,7 +4,8 @@
  * parameters, so that the library runs under Mono. It does no audio processing, holds no data and
  * fires no callbacks: each call returns success (0) or the neutral value and writes nothing into
  * its outputs, except where the library cannot go on otherwise (editor and player indexes, the
- * control id, the version string). The feature unlock always refuses.
+ * control id, the version string, and a length of 0 for a text getter's count, since it holds no
+ * text). The feature unlock always refuses.
  *
  * Built by stubs/build.sh into stubs/out/libAdjRenvatecEng64.so.
  */
@@ -25,8 +26,8 @@ short djACMGetCodecFormatWavData(short nCodecIndex, short nFormatIndex, unsigned
 short djACMGetCodecFormatWavDataLength(short nCodecIndex, short nFormatIndex, void *sizeWavData) { return 0; }
 int djACMGetCodecFormatsCount(short nCodecIndex) { return 0; }
 int djACMGetCodecsCount(void) { return 0; }
-int djAPEGetTextField(short nField, void *hHandle, void *nCount) { return 0; }
-int djAPEGetUserField(const char *strFrameId, void *hHandle, void *nCount) { return 0; }
+int djAPEGetTextField(short nField, void *hHandle, int *nCount) { *nCount = 0; return 0; }
+int djAPEGetUserField(const char *strFrameId, void *hHandle, int *nCount) { *nCount = 0; return 0; }
 short djAPERemoveTag(void) { return 0; }
 short djAPESaveChanges(void) { return 0; }
 short djAPESetTextField(short nField, const char *strText) { return 0; }
@@ -294,13 +295,13 @@ short djExternalSoundLoadingStart(short nEditor, short nEncodeMode, int bIsBigEn
 short djExternalSoundLoadingStop(short nEditor, int bSuccess) { return 0; }
 short djExtractAudioFromVideoFileParamW(short nEditor, int nFrequency, int nChannels, int nValue, const uint16_t *strOutputPath, const uint16_t *strInputPath) { return 0; }
 short djFLACAllFramesRemove(void) { return 0; }
-int djFLACGetUserField(const char *strFrameId, void *hHandle, void *nCount) { return 0; }
+int djFLACGetUserField(const char *strFrameId, void *hHandle, int *nCount) { *nCount = 0; return 0; }
 short djFLACPictureFrameBitmapGet(short nIndex, void *nBitmap, void *nOriginalWidth, void *nOriginalHeight, int nResizeWidth, int nResizeHeight) { return 0; }
 short djFLACPictureFrameBitmapSet(int nBitmap, const char *strDescription, short nPictureType, short nFormat, int nFormatParameter) { return 0; }
 short djFLACPictureFrameCount(void) { return 0; }
 short djFLACPictureFrameFileGet(short nIndex, const char *strPathname, short nFormat, int nFormatParameter) { return 0; }
 short djFLACPictureFrameFileSet(const char *strPathname, const char *strDescription, short nPictureType, int bValue) { return 0; }
-int djFLACPictureFrameInfoGet(short nIndex, short nInfo, char *chrs, void *nCount) { return 0; }
+int djFLACPictureFrameInfoGet(short nIndex, short nInfo, char *chrs, int *nCount) { *nCount = 0; return 0; }
 short djFLACPictureFrameMemoryFileGet(short nIndex, unsigned char *buffer, int nBufferLength) { return 0; }
 short djFLACPictureFrameMemoryFileSet(unsigned char *buffer, int nBufferLength, const char *strDescription, short nPictureType) { return 0; }
 short djFLACPictureFrameRemove(short nIndex) { return 0; }
@@ -376,18 +377,18 @@ short djGraphicBarSetSettings(void *hWndGraphicBar, void *settingsDll) { return 
 short djGraphicBarSetValue(void *hWndGraphicBar, int nValue) { return 0; }
 short djGraphicBarShow(void *hWndGraphicBar, int bShow) { return 0; }
 short djGraphicBarsDestroyFromCtrl(void *hHandle) { return 0; }
-int djID3V1GetTextFrame(short nField, char *chrs, void *nCount) { return 0; }
+int djID3V1GetTextFrame(short nField, char *chrs, int *nCount) { *nCount = 0; return 0; }
 short djID3V1RemoveTag(void) { return 0; }
 short djID3V1SaveChanges(void) { return 0; }
 short djID3V1SetTextFrame(short nField, const char *strText) { return 0; }
 short djID3V2CommentFrameAdd(const char *strLanguage, const char *strDescription, const char *strComment) { return 0; }
-int djID3V2CommentFrameGet(short nIndex, void *hHandle, void *nCount) { return 0; }
-int djID3V2CommentFrameInfoGet(short nIndex, short nInfo, char *chrs, void *nCount) { return 0; }
+int djID3V2CommentFrameGet(short nIndex, void *hHandle, int *nCount) { *nCount = 0; return 0; }
+int djID3V2CommentFrameInfoGet(short nIndex, short nInfo, char *chrs, int *nCount) { *nCount = 0; return 0; }
 short djID3V2CommentFrameRemove(short nIndex) { return 0; }
 short djID3V2CommercialFrameAddWithBitmap(int nBitmap, short nFormat, int nFormatParameter, const char *strPrice, const char *strValidUntil, const char *strContactUrl, short nReceivedAs, const char *strSeller, const char *strDescription) { return 0; }
 short djID3V2CommercialFrameAddWithFile(const char *strPicturePathname, const char *strPrice, const char *strValidUntil, const char *strContactUrl, short nReceivedAs, const char *strSeller, const char *strDescription) { return 0; }
 short djID3V2CommercialFrameAddWithMemoryFile(unsigned char *buffer, int nBufferLength, const char *strPrice, const char *strValidUntil, const char *strContactUrl, short nReceivedAs, const char *strSeller, const char *strDescription) { return 0; }
-int djID3V2CommercialFrameInfoGet(short nIndex, short nInfo, char *chrs, void *nCount) { return 0; }
+int djID3V2CommercialFrameInfoGet(short nIndex, short nInfo, char *chrs, int *nCount) { *nCount = 0; return 0; }
 short djID3V2CommercialFramePictureBitmapGet(short nIndex, void *nBitmap, void *nOriginalWidth, void *nOriginalHeight, int nResizeWidth, int nResizeHeight) { return 0; }
 short djID3V2CommercialFramePictureFileGet(short nIndex, const char *strPathname, short nFormat, int nFormatParameter) { return 0; }
 short djID3V2CommercialFramePictureMemoryFileGet(short nIndex, unsigned char *buffer, int nBufferLength) { return 0; }
@@ -402,25 +403,25 @@ short djID3V2EventTimingsFrameRemove(void) { return 0; }
 short djID3V2GeneralObjectFrameAddFromFile(const char *strUnicodePath, const char *strPathname, const char *strDescription, const char *strMimeType) { return 0; }
 short djID3V2GeneralObjectFrameAddFromMemoryFile(unsigned char *buffer, int nBufferLength, const char *strFilename, const char *strDescription, const char *strMimeType) { return 0; }
 short djID3V2GeneralObjectFrameFileGet(short nIndex, const char *strPathname) { return 0; }
-int djID3V2GeneralObjectFrameInfoGet(short nIndex, short nInfo, char *chrs, void *nCount) { return 0; }
+int djID3V2GeneralObjectFrameInfoGet(short nIndex, short nInfo, char *chrs, int *nCount) { *nCount = 0; return 0; }
 short djID3V2GeneralObjectFrameMemoryFileGet(short nIndex, unsigned char *buffer, int nBufferLength) { return 0; }
 short djID3V2GeneralObjectFrameRemove(short nIndex) { return 0; }
 short djID3V2GeneralObjectFrameSizeGet(short nIndex, void *nSize) { return 0; }
 short djID3V2GetSpecificFrameCount(const char *strFrameId) { return 0; }
-int djID3V2GetTextFrame(const char *strFrameId, void *hHandle, void *nCount) { return 0; }
-int djID3V2GetUrlFrame(const char *strFrameId, char *chrs, void *nCount) { return 0; }
+int djID3V2GetTextFrame(const char *strFrameId, void *hHandle, int *nCount) { *nCount = 0; return 0; }
+int djID3V2GetUrlFrame(const char *strFrameId, char *chrs, int *nCount) { *nCount = 0; return 0; }
 short djID3V2MusicCdIdentifierFrameAdd(unsigned char *buffer, int nBufferLength) { return 0; }
 short djID3V2MusicCdIdentifierFrameGet(unsigned char *buffer, int nBufferLength) { return 0; }
 short djID3V2MusicCdIdentifierFrameRemove(void) { return 0; }
 short djID3V2MusicCdIdentifierFrameSizeGet(void *nSize) { return 0; }
-int djID3V2OwnershipFrameInfoGet(short nInfo, char *chrs, void *nCount) { return 0; }
+int djID3V2OwnershipFrameInfoGet(short nInfo, char *chrs, int *nCount) { *nCount = 0; return 0; }
 short djID3V2OwnershipFrameRemove(void) { return 0; }
 short djID3V2OwnershipFrameSet(const char *strPrice, const char *strDateOfPurchase, const char *strSeller) { return 0; }
 short djID3V2PictureFrameBitmapGet(short nIndex, void *nBitmap, void *nOriginalWidth, void *nOriginalHeight, int nResizeWidth, int nResizeHeight) { return 0; }
 short djID3V2PictureFrameBitmapSet(int nBitmap, const char *strDescription, short nPictureType, short nFormat, int nFormatParameter) { return 0; }
 short djID3V2PictureFrameFileGet(short nIndex, const char *strPathname, short nFormat, int nFormatParameter) { return 0; }
 short djID3V2PictureFrameFileSet(const char *strPathname, const char *strDescription, short nPictureType, int bValue) { return 0; }
-int djID3V2PictureFrameInfoGet(short nIndex, short nInfo, char *chrs, void *nCount) { return 0; }
+int djID3V2PictureFrameInfoGet(short nIndex, short nInfo, char *chrs, int *nCount) { *nCount = 0; return 0; }
 short djID3V2PictureFrameMemoryFileGet(short nIndex, unsigned char *buffer, int nBufferLength) { return 0; }
 short djID3V2PictureFrameMemoryFileSet(unsigned char *buffer, int nBufferLength, const char *strDescription, short nPictureType) { return 0; }
 short djID3V2PictureFrameRemove(short nIndex) { return 0; }
@@ -431,7 +432,7 @@ short djID3V2PlayCounterFrameCountSet(int nCount) { return 0; }
 short djID3V2PlayCounterFrameRemove(void) { return 0; }
 short djID3V2PopularimeterFrameAdd(const char *strEmail, short nRating, int nCounter) { return 0; }
 short djID3V2PopularimeterFrameCounterGet(short nIndex, void *nCounter) { return 0; }
-int djID3V2PopularimeterFrameEmailGet(short nIndex, char *chrs, void *nCount) { return 0; }
+int djID3V2PopularimeterFrameEmailGet(short nIndex, char *chrs, int *nCount) { *nCount = 0; return 0; }
 short djID3V2PopularimeterFrameRatingGet(short nIndex, void *nRating) { return 0; }
 short djID3V2PopularimeterFrameRemove(short nIndex) { return 0; }
 short djID3V2PrivateFrameAddFromFile(const char *strUnicodePath, const char *strOwner) { return 0; }
@@ -440,41 +441,41 @@ short djID3V2PrivateFrameDataGet(short nIndex, const char *strPathname) { return
 short djID3V2PrivateFrameMemoryFileGet(short nIndex, unsigned char *buffer, int nBufferLength) { return 0; }
 short djID3V2PrivateFrameRemove(short nIndex) { return 0; }
 short djID3V2PrivateFrameSizeGet(short nIndex, void *nSize) { return 0; }
-int djID3V2PrivateFrameUrlGet(short nIndex, char *chrs, void *nCount) { return 0; }
+int djID3V2PrivateFrameUrlGet(short nIndex, char *chrs, int *nCount) { *nCount = 0; return 0; }
 short djID3V2RemoveTag(void) { return 0; }
 short djID3V2SaveChanges(short nFormat, short nEncoding) { return 0; }
 short djID3V2SetTextFrame(const char *strFrameId, const char *strText) { return 0; }
 short djID3V2SetUrlFrame(const char *strFrameId, const char *strText) { return 0; }
 short djID3V2SynchLyricsFrameAdd(const char *strLanguage, const char *strDescription, const char *strLyricsText, short nLyricsType, short nTimeStampFormat) { return 0; }
-int djID3V2SynchLyricsFrameGet(short nIndex, void *hHandle, void *nCount) { return 0; }
-int djID3V2SynchLyricsFrameInfoGet(short nIndex, short nInfo, char *chrs, void *nCount) { return 0; }
+int djID3V2SynchLyricsFrameGet(short nIndex, void *hHandle, int *nCount) { *nCount = 0; return 0; }
+int djID3V2SynchLyricsFrameInfoGet(short nIndex, short nInfo, char *chrs, int *nCount) { *nCount = 0; return 0; }
 short djID3V2SynchLyricsFrameInfoNumGet(short nIndex, void *nTemp, void *nTimeFormatTemp) { return 0; }
 short djID3V2SynchLyricsFrameRemove(short nIndex) { return 0; }
 short djID3V2TermsOfUseFrameAdd(const char *strLanguage, const char *strText) { return 0; }
-int djID3V2TermsOfUseFrameGet(short nIndex, void *hHandle, void *nCount) { return 0; }
-int djID3V2TermsOfUseFrameLanguageGet(short nIndex, char *chrs, void *nCount) { return 0; }
+int djID3V2TermsOfUseFrameGet(short nIndex, void *hHandle, int *nCount) { *nCount = 0; return 0; }
+int djID3V2TermsOfUseFrameLanguageGet(short nIndex, char *chrs, int *nCount) { *nCount = 0; return 0; }
 short djID3V2TermsOfUseFrameRemove(short nIndex) { return 0; }
 short djID3V2UnsynchLyricsFrameAdd(const char *strLanguage, const char *strDescription, const char *strLyricsText) { return 0; }
-int djID3V2UnsynchLyricsFrameGet(short nIndex, void *hHandle, void *nCount) { return 0; }
-int djID3V2UnsynchLyricsFrameInfoGet(short nIndex, short nInfo, char *chrs, void *nCount) { return 0; }
+int djID3V2UnsynchLyricsFrameGet(short nIndex, void *hHandle, int *nCount) { *nCount = 0; return 0; }
+int djID3V2UnsynchLyricsFrameInfoGet(short nIndex, short nInfo, char *chrs, int *nCount) { *nCount = 0; return 0; }
 short djID3V2UnsynchLyricsFrameRemove(short nIndex) { return 0; }
 short djID3V2UserTextFrameAdd(const char *strDescription, const char *strText) { return 0; }
-int djID3V2UserTextFrameDescriptionGet(short nIndex, char *chrs, void *nCount) { return 0; }
-int djID3V2UserTextFrameGet(short nIndex, void *hHandle, void *nCount) { return 0; }
+int djID3V2UserTextFrameDescriptionGet(short nIndex, char *chrs, int *nCount) { *nCount = 0; return 0; }
+int djID3V2UserTextFrameGet(short nIndex, void *hHandle, int *nCount) { *nCount = 0; return 0; }
 short djID3V2UserTextFrameRemove(short nIndex) { return 0; }
 short djID3V2UserURLFrameAdd(const char *strDescription, const char *strText) { return 0; }
-int djID3V2UserURLFrameDescriptionGet(short nIndex, char *chrs, void *nCount) { return 0; }
-int djID3V2UserURLFrameGet(short nIndex, char *chrs, void *nCount) { return 0; }
+int djID3V2UserURLFrameDescriptionGet(short nIndex, char *chrs, int *nCount) { *nCount = 0; return 0; }
+int djID3V2UserURLFrameGet(short nIndex, char *chrs, int *nCount) { *nCount = 0; return 0; }
 short djID3V2UserURLFrameRemove(short nIndex) { return 0; }
 short djInitDriverType(short nDriverType) { return 0; }
 short djInitOutputsEx(int nValue, int nValue2, int nValue3) { return 0; }
 short djInitWithoutOutputs(int nValue, int nValue2) { return 0; }
 int djIsSoundAvailableInClipboard(void) { return 0; }
 int djIsWmaAvailable(void) { return 0; }
-int djLYRICS3GetImageLink(char *chrs, void *nCount) { return 0; }
-short djLYRICS3GetLyrics(char *chrs, void *nSize) { return 0; }
-short djLYRICS3GetLyricsSize(void *nSize) { return 0; }
-int djLYRICS3GetTextField(short nField, void *hHandle, void *nCount) { return 0; }
+int djLYRICS3GetImageLink(char *chrs, int *nCount) { *nCount = 0; return 0; }
+short djLYRICS3GetLyrics(char *chrs, int *nSize) { *nSize = 0; return 0; }
+short djLYRICS3GetLyricsSize(int *nSize) { *nSize = 0; return 0; }
+int djLYRICS3GetTextField(short nField, void *hHandle, int *nCount) { *nCount = 0; return 0; }
 short djLYRICS3RemoveTag(void) { return 0; }
 short djLYRICS3SaveChanges(void) { return 0; }
 short djLYRICS3SetImageLink(const char *strText) { return 0; }
@@ -488,7 +489,7 @@ short djLasciaAndare(short nFeatureIdentifier, int nUserIdentifier)
 short djLinkEditorToPlayer(short nEditor, short nPlayer) { return 0; }
 short djLoadSoundFast(short nEditor, const char *strPathname) { return 0; }
 short djMP4AllFramesRemove(void) { return 0; }
-int djMP4GetTextField(short nFrameId, const char *strValue, void *hHandle, void *nCount) { return 0; }
+int djMP4GetTextField(short nFrameId, const char *strValue, void *hHandle, int *nCount) { *nCount = 0; return 0; }
 short djMP4PictureFrameBitmapGet(short nIndex, void *nBitmap, void *nOriginalWidth, void *nOriginalHeight, int nResizeWidth, int nResizeHeight) { return 0; }
 short djMP4PictureFrameBitmapSet(int nBitmap, short nFormat, int nFormatParameter) { return 0; }
 short djMP4PictureFrameCount(void) { return 0; }
@@ -496,7 +497,7 @@ short djMP4PictureFrameFileGet(short nIndex, const char *strPathname, short nFor
 short djMP4PictureFrameFileSet(const char *strPathname) { return 0; }
 short djMP4PictureFrameMemoryFileGet(short nIndex, unsigned char *buffer, int nBufferLength) { return 0; }
 short djMP4PictureFrameMemoryFileSet(unsigned char *buffer, int nBufferLength) { return 0; }
-int djMP4PictureFrameMimeGet(short nIndex, char *chrs, void *nCount) { return 0; }
+int djMP4PictureFrameMimeGet(short nIndex, char *chrs, int *nCount) { *nCount = 0; return 0; }
 short djMP4PictureFrameRemove(short nIndex) { return 0; }
 short djMP4PictureFrameSizeGet(short nIndex, void *nSize) { return 0; }
 short djMP4SaveChanges(void) { return 0; }
@@ -506,8 +507,8 @@ short djMixAutomationExecute(short nEditor) { return 0; }
 short djMixAutomationItemAddFromEditingSession(short nEditor, int hWndEditorCtrl, int nStartPosition, int nEndPosition, float fVolume, int nMixPosition) { return 0; }
 short djMixAutomationItemAddFromFile(short nEditor, const char *strPathname, int bValue, short nValue, int bValue2, int nValue2, int nValue3, int nStartPosition, int nEndPosition, float fVolume, int nMixPosition) { return 0; }
 short djMixAutomationItemAddFromRecordingSession(short nEditor, int hWndRecorderCtrl, int nStartPosition, int nEndPosition, float fVolume, int nMixPosition) { return 0; }
-int djOGGGetTextField(short nFrameId, void *hHandle, void *nCount) { return 0; }
-int djOGGGetUserField(const char *strFrameId, void *hHandle, void *nCount) { return 0; }
+int djOGGGetTextField(short nFrameId, void *hHandle, int *nCount) { *nCount = 0; return 0; }
+int djOGGGetUserField(const char *strFrameId, void *hHandle, int *nCount) { *nCount = 0; return 0; }
 short djOGGRemoveTag(void) { return 0; }
 short djOGGSaveChanges(void) { return 0; }
 short djOGGSetTextField(short nFrameId, const char *strText) { return 0; }
@@ -630,7 +631,7 @@ short djTagsAllSaveChanges(void) { return 0; }
 short djTagsAnalyzeFile(const char *strPathname) { return 0; }
 short djTagsAnalyzeFromEditor(short nEditor) { return 0; }
 short djTagsGetAllFramesCount(short nValue) { return 0; }
-int djTagsGetCommonField(short nField, char *chrs, void *nCount) { return 0; }
+int djTagsGetCommonField(short nField, char *chrs, int *nCount) { *nCount = 0; return 0; }
 int djTagsGetUniqueFrame(short nValue, short nFrameIndex, char *chrs, int nValue2) { return 0; }
 short djTagsSetCommonField(short nField, const char *strText) { return 0; }
 short djTrackBoardAddFile(short nEditor, const char *strFriendlyName, short nTrack, const char *strPathname, int nOffsetMs, int nStartPositionMs, int nEndPositionMs, void *nUniqueId, int bValue) { return 0; }
@@ -770,29 +771,29 @@ short djVolumeAutomationSave(short nEditor, const char *strFileName) { return 0;
 short djVolumeAutomationSetPointParams(short nEditor, int nIndexVolumePoint, float fPositionPerc, float fVolumeLevel, short nScaleType) { return 0; }
 short djVolumeAutomationSetPointParamsEx(short nEditor, const char *strName, short nPosUnit, float fPosition, float fVolumeLevel, short nScaleType, short nCurveType, int nCurveEditorUniqueId) { return 0; }
 short djWAVBextChunkGetBinaryField(short nFieldId, unsigned char *buffer, void *nBufferLength) { return 0; }
-int djWAVBextChunkGetTextField(short nFieldId, void *hHandle, void *nCount) { return 0; }
+int djWAVBextChunkGetTextField(short nFieldId, void *hHandle, int *nCount) { *nCount = 0; return 0; }
 short djWAVBextChunkRemove(int bValue) { return 0; }
 short djWAVBextChunkSetBinaryField(short nFieldId, unsigned char *buffer, int nBufferLength) { return 0; }
 short djWAVBextChunkSetTextField(short nFieldId, const char *strText) { return 0; }
-int djWAVCartChunkGetTextField(short nFieldId, void *hHandle, void *nCount) { return 0; }
-int djWAVCartChunkGetTimerField(short nFieldId, void *nPositionInSamples, char *chrs, void *nCount) { return 0; }
+int djWAVCartChunkGetTextField(short nFieldId, void *hHandle, int *nCount) { *nCount = 0; return 0; }
+int djWAVCartChunkGetTimerField(short nFieldId, void *nPositionInSamples, char *chrs, int *nCount) { *nCount = 0; return 0; }
 short djWAVCartChunkRemove(int bValue) { return 0; }
 short djWAVCartChunkSetTextField(short nFieldId, const char *strText) { return 0; }
 short djWAVCartChunkSetTimerField(short nFieldId, const char *strFourccId, int nPositionInSamples) { return 0; }
-int djWAVDisplayChunkGetText(void *hHandle, void *nCount) { return 0; }
+int djWAVDisplayChunkGetText(void *hHandle, int *nCount) { *nCount = 0; return 0; }
 short djWAVDisplayChunkSetText(const char *strText) { return 0; }
-int djWAVListInfoChunkGetTextField(const char *strFrameId, void *hHandle, void *nCount) { return 0; }
+int djWAVListInfoChunkGetTextField(const char *strFrameId, void *hHandle, int *nCount) { *nCount = 0; return 0; }
 short djWAVListInfoChunkRemove(int bValue) { return 0; }
 short djWAVListInfoChunkSetTextField(const char *strFrameId, const char *strText) { return 0; }
 short djWAVSaveChanges(void) { return 0; }
 short djWMAAllFramesRemove(void) { return 0; }
-int djWMAGetTextField(const char *strFrameId, void *hHandle, void *nCount) { return 0; }
+int djWMAGetTextField(const char *strFrameId, void *hHandle, int *nCount) { *nCount = 0; return 0; }
 short djWMAPictureFrameBitmapGet(short nIndex, void *nBitmap, void *nOriginalWidth, void *nOriginalHeight, int nResizeWidth, int nResizeHeight) { return 0; }
 short djWMAPictureFrameBitmapSet(int nBitmap, const char *strDescription, short nPictureType, short nFormat, int nFormatParameter) { return 0; }
 short djWMAPictureFrameCount(void) { return 0; }
 short djWMAPictureFrameFileGet(short nIndex, const char *strPathname, short nFormat, int nFormatParameter) { return 0; }
 short djWMAPictureFrameFileSet(const char *strPathname, const char *strDescription, short nPictureType, int bValue) { return 0; }
-int djWMAPictureFrameInfoGet(short nIndex, short nInfo, char *chrs, void *nCount) { return 0; }
+int djWMAPictureFrameInfoGet(short nIndex, short nInfo, char *chrs, int *nCount) { *nCount = 0; return 0; }
 short djWMAPictureFrameMemoryFileGet(short nIndex, unsigned char *buffer, int nBufferLength) { return 0; }
 short djWMAPictureFrameMemoryFileSet(unsigned char *buffer, int nBufferLength, const char *strDescription, short nPictureType) { return 0; }
 short djWMAPictureFrameRemove(short nIndex) { return 0; }
@@ -839,12 +840,12 @@ short djWaveformAnalyzerGraphicItemBuddyPictureSet(short nEditor, short nUniqueI
 short djWaveformAnalyzerGraphicItemBuddyPictureSetFromHandle(short nEditor, short nUniqueID, void *hBitmap, void *settingsDll) { return 0; }
 short djWaveformAnalyzerGraphicItemBuddyPictureSetFromMemory(short nEditor, short nUniqueID, unsigned char *buffer, int nLen, void *settingsDll) { return 0; }
 short djWaveformAnalyzerGraphicItemBuddyPictureSetParams(short nEditor, short nUniqueID, void *settingsDll) { return 0; }
-short djWaveformAnalyzerGraphicItemBuddyTextGet(short nEditor, short nUniqueID, char *pTextData, void *nTextLength, void *fontParamsDll, char *pFontData, void *nFontLength) { return 0; }
+short djWaveformAnalyzerGraphicItemBuddyTextGet(short nEditor, short nUniqueID, char *pTextData, int *nTextLength, void *fontParamsDll, char *pFontData, int *nFontLength) { *nTextLength = 0; *nFontLength = 0; return 0; }
 short djWaveformAnalyzerGraphicItemBuddyTextGetParams(short nEditor, short nUniqueID, void *settingsDll) { return 0; }
 short djWaveformAnalyzerGraphicItemBuddyTextSet(short nEditor, short nUniqueID, const char *strText, void *settingsDllText, void *settingsDllFont, const char *strFontName) { return 0; }
 short djWaveformAnalyzerGraphicItemBuddyTextSetParams(short nEditor, short nUniqueID, void *settingsDll) { return 0; }
-short djWaveformAnalyzerGraphicItemGetDescription(short nEditor, short nUniqueId, char *pDescription, void *nLenDescription) { return 0; }
-short djWaveformAnalyzerGraphicItemGetName(short nEditor, short nUniqueId, char *pFriendlyName, void *nLenFriendlyName) { return 0; }
+short djWaveformAnalyzerGraphicItemGetDescription(short nEditor, short nUniqueId, char *pDescription, int *nLenDescription) { *nLenDescription = 0; return 0; }
+short djWaveformAnalyzerGraphicItemGetName(short nEditor, short nUniqueId, char *pFriendlyName, int *nLenFriendlyName) { *nLenFriendlyName = 0; return 0; }
 short djWaveformAnalyzerGraphicItemGetType(short nEditor, short nUniqueID, void *nCurType) { return 0; }
 short djWaveformAnalyzerGraphicItemHorizontalLineAddEx(short nEditor, const char *strFriendlyName, const char *strDescription, int nStartPosInMs, int nEndPosInMs, void *settingsDll) { return 0; }
 short djWaveformAnalyzerGraphicItemHorizontalLineGetParamsEx(short nEditor, short nUniqueID, void *settingsDll) { return 0; }
