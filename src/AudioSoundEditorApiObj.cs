@@ -415,9 +415,10 @@ namespace AudioSoundEditorApi
             // Add Player
             Int16 nPlayerIndex = DJ.AddPlayerForEditor(IntPtr.Zero, m_nEditorIndex);
             // A negative value from AddPlayerForEditor is an error code. The editor added above is
-            // not removed on this path.
+            // removed, so that a retry does not leave it behind.
             if(nPlayerIndex < 0)
             {
+                DJ.RemoveEditor(m_nEditorIndex);
                 m_errorLast = (enumErrorCodes)nPlayerIndex;
                 return m_errorLast;
             }
@@ -480,6 +481,7 @@ namespace AudioSoundEditorApi
             Int16 nPlayerIndex = DJ.AddPlayerForEditor(IntPtr.Zero, m_nEditorIndex);
             if(nPlayerIndex < 0)
             {
+                DJ.RemoveEditor(m_nEditorIndex);
                 m_errorLast = (enumErrorCodes)nPlayerIndex;
                 return m_errorLast;
             }
@@ -492,11 +494,16 @@ namespace AudioSoundEditorApi
             return enumErrorCodes.ERR_NOERROR;
         }
         /// <summary>
-        /// The flag is cleared only so that InitEditor does not reject the call. The previous
-        /// editor and player indexes are not released here.
+        /// The previous player and editor are released, as Dispose does, and the flag is cleared so
+        /// that InitEditor does not reject the call.
         /// </summary>
         public enumErrorCodes ResetControl()
         {
+            if(m_bInitialized == true)
+            {
+                DJ.RemoveAllocatedPlayers(m_nPlayerIndex, (short)1);
+                DJ.RemoveEditor(m_nEditorIndex);
+            }
             m_bInitialized = false;
 
             return InitEditor();
@@ -504,6 +511,11 @@ namespace AudioSoundEditorApi
         [EditorBrowsable(EditorBrowsableState.Never)]
         public enumErrorCodes ResetControlNoPlayback()
         {
+            if(m_bInitialized == true)
+            {
+                DJ.RemoveAllocatedPlayers(m_nPlayerIndex, (short)1);
+                DJ.RemoveEditor(m_nEditorIndex);
+            }
             m_bInitialized = false;
 
             return InitEditorNoPlayback();
@@ -3901,9 +3913,10 @@ namespace AudioSoundEditorApi
                 strPath = g_strCommonDialogOpenPath;
 
             // A trailing '|' is removed because a Filter that ends in a separator has an unmatched
-            // pair and is rejected by the dialog. For example, "WAV|*.wav|" becomes "WAV|*.wav".
+            // pair and is rejected by the dialog. For example, "WAV|*.wav|" becomes "WAV|*.wav";
+            // an empty filter, which has no '|', stays empty.
             int dwIndex = strFilter2.LastIndexOf("|");
-            if(dwIndex == (strFilter2.Length - 1))
+            if(dwIndex >= 0 && dwIndex == (strFilter2.Length - 1))
                 strFilter2 = strFilter2.Substring(0, strFilter2.Length - 1);
 
             OpenFileDialog dlg = new OpenFileDialog();
@@ -3985,7 +3998,7 @@ namespace AudioSoundEditorApi
                 strPath = g_strCommonDialogSavePath;
 
             int dwIndex = strFilter2.LastIndexOf("|");
-            if(dwIndex == (strFilter2.Length - 1))
+            if(dwIndex >= 0 && dwIndex == (strFilter2.Length - 1))
                 strFilter2 = strFilter2.Substring(0, strFilter2.Length - 1);
 
             SaveFileDialog dlg = new SaveFileDialog();

@@ -41,7 +41,8 @@ namespace AudioSoundEditorApi.Tests
             Assert.Equal("wav", editor.CommonDialogGetInfoFromLastOpen(enumCommonDialogInfo.COMMON_DLG_EXT));
             Assert.Equal("1", editor.CommonDialogGetInfoFromLastOpen(enumCommonDialogInfo.COMMON_DLG_FILTER_INDEX));
 
-            Modal(() => strPath = editor.CommonDialogShowOpen("Open", "", "WAV|*.wav|", ref nFilterIndex), Cancel);
+            // An empty filter shows the dialog with no filter.
+            Modal(() => strPath = editor.CommonDialogShowOpen("Open", "", "", ref nFilterIndex), Cancel);
             Assert.Equal("", strPath);
             Assert.Equal(dir + "/my song.wav", editor.CommonDialogGetInfoFromLastOpen(enumCommonDialogInfo.COMMON_DLG_FULLPATHNAME));
             Assert.Equal(dir, editor.CommonDialogGetInfoFromLastOpen(enumCommonDialogInfo.COMMON_DLG_PATH));
@@ -140,7 +141,7 @@ namespace AudioSoundEditorApi.Tests
             Assert.Equal("noext", editor.CommonDialogGetInfoFromLastSave(enumCommonDialogInfo.COMMON_DLG_FILENAME_NOEXT));
             Assert.Equal("", editor.CommonDialogGetInfoFromLastSave(enumCommonDialogInfo.COMMON_DLG_EXT));
 
-            Modal(() => strPath = editor.CommonDialogShowSave("Save", dir, "All|*.*|", ref nFilterIndex), Cancel);
+            Modal(() => strPath = editor.CommonDialogShowSave("Save", dir, "", ref nFilterIndex), Cancel);
             Assert.Equal("", strPath);
             Assert.Equal("noext", editor.CommonDialogGetInfoFromLastSave(enumCommonDialogInfo.COMMON_DLG_FILENAME_NOEXT));
         }
