@@ -99,6 +99,8 @@ namespace AudioSoundEditorApi
         internal static extern IntPtr PostMessage(IntPtr hWnd, int msg, int wParam, int lParam);
         [DllImport("user32.Dll")]
         internal static extern int IsWindow(IntPtr hwnd);
+        [DllImport("gdi32.dll")]
+        internal static extern bool DeleteObject(IntPtr hObject);
         [DllImport("kernel32.dll")]
         static extern uint SleepEx(uint dwMilliseconds, bool bAlertable);
         [DllImport("kernel32.dll", CharSet = CharSet.Auto)]

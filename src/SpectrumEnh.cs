@@ -385,13 +385,14 @@ namespace AudioSoundEditorApi
             st.colorTicks = m_editor.ColorToInt(settings.colorTicks);
             st.colorText = m_editor.ColorToInt(settings.colorText);
 
-            // ToHfont creates a new GDI font on every call, and this method never deletes it, so
-            // each call leaves one more GDI handle behind. The handle is truncated to int to fit
+            // ToHfont creates a new GDI font on every call; the engine keeps the font's parameters,
+            // so the handle is deleted once the call returns. The handle is truncated to int to fit
             // the engine signature. A null fontText throws here, before any engine call.
             int hFontText = unchecked((int)fontText.ToHfont());
 
             m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.SpectrumEnhSetRulersSettings(((short)(m_editor.m_nEditorIndex + 2000)),
                 ref st, hFontText);
+            AudioSoundEditorApiObj.DeleteObject((IntPtr)hFontText);
 
             return m_editor.m_errorLast;
 

@@ -334,9 +334,11 @@ namespace AudioSoundEditorApi
             tbRULS.nVertRulerWidthInPix = settings.nVertRulerWidthInPix;
             tbRULS.fTimeTicksFrequencyInPix = settings.fTimeTicksFrequencyInPix;
             // The managed font reaches the native side as a GDI font handle from ToHfont. Here it
-            // goes through an int cast on its way to IntPtr.
+            // goes through an int cast on its way to IntPtr. The engine keeps the font's
+            // parameters, so the handle is deleted once the call returns.
             int hFont = (int)fontText.ToHfont();
             m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.TrackBoardSetRulersSettings((short)(m_editor.m_nEditorIndex + 2000), ref tbRULS, (IntPtr)hFont);
+            AudioSoundEditorApiObj.DeleteObject((IntPtr)hFont);
             return m_editor.m_errorLast;
         }
 
@@ -463,9 +465,11 @@ namespace AudioSoundEditorApi
             tbIS.colorTitleTextSel = m_editor.ColorToInt(settings.colorTitleTextSel);
             tbIS.colorTitleTextBackground = m_editor.ColorToInt(settings.colorTitleTextBackground);
             tbIS.colorTitleTextBackgroundSel = m_editor.ColorToInt(settings.colorTitleTextBackgroundSel);
-            // Item text font is handed over as a GDI handle, in the same way as the ruler font.
+            // Item text font is handed over as a GDI handle, in the same way as the ruler font, and
+            // deleted in the same way.
             int hFont = (int)fontText.ToHfont();
             m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.TrackBoardSetItemSettings((short)(m_editor.m_nEditorIndex + 2000), ref tbIS, (IntPtr)hFont);
+            AudioSoundEditorApiObj.DeleteObject((IntPtr)hFont);
             return m_editor.m_errorLast;
         }
 

@@ -2024,10 +2024,12 @@ namespace AudioSoundEditorApi
             settingsDll.fTimeTicksFrequencyInPix = settings.fTimeTicksFrequencyInPix;
 
             // ToHfont creates a new GDI font object from the managed Font, and only its handle is
-            // passed to the engine. GDI requires that object to be released with DeleteObject.
+            // passed to the engine, which keeps the font's parameters. GDI requires that object to
+            // be released with DeleteObject, so it is deleted once the call returns.
             int hFontText = (int)fontText.ToHfont();
 
             m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.WaveformAnalyzerSetRulersSettings((short)(m_editor.m_nEditorIndex + 2000), ref settingsDll, hFontText);
+            AudioSoundEditorApiObj.DeleteObject((IntPtr)hFontText);
             return m_editor.m_errorLast;
         }
 
