@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
 using AdjRenvatecEngWrapper;
@@ -262,6 +263,38 @@ namespace AudioSoundEditorApi.Tests
             Assert.Equal("PCM 16 bit", editor.GetFileInfo((enumEditorSoundInfo)3));
             Assert.Equal("CBR", editor.EncodeFormats.MP3.GetEncodeModeDesc(1));
             Assert.Equal(OK, editor.LastError);
+
+            // Each getter below builds its string from its own whole buffer.
+            InvocationAction write = new InvocationAction(i => "Name".CopyTo(0, (char[])i.Arguments.First(a => a is char[]), 0, 4));
+            Ref3<short, int, int> four = (short n, int id, ref int length) => { length = 4; return 0; };
+            engine.Setup(e => e.GetEncodeModeDescDotNet(It.IsAny<int>(), 2, It.IsAny<char[]>(), 1024)).Callback(write);
+            engine.Setup(e => e.GetEncodingWmaProfileInfo(2, ref It.Ref<int>.IsAny, ref It.Ref<short>.IsAny, ref It.Ref<int>.IsAny, ref It.Ref<int>.IsAny, It.IsAny<char[]>(), 1024)).Callback(write);
+            engine.Setup(e => e.GetEncodingWmaProfileProInfo(2, ref It.Ref<int>.IsAny, ref It.Ref<short>.IsAny, ref It.Ref<short>.IsAny, ref It.Ref<int>.IsAny, ref It.Ref<int>.IsAny, It.IsAny<char[]>(), 1024)).Callback(write);
+            engine.Setup(e => e.WasapiGetDeviceDescDotNet(2, It.IsAny<int>(), It.IsAny<char[]>(), 1024)).Callback(write);
+            engine.Setup(e => e.SoundGeneratorStreamElementFriendlyNameGet(It.IsAny<short>(), 2, It.IsAny<char[]>(), ref It.Ref<int>.IsAny)).Callback(write);
+            engine.Setup(e => e.SoundComposerEditorItemSoundFileTempPathGet(It.IsAny<short>(), 2, It.IsAny<char[]>(), 1024)).Callback(write);
+            engine.Setup(e => e.WaveformAnalyzerVerticalLineGetName(It.IsAny<short>(), 2, It.IsAny<char[]>(), 1024)).Callback(write);
+            engine.Setup(e => e.TrackBoardItemFriendlyNameGet(It.IsAny<short>(), 2, It.IsAny<char[]>(), ref It.Ref<int>.IsAny)).Callback(write);
+            engine.Setup(e => e.TrackBoardItemSoundFilePathnameGet(It.IsAny<short>(), 2, It.IsAny<char[]>(), ref It.Ref<int>.IsAny)).Callback(write);
+            engine.Setup(e => e.TrackBoardItemSoundFileTempPathGet(It.IsAny<short>(), 2, It.IsAny<char[]>(), ref It.Ref<int>.IsAny)).Callback(write);
+            engine.Setup(e => e.TrackBoardItemVolumePointFriendlyNameGet(It.IsAny<short>(), 2, 0, It.IsAny<char[]>(), ref It.Ref<int>.IsAny)).Callback(write);
+            engine.Setup(e => e.TrackBoardItemSpeechTextGetLength(It.IsAny<short>(), 2, ref It.Ref<int>.IsAny)).Returns(four);
+            engine.Setup(e => e.TrackBoardItemSpeechTextGet(It.IsAny<short>(), 2, ref It.Ref<bool>.IsAny, It.IsAny<char[]>(), ref It.Ref<int>.IsAny)).Callback(write);
+            EncodeFormatsMan formats = editor.EncodeFormats;
+            TracksBoard board = editor.DisplayTracksBoard;
+            int nFrequency = 0, nInfo = 0;
+            short nChannels = 0, nBits = 0;
+            enumWmaEncodeModes nMode = 0;
+            bool bIsFile = false;
+            Assert.All(new[] { formats.AAC.GetEncodeModeDesc(2), formats.AACPlus.GetEncodeModeDesc(2), formats.AIFF.GetEncodeModeDesc(2),
+                formats.AU.GetEncodeModeDesc(2), formats.IRCAM.GetEncodeModeDesc(2), formats.MP2.GetEncodeModeDesc(2),
+                formats.NIST.GetEncodeModeDesc(2), formats.OGG.GetEncodeModeDesc(2), formats.WMA.GetEncodeModeDesc(2),
+                formats.WMA.GetEncodingProfileInfo(2, ref nFrequency, ref nChannels, ref nInfo, ref nMode),
+                formats.WMA.GetEncodingProfileProInfo(2, ref nFrequency, ref nChannels, ref nBits, ref nInfo, ref nMode),
+                editor.WASAPI.RenderDeviceGetDesc(2), editor.SoundComposer.ItemFriendlyNameGet(2),
+                editor.SoundComposer.ItemSoundFileTempPathGet(2), editor.DisplayWaveformAnalyzer.VerticalLineNameGet(2),
+                board.ItemFriendlyNameGet(2), board.ItemSoundFilePathnameGet(2), board.ItemSoundFileTempPathGet(2),
+                board.ItemVolumePointFriendlyNameGet(2, 0), board.ItemSpeechTextGet(2, ref bIsFile) }, text => Assert.Equal("Name", text));
 
             engine.Setup(e => e.EditorGetFileInfo(It.IsAny<short>(), 3, It.IsAny<char[]>(), 1024)).Returns(-2L);
             Assert.Equal("", editor.GetFileInfo((enumEditorSoundInfo)3));
