@@ -126,9 +126,9 @@ namespace AudioSoundEditorApi
         /// </returns>
         public short GetEncodeModesCount()
         {
-            // 2 is the format identifier this class passes for MP3; every query here must use the
-            // same number.
-            short nRetVal = m_editor.DJ.GetEncodeModesCount(2);
+            // ENCODING_FORMAT_MP3 is the format identifier this class passes for MP3; every query
+            // here must use the same one.
+            short nRetVal = m_editor.DJ.GetEncodeModesCount((int)enumEncodingFormats.ENCODING_FORMAT_MP3);
 
             // Only a positive count is success; zero and negatives are stored as the error code
             // and returned unchanged, so callers must test for a result above zero.
@@ -163,7 +163,7 @@ namespace AudioSoundEditorApi
             char[] strModeDesc = new char[1024];
             // The buffer length passed must match the array size of 1024 chars, or the engine
             // could write past the end.
-            long nResult = m_editor.DJ.GetEncodeModeDescDotNet(2, nEncodeModeIndex, strModeDesc, 1024);
+            long nResult = m_editor.DJ.GetEncodeModeDescDotNet((int)enumEncodingFormats.ENCODING_FORMAT_MP3, nEncodeModeIndex, strModeDesc, 1024);
 
             // Here success is a result of exactly zero, unlike the count methods, which treat any
             // positive value as success.

@@ -50,9 +50,9 @@ namespace AudioSoundEditorApi
         /// </returns>
         public short GetEncodeModesCount()
         {
-            // 12 is the format identifier for NIST; the description query below must pass the same
-            // number.
-            short nRetVal = m_editor.DJ.GetEncodeModesCount(12);
+            // ENCODING_FORMAT_NIST is the format identifier for NIST; the description query below
+            // must pass the same one.
+            short nRetVal = m_editor.DJ.GetEncodeModesCount((int)enumEncodingFormats.ENCODING_FORMAT_NIST);
 
             // Zero or negative results are stored as the error and returned as they are, so
             // callers must check for a value above zero.
@@ -84,7 +84,7 @@ namespace AudioSoundEditorApi
         {
             char[] strModeDesc = new char[1024];
             // The length argument 1024 must equal the buffer size.
-            long nResult = m_editor.DJ.GetEncodeModeDescDotNet(12, nEncodeModeIndex, strModeDesc, 1024);
+            long nResult = m_editor.DJ.GetEncodeModeDescDotNet((int)enumEncodingFormats.ENCODING_FORMAT_NIST, nEncodeModeIndex, strModeDesc, 1024);
 
             if (nResult == 0)
             {

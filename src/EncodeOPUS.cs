@@ -93,9 +93,9 @@ namespace AudioSoundEditorApi
         /// </returns>
         public short GetEncodeModesCount()
         {
-            // 21 is the format identifier for Opus; the description query must pass the same
-            // number.
-            short nRetVal = m_editor.DJ.GetEncodeModesCount(21);
+            // ENCODING_FORMAT_OPUS is the format identifier for Opus; the description query must
+            // pass the same one.
+            short nRetVal = m_editor.DJ.GetEncodeModesCount((int)enumEncodingFormats.ENCODING_FORMAT_OPUS);
 
             // Zero or negative results become the last error and are returned unchanged.
             if (nRetVal > 0)
@@ -126,7 +126,7 @@ namespace AudioSoundEditorApi
         {
             char[] strModeDesc = new char[1024];
             // The length argument 1024 must equal the buffer size.
-            long nResult = m_editor.DJ.GetEncodeModeDescDotNet(21, nEncodeModeIndex, strModeDesc, 1024);
+            long nResult = m_editor.DJ.GetEncodeModeDescDotNet((int)enumEncodingFormats.ENCODING_FORMAT_OPUS, nEncodeModeIndex, strModeDesc, 1024);
 
             if (nResult == 0)
             {

@@ -50,9 +50,9 @@ namespace AudioSoundEditorApi
         /// </returns>
         public short GetEncodeModesCount()
         {
-            // 10 is the format identifier for PAF; the description query must pass the same
-            // number.
-            short nRetVal = m_editor.DJ.GetEncodeModesCount(10);
+            // ENCODING_FORMAT_PAF is the format identifier for PAF; the description query must pass
+            // the same one.
+            short nRetVal = m_editor.DJ.GetEncodeModesCount((int)enumEncodingFormats.ENCODING_FORMAT_PAF);
 
             // Zero or negative results become the last error and are returned unchanged, so only a
             // value above zero is a valid count.
@@ -84,7 +84,7 @@ namespace AudioSoundEditorApi
         {
             char[] strModeDesc = new char[1024];
             // The length argument 1024 must equal the buffer size.
-            long nResult = m_editor.DJ.GetEncodeModeDescDotNet(10, nEncodeModeIndex, strModeDesc, 1024);
+            long nResult = m_editor.DJ.GetEncodeModeDescDotNet((int)enumEncodingFormats.ENCODING_FORMAT_PAF, nEncodeModeIndex, strModeDesc, 1024);
 
             if (nResult == 0)
             {

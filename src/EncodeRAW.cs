@@ -65,9 +65,9 @@ namespace AudioSoundEditorApi
         /// </returns>
         public short GetEncodeModesCount()
         {
-            // 18 is the format identifier for raw; the description query must pass the same
-            // number.
-            short nRetVal = m_editor.DJ.GetEncodeModesCount(18);
+            // ENCODING_FORMAT_RAW is the format identifier for raw; the description query must pass
+            // the same one.
+            short nRetVal = m_editor.DJ.GetEncodeModesCount((int)enumEncodingFormats.ENCODING_FORMAT_RAW);
 
             // Zero or negative results become the last error and are returned unchanged.
             if (nRetVal > 0)
@@ -98,7 +98,7 @@ namespace AudioSoundEditorApi
         {
             char[] strModeDesc = new char[1024];
             // The length argument 1024 must equal the buffer size.
-            long nResult = m_editor.DJ.GetEncodeModeDescDotNet(18, nEncodeModeIndex, strModeDesc, 1024);
+            long nResult = m_editor.DJ.GetEncodeModeDescDotNet((int)enumEncodingFormats.ENCODING_FORMAT_RAW, nEncodeModeIndex, strModeDesc, 1024);
 
             if (nResult == 0)
             {

@@ -50,9 +50,9 @@ namespace AudioSoundEditorApi
         /// </returns>
         public short GetEncodeModesCount()
         {
-            // 11 is the format identifier for SVX; the description query must pass the same
-            // number.
-            short nRetVal = m_editor.DJ.GetEncodeModesCount(11);
+            // ENCODING_FORMAT_SVX is the format identifier for SVX; the description query must pass
+            // the same one.
+            short nRetVal = m_editor.DJ.GetEncodeModesCount((int)enumEncodingFormats.ENCODING_FORMAT_SVX);
 
             // Zero or negative results become the last error and are returned unchanged, so only a
             // value above zero is a valid count.
@@ -84,7 +84,7 @@ namespace AudioSoundEditorApi
         {
             char[] strModeDesc = new char[1024];
             // The length argument 1024 must equal the buffer size.
-            long nResult = m_editor.DJ.GetEncodeModeDescDotNet(11, nEncodeModeIndex, strModeDesc, 1024);
+            long nResult = m_editor.DJ.GetEncodeModeDescDotNet((int)enumEncodingFormats.ENCODING_FORMAT_SVX, nEncodeModeIndex, strModeDesc, 1024);
 
             if (nResult == 0)
             {

@@ -54,9 +54,9 @@ namespace AudioSoundEditorApi
         /// </returns>
         public short GetEncodeModesCount()
         {
-            // 15 is the format identifier for W64; the description query must pass the same
-            // number.
-            short nRetVal = m_editor.DJ.GetEncodeModesCount(15);
+            // ENCODING_FORMAT_W64 is the format identifier for W64; the description query must pass
+            // the same one.
+            short nRetVal = m_editor.DJ.GetEncodeModesCount((int)enumEncodingFormats.ENCODING_FORMAT_W64);
 
             // Zero or negative results become the last error and are returned unchanged.
             if (nRetVal > 0)
@@ -87,7 +87,7 @@ namespace AudioSoundEditorApi
         {
             char[] strModeDesc = new char[1024];
             // The length argument 1024 must equal the buffer size.
-            long nResult = m_editor.DJ.GetEncodeModeDescDotNet(15, nEncodeModeIndex, strModeDesc, 1024);
+            long nResult = m_editor.DJ.GetEncodeModeDescDotNet((int)enumEncodingFormats.ENCODING_FORMAT_W64, nEncodeModeIndex, strModeDesc, 1024);
 
             if (nResult == 0)
             {

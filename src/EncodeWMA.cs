@@ -115,9 +115,9 @@ namespace AudioSoundEditorApi
         /// </summary>
         public short GetEncodeModesCount()
         {
-            // The argument 3 selects the WMA format in the engine's format list. A positive result
-            // is a count, and zero or a negative result is treated as an error code.
-            short nCount = m_editor.DJ.GetEncodeModesCount(3);
+            // ENCODING_FORMAT_WMA selects the WMA format in the engine's format list. A positive
+            // result is a count, and zero or a negative result is treated as an error code.
+            short nCount = m_editor.DJ.GetEncodeModesCount((int)enumEncodingFormats.ENCODING_FORMAT_WMA);
             if (nCount > 0)
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -143,7 +143,7 @@ namespace AudioSoundEditorApi
             buf = new char[1024];
 
             long nErrorCode = m_editor.DJ.GetEncodeModeDescDotNet(
-                3,
+                (int)enumEncodingFormats.ENCODING_FORMAT_WMA,
                 nEncodeModeIndex,
                 buf,
                 1024);

@@ -1,9 +1,8 @@
 namespace AudioSoundEditorApi
 {
     /// <summary>
-    /// Format identifiers sent to the engine. 1, 2, 3, 4, 10, 11, 12, 14, 15, 16, 18 and 21 are the
-    /// literal identifiers the Encode classes pass; the others take the free numbers in the order
-    /// EncodeFormatsMan creates its per-format objects.
+    /// Format identifiers sent to the engine: each Encode class passes its own to the mode queries,
+    /// and the editor passes FormatToUse whenever it writes encoded output.
     /// </summary>
     public enum enumEncodingFormats
     {
