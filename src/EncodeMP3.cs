@@ -253,7 +253,7 @@ namespace AudioSoundEditorApi
         public short GetLameEncodingBitratesCountEx(Int32 nFrequency)
         {
             // The frequency is passed straight through with no range check here.
-            short nRetVal = m_editor.DJ.GetEncodingMp3BitratesCountEx((int)nFrequency);
+            short nRetVal = m_editor.DJ.GetEncodingMp3BitratesCountEx(nFrequency);
 
             if (nRetVal > 0)
             {
@@ -284,7 +284,7 @@ namespace AudioSoundEditorApi
         /// </returns>
         public int GetLameEncodingBitrateEx(Int32 nFrequency, short nBitrateIndex)
         {
-            int nRetVal = m_editor.DJ.GetEncodingMp3BitrateEx((int)nFrequency, nBitrateIndex);
+            int nRetVal = m_editor.DJ.GetEncodingMp3BitrateEx(nFrequency, nBitrateIndex);
 
             if (nRetVal > 0)
             {
