@@ -405,22 +405,21 @@ namespace AudioSoundEditorApi
             // The engine reports the encode mode as a raw int, which is converted to the enum only
             // on success. On failure nEncodeMode keeps the caller's value, while the other ref
             // arguments may already have been written by the engine.
-            int nInfo2 = 0;
+            int nRawMode = 0;
 
             int nErrorCode = m_editor.DJ.GetEncodingWmaProfileInfo(
                     nIndexProfile,
                     ref nFrequency,
                     ref nChannels,
                     ref nInfo,
-                    ref nInfo2,
+                    ref nRawMode,
                     buf,
                     1024);
 
             if (nErrorCode == 0)
             {
-                // The int cast adds nothing, since nInfo2 is already an int; the enum value is
-                // taken from the engine without any range check.
-                nEncodeMode = (enumWmaEncodeModes)(int)nInfo2;
+                // The enum value is taken from the engine without any range check.
+                nEncodeMode = (enumWmaEncodeModes)nRawMode;
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 string s = new string(buf);
                 s = s.TrimEnd('\0').Trim();
@@ -454,7 +453,7 @@ namespace AudioSoundEditorApi
             char[] buf = new char[1024];
             // This follows the same pattern as GetEncodingProfileInfo, with an extra
             // bits-per-sample output for Pro profiles.
-            int nInfo2 = 0;
+            int nRawMode = 0;
 
             int nErrorCode = m_editor.DJ.GetEncodingWmaProfileProInfo(
                     nIndexProfile,
@@ -462,13 +461,13 @@ namespace AudioSoundEditorApi
                     ref nChannels,
                     ref nBitsPerSample,
                     ref nInfo,
-                    ref nInfo2,
+                    ref nRawMode,
                     buf,
                     1024);
 
             if (nErrorCode == 0)
             {
-                nEncodeMode = (enumWmaEncodeModes)(int)nInfo2;
+                nEncodeMode = (enumWmaEncodeModes)nRawMode;
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 string s = new string(buf);
                 s = s.TrimEnd('\0').Trim();
