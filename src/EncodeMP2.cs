@@ -217,23 +217,23 @@ namespace AudioSoundEditorApi
         public int GetTwoLameEncodingBitrateEx(int nFrequency, short nBitrateIndex)
         {
 
-            // Despite the variable name, this holds a bitrate in bits per second, not a count.
+            // The bitrate is in bits per second.
             // Valid indexes run from 0 to the count for the same frequency minus 1.
-            int nCount = m_editor.DJ.GetEncodingMp2BitrateEx(nFrequency, nBitrateIndex);
+            int nBitrate = m_editor.DJ.GetEncodingMp2BitrateEx(nFrequency, nBitrateIndex);
 
             // Only a positive bitrate counts as success.
-            if (nCount > 0)
+            if (nBitrate > 0)
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 // The bitrate is returned as an int, for example 128000, without narrowing.
-                return nCount;
+                return nBitrate;
             }
             else
             {
                 // Zero or below is treated as an error code. It is stored as the last error and
                 // returned in place of a bitrate, so callers must check for a value of zero or
                 // below.
-                m_editor.m_errorLast = (enumErrorCodes)nCount;
+                m_editor.m_errorLast = (enumErrorCodes)nBitrate;
                 return (int)m_editor.m_errorLast;
             }
         }
