@@ -174,8 +174,7 @@ namespace AudioSoundEditorApi
 
                 // The array is always 1024 chars, so the padding '\0' chars are stripped first;
                 // Trim then removes the surrounding whitespace.
-                string desc = new string(strModeDesc); desc = desc.TrimEnd('\0').Trim();
-                return desc;
+                return new string(strModeDesc).TrimEnd('\0').Trim();
             }
             else
             {

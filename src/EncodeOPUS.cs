@@ -134,8 +134,7 @@ namespace AudioSoundEditorApi
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
 
                 // The fixed buffer's '\0' padding is stripped first, then Trim removes whitespace.
-                string desc = new string(strModeDesc); desc = desc.TrimEnd('\0').Trim();
-                return desc;
+                return new string(strModeDesc).TrimEnd('\0').Trim();
             }
             else
             {

@@ -92,8 +92,7 @@ namespace AudioSoundEditorApi
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 // The '\0' padding of the fixed 1024-char buffer is stripped first, then Trim
                 // removes whitespace.
-                string desc = new string(strModeDesc); desc = desc.TrimEnd('\0').Trim();
-                return desc;
+                return new string(strModeDesc).TrimEnd('\0').Trim();
             }
             else
             {
