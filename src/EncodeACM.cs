@@ -169,7 +169,8 @@ namespace AudioSoundEditorApi
             if (0 == nResult)
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                // The full buffer is turned into a string, then trimmed of surrounding whitespace.
+                // The full buffer is turned into a string, then trimmed of its '\0' tail and
+                // surrounding whitespace.
                 string strDesc = new string(pDesc);
                 strDesc = strDesc.TrimEnd('\0').Trim();
                 return strDesc;
@@ -218,7 +219,8 @@ namespace AudioSoundEditorApi
             if (0 == nResult)
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                // Built from the whole buffer, then trimmed of surrounding whitespace.
+                // Built from the whole buffer, then trimmed of its '\0' tail and surrounding
+                // whitespace.
                 string strDesc = new string(pDesc);
                 strDesc = strDesc.TrimEnd('\0').Trim();
                 return strDesc;

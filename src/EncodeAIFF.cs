@@ -99,8 +99,8 @@ namespace AudioSoundEditorApi
             if (0 == nResult)
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                // The whole buffer becomes the string, which is then trimmed of surrounding
-                // whitespace.
+                // The whole buffer becomes the string, which is then trimmed of its '\0' tail and
+                // surrounding whitespace.
                 string strDesc = new string(pDesc);
                 strDesc = strDesc.TrimEnd('\0').Trim();
                 return strDesc;

@@ -97,7 +97,8 @@ namespace AudioSoundEditorApi
             if (0 == nResult)
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                // Built from the full buffer, then trimmed of surrounding whitespace.
+                // Built from the full buffer, then trimmed of its '\0' tail and surrounding
+                // whitespace.
                 string strDesc = new string(pDesc);
                 strDesc = strDesc.TrimEnd('\0').Trim();
                 return strDesc;
