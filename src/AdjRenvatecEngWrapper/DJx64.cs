@@ -395,12 +395,12 @@ namespace AdjRenvatecEngWrapper {
             return djACMCreate();
         }
 
-        public int ACMGetCodecDescDotNet(short nCodecIndex, char[] pDesc, int nValue) {
-            return djACMGetCodecDescDotNet(nCodecIndex, pDesc, nValue);
+        public int ACMGetCodecDescDotNet(short nCodecIndex, char[] pDesc, int nBufferLength) {
+            return djACMGetCodecDescDotNet(nCodecIndex, pDesc, nBufferLength);
         }
 
-        public int ACMGetCodecFormatDescDotNet(short nCodecIndex, short nCodecFormatIndex, char[] pDesc, int nValue) {
-            return djACMGetCodecFormatDescDotNet(nCodecIndex, nCodecFormatIndex, pDesc, nValue);
+        public int ACMGetCodecFormatDescDotNet(short nCodecIndex, short nCodecFormatIndex, char[] pDesc, int nBufferLength) {
+            return djACMGetCodecFormatDescDotNet(nCodecIndex, nCodecFormatIndex, pDesc, nBufferLength);
         }
 
         public short ACMGetCodecFormatWavData(short nCodecIndex, short nFormatIndex, byte[] pWavData, int sizeWavData) {
@@ -643,8 +643,8 @@ namespace AdjRenvatecEngWrapper {
             return djEditorConvertAutomationAddFolder(nEditor, strSourcePath, bLookInSubFolders);
         }
 
-        public long EditorConvertAutomationGetFile(short nEditor, int nIndex, char[] szPathname, int nValue) {
-            return djEditorConvertAutomationGetFile(nEditor, nIndex, szPathname, nValue);
+        public long EditorConvertAutomationGetFile(short nEditor, int nIndex, char[] szPathname, int nBufferLength) {
+            return djEditorConvertAutomationGetFile(nEditor, nIndex, szPathname, nBufferLength);
         }
 
         public int EditorConvertAutomationGetFilesCount(short nEditor) {
@@ -843,8 +843,8 @@ namespace AdjRenvatecEngWrapper {
             return djEditorFxEffectApply(nEditor, nStartPosition, nEndPosition, nAffectedChannel, nValue, intPtr);
         }
 
-        public long EditorGetFileInfo(short nEditor, short nInfo, char[] szInfo, int nValue) {
-            return djEditorGetFileInfo(nEditor, nInfo, szInfo, nValue);
+        public long EditorGetFileInfo(short nEditor, short nInfo, char[] szInfo, int nBufferLength) {
+            return djEditorGetFileInfo(nEditor, nInfo, szInfo, nBufferLength);
         }
 
         public short EditorGetLoadingMode(short nEditor, ref int nTmp) {
@@ -871,8 +871,8 @@ namespace AdjRenvatecEngWrapper {
             return djEditorGetStoreMode(nEditor);
         }
 
-        public uint EditorGetTempFileDotNet(short nEditor, char[] szTempFilePathname, uint nValue) {
-            return djEditorGetTempFileDotNet(nEditor, szTempFilePathname, nValue);
+        public uint EditorGetTempFileDotNet(short nEditor, char[] szTempFilePathname, uint nBufferLength) {
+            return djEditorGetTempFileDotNet(nEditor, szTempFilePathname, nBufferLength);
         }
 
         public int EditorGetTempFileSize(short nEditor) {
@@ -1267,12 +1267,12 @@ namespace AdjRenvatecEngWrapper {
             return djGetDirectSoundVersion(nEditor);
         }
 
-        public int GetEncodeModeDescDotNet(int nValue, short nEncodeModeIndex, char[] pDesc, int nValue2) {
-            return djGetEncodeModeDescDotNet(nValue, nEncodeModeIndex, pDesc, nValue2);
+        public int GetEncodeModeDescDotNet(int nEncodingFormat, short nEncodeModeIndex, char[] pDesc, int nBufferLength) {
+            return djGetEncodeModeDescDotNet(nEncodingFormat, nEncodeModeIndex, pDesc, nBufferLength);
         }
 
-        public short GetEncodeModesCount(int nValue) {
-            return djGetEncodeModesCount(nValue);
+        public short GetEncodeModesCount(int nEncodingFormat) {
+            return djGetEncodeModesCount(nEncodingFormat);
         }
 
         public int GetEncodingMp2BitrateEx(int nFrequency, short nBitrateIndex) {
@@ -1327,16 +1327,16 @@ namespace AdjRenvatecEngWrapper {
             return djGetEncodingWmaProfileCount();
         }
 
-        public int GetEncodingWmaProfileInfo(short nIndexProfile, ref int nFrequency, ref short nChannels, ref int nInfo, ref int nInfo2, char[] buf, int nValue) {
-            return djGetEncodingWmaProfileInfo(nIndexProfile, ref nFrequency, ref nChannels, ref nInfo, ref nInfo2, buf, nValue);
+        public int GetEncodingWmaProfileInfo(short nIndexProfile, ref int nFrequency, ref short nChannels, ref int nInfo, ref int nEncodeMode, char[] buf, int nBufferLength) {
+            return djGetEncodingWmaProfileInfo(nIndexProfile, ref nFrequency, ref nChannels, ref nInfo, ref nEncodeMode, buf, nBufferLength);
         }
 
         public short GetEncodingWmaProfileProCount() {
             return djGetEncodingWmaProfileProCount();
         }
 
-        public int GetEncodingWmaProfileProInfo(short nIndexProfile, ref int nFrequency, ref short nChannels, ref short nBitsPerSample, ref int nInfo, ref int nInfo2, char[] buf, int nValue) {
-            return djGetEncodingWmaProfileProInfo(nIndexProfile, ref nFrequency, ref nChannels, ref nBitsPerSample, ref nInfo, ref nInfo2, buf, nValue);
+        public int GetEncodingWmaProfileProInfo(short nIndexProfile, ref int nFrequency, ref short nChannels, ref short nBitsPerSample, ref int nInfo, ref int nEncodeMode, char[] buf, int nBufferLength) {
+            return djGetEncodingWmaProfileProInfo(nIndexProfile, ref nFrequency, ref nChannels, ref nBitsPerSample, ref nInfo, ref nEncodeMode, buf, nBufferLength);
         }
 
         public short GetEncodingWmaVBRQualitiesCount(short nInputDevice, short nFormatIndex) {
@@ -1363,20 +1363,20 @@ namespace AdjRenvatecEngWrapper {
             return djGetFileType(nEditor);
         }
 
-        public uint GetFormattedTime(short nValue, uint nDuration, char[] pszTimeAsString, uint nValue2, bool bShowHour, bool bShowMs) {
-            return djGetFormattedTime(nValue, nDuration, pszTimeAsString, nValue2, bShowHour, bShowMs);
+        public uint GetFormattedTime(short nValue, uint nDuration, char[] pszTimeAsString, uint nBufferLength, bool bShowHour, bool bShowMs) {
+            return djGetFormattedTime(nValue, nDuration, pszTimeAsString, nBufferLength, bShowHour, bShowMs);
         }
 
-        public int GetFormattedTimeFloat(double fTimeInMs, char[] pszTimeAsString, int nValue, bool bShowHour, bool bShowMs, string strHourSeparator, string strMsSeparator, short nNumberOfMsDigits) {
-            return djGetFormattedTimeFloat(fTimeInMs, pszTimeAsString, nValue, bShowHour, bShowMs, strHourSeparator, strMsSeparator, nNumberOfMsDigits);
+        public int GetFormattedTimeFloat(double fTimeInMs, char[] pszTimeAsString, int nBufferLength, bool bShowHour, bool bShowMs, string strHourSeparator, string strMsSeparator, short nNumberOfMsDigits) {
+            return djGetFormattedTimeFloat(fTimeInMs, pszTimeAsString, nBufferLength, bShowHour, bShowMs, strHourSeparator, strMsSeparator, nNumberOfMsDigits);
         }
 
-        public long GetFormattedTimeFromMs(long nTimeInMs, char[] pszTimeAsString, int nValue, bool bShowHour, bool bShowMs) {
-            return djGetFormattedTimeFromMs(nTimeInMs, pszTimeAsString, nValue, bShowHour, bShowMs);
+        public long GetFormattedTimeFromMs(long nTimeInMs, char[] pszTimeAsString, int nBufferLength, bool bShowHour, bool bShowMs) {
+            return djGetFormattedTimeFromMs(nTimeInMs, pszTimeAsString, nBufferLength, bShowHour, bShowMs);
         }
 
-        public long GetFormattedTimeFromSamples(short nEditor, long nTimeInSamples, char[] pszTimeAsString, int nValue, bool bShowHour, bool bShowMs) {
-            return djGetFormattedTimeFromSamples(nEditor, nTimeInSamples, pszTimeAsString, nValue, bShowHour, bShowMs);
+        public long GetFormattedTimeFromSamples(short nEditor, long nTimeInSamples, char[] pszTimeAsString, int nBufferLength, bool bShowHour, bool bShowMs) {
+            return djGetFormattedTimeFromSamples(nEditor, nTimeInSamples, pszTimeAsString, nBufferLength, bShowHour, bShowMs);
         }
 
         public short GetInitInfo(int nValue, string asoednetapi) {
@@ -1387,16 +1387,16 @@ namespace AdjRenvatecEngWrapper {
             return djGetLastError();
         }
 
-        public short GetLoadedSoundInfoString(short nEditor, short nInfo, char[] pszString, int nValue) {
-            return djGetLoadedSoundInfoString(nEditor, nInfo, pszString, nValue);
+        public short GetLoadedSoundInfoString(short nEditor, short nInfo, char[] pszString, int nBufferLength) {
+            return djGetLoadedSoundInfoString(nEditor, nInfo, pszString, nBufferLength);
         }
 
         public long GetMsFromSamples(short nEditor, long nTimeInSamples) {
             return djGetMsFromSamples(nEditor, nTimeInSamples);
         }
 
-        public uint GetOutputDescDotNet(short nOutputIndex, char[] szInfo, uint nValue) {
-            return djGetOutputDescDotNet(nOutputIndex, szInfo, nValue);
+        public uint GetOutputDescDotNet(short nOutputIndex, char[] szInfo, uint nBufferLength) {
+            return djGetOutputDescDotNet(nOutputIndex, szInfo, nBufferLength);
         }
 
         public short GetOutputDevice(short nEditor) {
@@ -1423,8 +1423,8 @@ namespace AdjRenvatecEngWrapper {
             return djGetSoundFileDuration(strPathname);
         }
 
-        public short GetSoundFileInfoString(string strPathname, short nInfo, char[] pszString, int nValue) {
-            return djGetSoundFileInfoString(strPathname, nInfo, pszString, nValue);
+        public short GetSoundFileInfoString(string strPathname, short nInfo, char[] pszString, int nBufferLength) {
+            return djGetSoundFileInfoString(strPathname, nInfo, pszString, nBufferLength);
         }
 
         public double GetSoundFileSizeAfterLoad(string strPathname) {
@@ -2591,16 +2591,16 @@ namespace AdjRenvatecEngWrapper {
             return djTagsAnalyzeFromEditor(nEditor);
         }
 
-        public short TagsGetAllFramesCount(short nValue) {
-            return djTagsGetAllFramesCount(nValue);
+        public short TagsGetAllFramesCount(short nTagType) {
+            return djTagsGetAllFramesCount(nTagType);
         }
 
         public int TagsGetCommonField(short nField, char[] chrs, ref int nCount) {
             return djTagsGetCommonField(nField, chrs, ref nCount);
         }
 
-        public int TagsGetUniqueFrame(short nValue, short nFrameIndex, char[] chrs, int nValue2) {
-            return djTagsGetUniqueFrame(nValue, nFrameIndex, chrs, nValue2);
+        public int TagsGetUniqueFrame(short nTagType, short nFrameIndex, char[] chrs, int nBufferLength) {
+            return djTagsGetUniqueFrame(nTagType, nFrameIndex, chrs, nBufferLength);
         }
 
         public short TagsSetCommonField(short nField, string strText) {
@@ -3051,8 +3051,8 @@ namespace AdjRenvatecEngWrapper {
             return djVSTGetInfo(nEditor, nIdVST, ref vstEffectInfo_DLL);
         }
 
-        public int VSTGetInfoStringDotNet(short nEditor, int nIdVST, short nInfo, char[] array, uint u) {
-            return djVSTGetInfoStringDotNet(nEditor, nIdVST, nInfo, array, u);
+        public int VSTGetInfoStringDotNet(short nEditor, int nIdVST, short nInfo, char[] pszInfo, uint nBufferLength) {
+            return djVSTGetInfoStringDotNet(nEditor, nIdVST, nInfo, pszInfo, nBufferLength);
         }
 
         public int VSTLoad(short nEditor, string strPathname) {
@@ -3063,8 +3063,8 @@ namespace AdjRenvatecEngWrapper {
             return djVSTProgramGetCurrent(nEditor, nIdVST);
         }
 
-        public int VSTProgramNameGetDotNet(short nEditor, int nIdVST, short nProgramIndex, char[] array, uint u) {
-            return djVSTProgramNameGetDotNet(nEditor, nIdVST, nProgramIndex, array, u);
+        public int VSTProgramNameGetDotNet(short nEditor, int nIdVST, short nProgramIndex, char[] pszName, uint nBufferLength) {
+            return djVSTProgramNameGetDotNet(nEditor, nIdVST, nProgramIndex, pszName, nBufferLength);
         }
 
         public short VSTProgramNameSet(short nEditor, int nIdVST, short nProgramIndex, string strName) {
@@ -3075,8 +3075,8 @@ namespace AdjRenvatecEngWrapper {
             return djVSTProgramParamGetDefaultValue(nEditor, nIdVST, nProgramIndex, nParamIndex, ref fValue);
         }
 
-        public int VSTProgramParamGetInfoDotNet(short nEditor, int nIdVST, short nProgramIndex, short nParamIndex, short nInfo, char[] array, uint u) {
-            return djVSTProgramParamGetInfoDotNet(nEditor, nIdVST, nProgramIndex, nParamIndex, nInfo, array, u);
+        public int VSTProgramParamGetInfoDotNet(short nEditor, int nIdVST, short nProgramIndex, short nParamIndex, short nInfo, char[] pszInfo, uint nBufferLength) {
+            return djVSTProgramParamGetInfoDotNet(nEditor, nIdVST, nProgramIndex, nParamIndex, nInfo, pszInfo, nBufferLength);
         }
 
         public short VSTProgramParamGetValue(short nEditor, int nIdVST, short nProgramIndex, short nParamIndex, ref float fValue) {
@@ -3355,8 +3355,8 @@ namespace AdjRenvatecEngWrapper {
             return djWasapiGetDeviceChannelsCount(nDeviceIndex, eRender);
         }
 
-        public int WasapiGetDeviceDescDotNet(short nDeviceIndex, int eRender, char[] arrName, int nValue) {
-            return djWasapiGetDeviceDescDotNet(nDeviceIndex, eRender, arrName, nValue);
+        public int WasapiGetDeviceDescDotNet(short nDeviceIndex, int eRender, char[] arrName, int nBufferLength) {
+            return djWasapiGetDeviceDescDotNet(nDeviceIndex, eRender, arrName, nBufferLength);
         }
 
         public int WasapiGetDevicesCount(int eRender) {
@@ -3703,8 +3703,8 @@ namespace AdjRenvatecEngWrapper {
             return djWaveformAnalyzerVerticalLineAddWithName(nEditor, nUniqueId, strFriendlyName, nPosition, nColor, nMode, nWidth);
         }
 
-        public short WaveformAnalyzerVerticalLineGetName(short nEditor, short nUniqueId, char[] tempBuffer, int nValue) {
-            return djWaveformAnalyzerVerticalLineGetName(nEditor, nUniqueId, tempBuffer, nValue);
+        public short WaveformAnalyzerVerticalLineGetName(short nEditor, short nUniqueId, char[] tempBuffer, int nBufferLength) {
+            return djWaveformAnalyzerVerticalLineGetName(nEditor, nUniqueId, tempBuffer, nBufferLength);
         }
 
         public int WaveformAnalyzerVerticalLineGetPosition(short nEditor, short nUniqueId) {
@@ -3859,8 +3859,8 @@ namespace AdjRenvatecEngWrapper {
             return djZipEntryExtractW(nEditor, strEntryName, strPassword, strDestPath, bAddRelativePathToDest);
         }
 
-        public int ZipEntryGetName(short nEditor, int nEntryIndex, ref bool bIsDirectory, char[] chName, ref int nValue) {
-            return djZipEntryGetName(nEditor, nEntryIndex, ref bIsDirectory, chName, ref nValue);
+        public int ZipEntryGetName(short nEditor, int nEntryIndex, ref bool bIsDirectory, char[] chName, ref int nBufferLength) {
+            return djZipEntryGetName(nEditor, nEntryIndex, ref bIsDirectory, chName, ref nBufferLength);
         }
 
         public short ZipEntryGetUncompressedSizeW(short nEditor, string strEntryName, ref int nSize) {

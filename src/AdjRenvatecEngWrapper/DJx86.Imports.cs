@@ -7,10 +7,10 @@ namespace AdjRenvatecEngWrapper {
         static extern short djACMCreate();
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern int djACMGetCodecDescDotNet(short nCodecIndex, [In, Out] char[] pDesc, int nValue);
+        static extern int djACMGetCodecDescDotNet(short nCodecIndex, [In, Out] char[] pDesc, int nBufferLength);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern int djACMGetCodecFormatDescDotNet(short nCodecIndex, short nCodecFormatIndex, [In, Out] char[] pDesc, int nValue);
+        static extern int djACMGetCodecFormatDescDotNet(short nCodecIndex, short nCodecFormatIndex, [In, Out] char[] pDesc, int nBufferLength);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djACMGetCodecFormatWavData(short nCodecIndex, short nFormatIndex, byte[] pWavData, int sizeWavData);
@@ -433,7 +433,7 @@ namespace AdjRenvatecEngWrapper {
         static extern short djEditorConvertAutomationAddFolder(short nEditor, string strSourcePath, bool bLookInSubFolders);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern long djEditorConvertAutomationGetFile(short nEditor, int nIndex, [In, Out] char[] szPathname, int nValue);
+        static extern long djEditorConvertAutomationGetFile(short nEditor, int nIndex, [In, Out] char[] szPathname, int nBufferLength);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern int djEditorConvertAutomationGetFilesCount(short nEditor);
@@ -583,7 +583,7 @@ namespace AdjRenvatecEngWrapper {
         static extern short djEditorFxEffectApply(short nEditor, int nStartPosition, int nEndPosition, short nAffectedChannel, int nValue, IntPtr intPtr);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern long djEditorGetFileInfo(short nEditor, short nInfo, [In, Out] char[] szInfo, int nValue);
+        static extern long djEditorGetFileInfo(short nEditor, short nInfo, [In, Out] char[] szInfo, int nBufferLength);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djEditorGetLoadingMode(short nEditor, ref int nTmp);
@@ -604,7 +604,7 @@ namespace AdjRenvatecEngWrapper {
         static extern short djEditorGetStoreMode(short nEditor);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern uint djEditorGetTempFileDotNet(short nEditor, [In, Out] char[] szTempFilePathname, uint nValue);
+        static extern uint djEditorGetTempFileDotNet(short nEditor, [In, Out] char[] szTempFilePathname, uint nBufferLength);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern int djEditorGetTempFileSize(short nEditor);
@@ -902,10 +902,10 @@ namespace AdjRenvatecEngWrapper {
         static extern short djGetDirectSoundVersion(short nEditor);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern int djGetEncodeModeDescDotNet(int nValue, short nEncodeModeIndex, [In, Out] char[] pDesc, int nValue2);
+        static extern int djGetEncodeModeDescDotNet(int nEncodingFormat, short nEncodeModeIndex, [In, Out] char[] pDesc, int nBufferLength);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djGetEncodeModesCount(int nValue);
+        static extern short djGetEncodeModesCount(int nEncodingFormat);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern int djGetEncodingMp2BitrateEx(int nFrequency, short nBitrateIndex);
@@ -947,13 +947,13 @@ namespace AdjRenvatecEngWrapper {
         static extern short djGetEncodingWmaProfileCount();
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern int djGetEncodingWmaProfileInfo(short nIndexProfile, ref int nFrequency, ref short nChannels, ref int nInfo, ref int nInfo2, [In, Out] char[] buf, int nValue);
+        static extern int djGetEncodingWmaProfileInfo(short nIndexProfile, ref int nFrequency, ref short nChannels, ref int nInfo, ref int nEncodeMode, [In, Out] char[] buf, int nBufferLength);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djGetEncodingWmaProfileProCount();
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern int djGetEncodingWmaProfileProInfo(short nIndexProfile, ref int nFrequency, ref short nChannels, ref short nBitsPerSample, ref int nInfo, ref int nInfo2, [In, Out] char[] buf, int nValue);
+        static extern int djGetEncodingWmaProfileProInfo(short nIndexProfile, ref int nFrequency, ref short nChannels, ref short nBitsPerSample, ref int nInfo, ref int nEncodeMode, [In, Out] char[] buf, int nBufferLength);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djGetEncodingWmaVBRQualitiesCount(short nInputDevice, short nFormatIndex);
@@ -974,16 +974,16 @@ namespace AdjRenvatecEngWrapper {
         static extern uint djGetFileType(short nEditor);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern uint djGetFormattedTime(short nValue, uint nDuration, [In, Out] char[] pszTimeAsString, uint nValue2, bool bShowHour, bool bShowMs);
+        static extern uint djGetFormattedTime(short nValue, uint nDuration, [In, Out] char[] pszTimeAsString, uint nBufferLength, bool bShowHour, bool bShowMs);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern int djGetFormattedTimeFloat(double fTimeInMs, [In, Out] char[] pszTimeAsString, int nValue, bool bShowHour, bool bShowMs, string strHourSeparator, string strMsSeparator, short nNumberOfMsDigits);
+        static extern int djGetFormattedTimeFloat(double fTimeInMs, [In, Out] char[] pszTimeAsString, int nBufferLength, bool bShowHour, bool bShowMs, string strHourSeparator, string strMsSeparator, short nNumberOfMsDigits);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern long djGetFormattedTimeFromMs(long nTimeInMs, [In, Out] char[] pszTimeAsString, int nValue, bool bShowHour, bool bShowMs);
+        static extern long djGetFormattedTimeFromMs(long nTimeInMs, [In, Out] char[] pszTimeAsString, int nBufferLength, bool bShowHour, bool bShowMs);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern long djGetFormattedTimeFromSamples(short nEditor, long nTimeInSamples, [In, Out] char[] pszTimeAsString, int nValue, bool bShowHour, bool bShowMs);
+        static extern long djGetFormattedTimeFromSamples(short nEditor, long nTimeInSamples, [In, Out] char[] pszTimeAsString, int nBufferLength, bool bShowHour, bool bShowMs);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djGetInitInfo(int nValue, string asoednetapi);
@@ -992,13 +992,13 @@ namespace AdjRenvatecEngWrapper {
         static extern short djGetLastError();
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djGetLoadedSoundInfoString(short nEditor, short nInfo, [In, Out] char[] pszString, int nValue);
+        static extern short djGetLoadedSoundInfoString(short nEditor, short nInfo, [In, Out] char[] pszString, int nBufferLength);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern long djGetMsFromSamples(short nEditor, long nTimeInSamples);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern uint djGetOutputDescDotNet(short nOutputIndex, [In, Out] char[] szInfo, uint nValue);
+        static extern uint djGetOutputDescDotNet(short nOutputIndex, [In, Out] char[] szInfo, uint nBufferLength);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djGetOutputDevice(short nEditor);
@@ -1019,7 +1019,7 @@ namespace AdjRenvatecEngWrapper {
         static extern int djGetSoundFileDuration(string strPathname);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djGetSoundFileInfoString(string strPathname, short nInfo, [In, Out] char[] pszString, int nValue);
+        static extern short djGetSoundFileInfoString(string strPathname, short nInfo, [In, Out] char[] pszString, int nBufferLength);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern double djGetSoundFileSizeAfterLoad(string strPathname);
@@ -1897,13 +1897,13 @@ namespace AdjRenvatecEngWrapper {
         static extern short djTagsAnalyzeFromEditor(short nEditor);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djTagsGetAllFramesCount(short nValue);
+        static extern short djTagsGetAllFramesCount(short nTagType);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern int djTagsGetCommonField(short nField, [In, Out] char[] chrs, ref int nCount);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern int djTagsGetUniqueFrame(short nValue, short nFrameIndex, [In, Out] char[] chrs, int nValue2);
+        static extern int djTagsGetUniqueFrame(short nTagType, short nFrameIndex, [In, Out] char[] chrs, int nBufferLength);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djTagsSetCommonField(short nField, string strText);
@@ -2242,7 +2242,7 @@ namespace AdjRenvatecEngWrapper {
         static extern short djVSTGetInfo(short nEditor, int nIdVST, ref VstEffectInfo_DLL vstEffectInfo_DLL);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern int djVSTGetInfoStringDotNet(short nEditor, int nIdVST, short nInfo, [In, Out] char[] array, uint u);
+        static extern int djVSTGetInfoStringDotNet(short nEditor, int nIdVST, short nInfo, [In, Out] char[] pszInfo, uint nBufferLength);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern int djVSTLoad(short nEditor, string strPathname);
@@ -2251,7 +2251,7 @@ namespace AdjRenvatecEngWrapper {
         static extern short djVSTProgramGetCurrent(short nEditor, int nIdVST);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern int djVSTProgramNameGetDotNet(short nEditor, int nIdVST, short nProgramIndex, [In, Out] char[] array, uint u);
+        static extern int djVSTProgramNameGetDotNet(short nEditor, int nIdVST, short nProgramIndex, [In, Out] char[] pszName, uint nBufferLength);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djVSTProgramNameSet(short nEditor, int nIdVST, short nProgramIndex, string strName);
@@ -2260,7 +2260,7 @@ namespace AdjRenvatecEngWrapper {
         static extern short djVSTProgramParamGetDefaultValue(short nEditor, int nIdVST, short nProgramIndex, short nParamIndex, ref float fValue);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern int djVSTProgramParamGetInfoDotNet(short nEditor, int nIdVST, short nProgramIndex, short nParamIndex, short nInfo, [In, Out] char[] array, uint u);
+        static extern int djVSTProgramParamGetInfoDotNet(short nEditor, int nIdVST, short nProgramIndex, short nParamIndex, short nInfo, [In, Out] char[] pszInfo, uint nBufferLength);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djVSTProgramParamGetValue(short nEditor, int nIdVST, short nProgramIndex, short nParamIndex, ref float fValue);
@@ -2470,7 +2470,7 @@ namespace AdjRenvatecEngWrapper {
         static extern int djWasapiGetDeviceChannelsCount(short nDeviceIndex, int eRender);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern int djWasapiGetDeviceDescDotNet(short nDeviceIndex, int eRender, [In, Out] char[] arrName, int nValue);
+        static extern int djWasapiGetDeviceDescDotNet(short nDeviceIndex, int eRender, [In, Out] char[] arrName, int nBufferLength);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern int djWasapiGetDevicesCount(int eRender);
@@ -2731,7 +2731,7 @@ namespace AdjRenvatecEngWrapper {
         static extern short djWaveformAnalyzerVerticalLineAddWithName(short nEditor, short nUniqueId, string strFriendlyName, int nPosition, int nColor, short nMode, short nWidth);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djWaveformAnalyzerVerticalLineGetName(short nEditor, short nUniqueId, [In, Out] char[] tempBuffer, int nValue);
+        static extern short djWaveformAnalyzerVerticalLineGetName(short nEditor, short nUniqueId, [In, Out] char[] tempBuffer, int nBufferLength);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern int djWaveformAnalyzerVerticalLineGetPosition(short nEditor, short nUniqueId);
@@ -2848,7 +2848,7 @@ namespace AdjRenvatecEngWrapper {
         static extern short djZipEntryExtractW(short nEditor, string strEntryName, string strPassword, string strDestPath, bool bAddRelativePathToDest);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern int djZipEntryGetName(short nEditor, int nEntryIndex, ref bool bIsDirectory, [In, Out] char[] chName, ref int nValue);
+        static extern int djZipEntryGetName(short nEditor, int nEntryIndex, ref bool bIsDirectory, [In, Out] char[] chName, ref int nBufferLength);
 
         [DllImport("AdjRenvatecEng.dll", CharSet = CharSet.Unicode)]
         static extern short djZipEntryGetUncompressedSizeW(short nEditor, string strEntryName, ref int nSize);

@@ -20,8 +20,8 @@ static short g_nPlayers = 0;
 static int g_nUniqueIds = 0;
 
 short djACMCreate(void) { return 0; }
-int djACMGetCodecDescDotNet(short nCodecIndex, char *pDesc, int nValue) { return 0; }
-int djACMGetCodecFormatDescDotNet(short nCodecIndex, short nCodecFormatIndex, char *pDesc, int nValue) { return 0; }
+int djACMGetCodecDescDotNet(short nCodecIndex, char *pDesc, int nBufferLength) { return 0; }
+int djACMGetCodecFormatDescDotNet(short nCodecIndex, short nCodecFormatIndex, char *pDesc, int nBufferLength) { return 0; }
 short djACMGetCodecFormatWavData(short nCodecIndex, short nFormatIndex, unsigned char *pWavData, int sizeWavData) { return 0; }
 short djACMGetCodecFormatWavDataLength(short nCodecIndex, short nFormatIndex, void *sizeWavData) { return 0; }
 int djACMGetCodecFormatsCount(short nCodecIndex) { return 0; }
@@ -166,7 +166,7 @@ short djEditorChangePlaybackRateApply(short nEditor, int nStartPosition, int nEn
 short djEditorChangeTempoApply(short nEditor, int nStartPosition, int nEndPosition, float fTempoPerc) { return 0; }
 short djEditorConvertAutomationAddFile(short nEditor, const char *strSourcePathname) { return 0; }
 short djEditorConvertAutomationAddFolder(short nEditor, const char *strSourcePath, int bLookInSubFolders) { return 0; }
-long long djEditorConvertAutomationGetFile(short nEditor, int nIndex, char *szPathname, int nValue) { return 0; }
+long long djEditorConvertAutomationGetFile(short nEditor, int nIndex, char *szPathname, int nBufferLength) { return 0; }
 int djEditorConvertAutomationGetFilesCount(short nEditor) { return 0; }
 short djEditorConvertAutomationResetFiles(short nEditor) { return 0; }
 short djEditorConvertEnableEffects(short nEditor, int bApplyNormalization, float fTargetLevelPerc, int bApplyDCOffsetRemoval) { return 0; }
@@ -216,14 +216,14 @@ short djEditorFillWithSilence(short nEditor, int nSampleRate, short nChannels, i
 short djEditorFilterApply(short nEditor, int nStartPosition, int nEndPosition, short nFilterName, short nFilterType, float fFrequency1, float fFrequency2, float f, float fTransitionTime) { return 0; }
 short djEditorFreeMemory(short nEditor) { return 0; }
 short djEditorFxEffectApply(short nEditor, int nStartPosition, int nEndPosition, short nAffectedChannel, int nValue, void *intPtr) { return 0; }
-long long djEditorGetFileInfo(short nEditor, short nInfo, char *szInfo, int nValue) { return 0; }
+long long djEditorGetFileInfo(short nEditor, short nInfo, char *szInfo, int nBufferLength) { return 0; }
 short djEditorGetLoadingMode(short nEditor, void *nTmp) { return 0; }
 long long djEditorGetMemoryPtr(short nEditor) { return 0; }
 long long djEditorGetMemorySize(short nEditor) { return 0; }
 short djEditorGetPlaybackStatus(short nEditor) { return 0; }
 int djEditorGetSoundDuration(short nEditor) { return 0; }
 short djEditorGetStoreMode(short nEditor) { return 0; }
-unsigned int djEditorGetTempFileDotNet(short nEditor, char *szTempFilePathname, unsigned int nValue) { return 0; }
+unsigned int djEditorGetTempFileDotNet(short nEditor, char *szTempFilePathname, unsigned int nBufferLength) { return 0; }
 int djEditorGetTempFileSize(short nEditor) { return 0; }
 long long djEditorGetTempFileSize64(short nEditor) { return 0; }
 short djEditorJoinFilesFromDisk(short nEditor, int nOutputFrequency, const char *strPathnameLeft, int nOffsetLeftInMs, const char *strPathnameRight, int nOffsetRightInMs, const char *strPathnameOutput) { return 0; }
@@ -313,8 +313,8 @@ short djGetBassModule(short nModule, void *hModule) { return 0; }
 short djGetBassStream(short nEditor, void *hStream) { return 0; }
 unsigned int djGetCurrentPos(short nEditor) { return 0; }
 short djGetDirectSoundVersion(short nEditor) { return 0; }
-int djGetEncodeModeDescDotNet(int nValue, short nEncodeModeIndex, char *pDesc, int nValue2) { return 0; }
-short djGetEncodeModesCount(int nValue) { return 0; }
+int djGetEncodeModeDescDotNet(int nEncodingFormat, short nEncodeModeIndex, char *pDesc, int nBufferLength) { return 0; }
+short djGetEncodeModesCount(int nEncodingFormat) { return 0; }
 int djGetEncodingMp2BitrateEx(int nFrequency, short nBitrateIndex) { return 0; }
 int djGetEncodingMp2BitratesCountEx(int nFrequency) { return 0; }
 int djGetEncodingMp3Bitrate(short nInputDevice, short nFormatIndex, short nBitrateIndex) { return 0; }
@@ -328,31 +328,31 @@ short djGetEncodingWmaBitratesCountEx(int nFrequency, short nChannels) { return 
 int djGetEncodingWmaCBR(int nFrequency, short nChannels, short nEncodeMode, short nBitrateIndex) { return 0; }
 short djGetEncodingWmaCBRCount(int nFrequency, short nChannels, short nEncodeMode) { return 0; }
 short djGetEncodingWmaProfileCount(void) { return 0; }
-int djGetEncodingWmaProfileInfo(short nIndexProfile, void *nFrequency, void *nChannels, void *nInfo, void *nInfo2, char *buf, int nValue) { return 0; }
+int djGetEncodingWmaProfileInfo(short nIndexProfile, void *nFrequency, void *nChannels, void *nInfo, void *nEncodeMode, char *buf, int nBufferLength) { return 0; }
 short djGetEncodingWmaProfileProCount(void) { return 0; }
-int djGetEncodingWmaProfileProInfo(short nIndexProfile, void *nFrequency, void *nChannels, void *nBitsPerSample, void *nInfo, void *nInfo2, char *buf, int nValue) { return 0; }
+int djGetEncodingWmaProfileProInfo(short nIndexProfile, void *nFrequency, void *nChannels, void *nBitsPerSample, void *nInfo, void *nEncodeMode, char *buf, int nBufferLength) { return 0; }
 short djGetEncodingWmaVBRQualitiesCount(short nInputDevice, short nFormatIndex) { return 0; }
 short djGetEncodingWmaVBRQualitiesCountEx(int nFrequency, short nChannels) { return 0; }
 int djGetEncodingWmaVBRQuality(short nInputDevice, short nFormatIndex, short nBitrateIndex) { return 0; }
 int djGetEncodingWmaVBRQualityEx(int nFrequency, short nChannels, short nBitrateIndex) { return 0; }
 unsigned int djGetFileNumericInfo(short nEditor, int nValue) { return 0; }
 unsigned int djGetFileType(short nEditor) { return 0; }
-unsigned int djGetFormattedTime(short nValue, unsigned int nDuration, char *pszTimeAsString, unsigned int nValue2, int bShowHour, int bShowMs) { return 0; }
-int djGetFormattedTimeFloat(double fTimeInMs, char *pszTimeAsString, int nValue, int bShowHour, int bShowMs, const char *strHourSeparator, const char *strMsSeparator, short nNumberOfMsDigits) { return 0; }
-long long djGetFormattedTimeFromMs(long long nTimeInMs, char *pszTimeAsString, int nValue, int bShowHour, int bShowMs) { return 0; }
-long long djGetFormattedTimeFromSamples(short nEditor, long long nTimeInSamples, char *pszTimeAsString, int nValue, int bShowHour, int bShowMs) { return 0; }
+unsigned int djGetFormattedTime(short nValue, unsigned int nDuration, char *pszTimeAsString, unsigned int nBufferLength, int bShowHour, int bShowMs) { return 0; }
+int djGetFormattedTimeFloat(double fTimeInMs, char *pszTimeAsString, int nBufferLength, int bShowHour, int bShowMs, const char *strHourSeparator, const char *strMsSeparator, short nNumberOfMsDigits) { return 0; }
+long long djGetFormattedTimeFromMs(long long nTimeInMs, char *pszTimeAsString, int nBufferLength, int bShowHour, int bShowMs) { return 0; }
+long long djGetFormattedTimeFromSamples(short nEditor, long long nTimeInSamples, char *pszTimeAsString, int nBufferLength, int bShowHour, int bShowMs) { return 0; }
 short djGetInitInfo(int nValue, const char *asoednetapi) { return 0; }
 short djGetLastError(void) { return 0; }
-short djGetLoadedSoundInfoString(short nEditor, short nInfo, char *pszString, int nValue) { return 0; }
+short djGetLoadedSoundInfoString(short nEditor, short nInfo, char *pszString, int nBufferLength) { return 0; }
 long long djGetMsFromSamples(short nEditor, long long nTimeInSamples) { return 0; }
-unsigned int djGetOutputDescDotNet(short nOutputIndex, char *szInfo, unsigned int nValue) { return 0; }
+unsigned int djGetOutputDescDotNet(short nOutputIndex, char *szInfo, unsigned int nBufferLength) { return 0; }
 short djGetOutputDevice(short nEditor) { return 0; }
 int djGetOutputsCount(void) { return 0; }
 float djGetPlayerVolume(short nEditor, short nScaleType) { return 0; }
 long long djGetSamplesFromMs(short nEditor, long long nTimeInMs) { return 0; }
 unsigned int djGetSoundDuration(short nEditor) { return 0; }
 int djGetSoundFileDuration(const char *strPathname) { return 0; }
-short djGetSoundFileInfoString(const char *strPathname, short nInfo, char *pszString, int nValue) { return 0; }
+short djGetSoundFileInfoString(const char *strPathname, short nInfo, char *pszString, int nBufferLength) { return 0; }
 double djGetSoundFileSizeAfterLoad(const char *strPathname) { return 0; }
 int djGetSoundWaveformBitmap(short nEditor) { return 0; }
 short djGetSoundWaveformMinMaxPeakLevelsForRange(short nEditor, int nBeginPosInMs, int nEndPosInMs, void *fPeakMin, void *fPeakMax, short nWaveformType) { return 0; }
@@ -630,9 +630,9 @@ short djStreamPeakLevelsGet(short nEditor, void *pointer, int nLengthInMs, int b
 short djTagsAllSaveChanges(void) { return 0; }
 short djTagsAnalyzeFile(const char *strPathname) { return 0; }
 short djTagsAnalyzeFromEditor(short nEditor) { return 0; }
-short djTagsGetAllFramesCount(short nValue) { return 0; }
+short djTagsGetAllFramesCount(short nTagType) { return 0; }
 int djTagsGetCommonField(short nField, char *chrs, int *nCount) { *nCount = 0; return 0; }
-int djTagsGetUniqueFrame(short nValue, short nFrameIndex, char *chrs, int nValue2) { return 0; }
+int djTagsGetUniqueFrame(short nTagType, short nFrameIndex, char *chrs, int nBufferLength) { return 0; }
 short djTagsSetCommonField(short nField, const char *strText) { return 0; }
 short djTrackBoardAddFile(short nEditor, const char *strFriendlyName, short nTrack, const char *strPathname, int nOffsetMs, int nStartPositionMs, int nEndPositionMs, void *nUniqueId, int bValue) { return 0; }
 short djTrackBoardAddFileRaw(short nEditor, const char *strFriendlyName, short nTrack, const char *strPathname, short nEncodeMode, int bIsBigEndian, int nFrequency, int nChannels, int nOffsetMs, int nStartPositionMs, int nEndPositionMs, void *nUniqueId, int bValue) { return 0; }
@@ -745,13 +745,13 @@ short djVSTEditorMove(short nEditor, int nIdVST, int leftPos, int topPos) { retu
 short djVSTEditorShowForEditing(short nEditor, int nIdVST, int bShow, void *hWndParent, int leftPos, int topPos) { return 0; }
 short djVSTFree(int nIdVST) { return 0; }
 short djVSTGetInfo(short nEditor, int nIdVST, void *vstEffectInfo_DLL) { return 0; }
-int djVSTGetInfoStringDotNet(short nEditor, int nIdVST, short nInfo, char *array, unsigned int u) { return 0; }
+int djVSTGetInfoStringDotNet(short nEditor, int nIdVST, short nInfo, char *pszInfo, unsigned int nBufferLength) { return 0; }
 int djVSTLoad(short nEditor, const char *strPathname) { return 0; }
 short djVSTProgramGetCurrent(short nEditor, int nIdVST) { return 0; }
-int djVSTProgramNameGetDotNet(short nEditor, int nIdVST, short nProgramIndex, char *array, unsigned int u) { return 0; }
+int djVSTProgramNameGetDotNet(short nEditor, int nIdVST, short nProgramIndex, char *pszName, unsigned int nBufferLength) { return 0; }
 short djVSTProgramNameSet(short nEditor, int nIdVST, short nProgramIndex, const char *strName) { return 0; }
 short djVSTProgramParamGetDefaultValue(short nEditor, int nIdVST, short nProgramIndex, short nParamIndex, void *fValue) { return 0; }
-int djVSTProgramParamGetInfoDotNet(short nEditor, int nIdVST, short nProgramIndex, short nParamIndex, short nInfo, char *array, unsigned int u) { return 0; }
+int djVSTProgramParamGetInfoDotNet(short nEditor, int nIdVST, short nProgramIndex, short nParamIndex, short nInfo, char *pszInfo, unsigned int nBufferLength) { return 0; }
 short djVSTProgramParamGetValue(short nEditor, int nIdVST, short nProgramIndex, short nParamIndex, void *fValue) { return 0; }
 short djVSTProgramParamSetValue(short nEditor, int nIdVST, short nProgramIndex, short nParamIndex, float fValue) { return 0; }
 short djVSTProgramParamsGetCount(short nEditor, int nIdVST, short nProgramIndex) { return 0; }
@@ -812,7 +812,7 @@ short djWasapiDeviceStop(short nDeviceIndex, int eRender, int bReset) { return 0
 short djWasapiDeviceVolumeGet(short nDeviceIndex, int eRender, short nScaleType, void *fVolumeLevel) { return 0; }
 short djWasapiDeviceVolumeSet(short nDeviceIndex, int eRender, short nScaleType, float fVolumeLevel) { return 0; }
 int djWasapiGetDeviceChannelsCount(short nDeviceIndex, int eRender) { return 0; }
-int djWasapiGetDeviceDescDotNet(short nDeviceIndex, int eRender, char *arrName, int nValue) { return 0; }
+int djWasapiGetDeviceDescDotNet(short nDeviceIndex, int eRender, char *arrName, int nBufferLength) { return 0; }
 int djWasapiGetDevicesCount(int eRender) { return 0; }
 short djWaveformAnalyzerAnalyzeSound(short nEditor) { return 0; }
 short djWaveformAnalyzerAutoZoomEnable(short nEditor, int bEnable) { return 0; }
@@ -899,7 +899,7 @@ short djWaveformAnalyzerShow(short nEditor, int bShow) { return 0; }
 short djWaveformAnalyzerSnapshotWindowSaveToFile(short nEditor, const char *strPathname, short nFormat, int nFormatParameter) { return 0; }
 short djWaveformAnalyzerVerticalLineAdd(short nEditor, short nUniqueId, int nPosition, int nColor, short nMode, short nWidth) { return 0; }
 short djWaveformAnalyzerVerticalLineAddWithName(short nEditor, short nUniqueId, const char *strFriendlyName, int nPosition, int nColor, short nMode, short nWidth) { return 0; }
-short djWaveformAnalyzerVerticalLineGetName(short nEditor, short nUniqueId, char *tempBuffer, int nValue) { return 0; }
+short djWaveformAnalyzerVerticalLineGetName(short nEditor, short nUniqueId, char *tempBuffer, int nBufferLength) { return 0; }
 int djWaveformAnalyzerVerticalLineGetPosition(short nEditor, short nUniqueId) { return 0; }
 short djWaveformAnalyzerVerticalLineRemove(short nEditor, short nUniqueId) { return 0; }
 short djWaveformAnalyzerVerticalLineSetName(short nEditor, short nUniqueId, const char *strFriendlyName) { return 0; }
@@ -936,7 +936,7 @@ short djZipEntryAddFromMemory(short nEditor, const char *strEntryName, unsigned 
 short djZipEntryAddW(short nEditor, const uint16_t *strSourcePath, int bRecurseDirs, int bAddExtraPath) { return 0; }
 short djZipEntryExtractToMemoryW(short nEditor, const uint16_t *strEntryName, const uint16_t *strPassword, unsigned char *pBuffer, int nBufferLength) { return 0; }
 short djZipEntryExtractW(short nEditor, const uint16_t *strEntryName, const uint16_t *strPassword, const uint16_t *strDestPath, int bAddRelativePathToDest) { return 0; }
-int djZipEntryGetName(short nEditor, int nEntryIndex, void *bIsDirectory, char *chName, void *nValue) { return 0; }
+int djZipEntryGetName(short nEditor, int nEntryIndex, void *bIsDirectory, char *chName, void *nBufferLength) { return 0; }
 short djZipEntryGetUncompressedSizeW(short nEditor, const uint16_t *strEntryName, void *nSize) { return 0; }
 short djZipEntryRemoveW(short nEditor, const uint16_t *strEntryName) { return 0; }
 short djZipIsProtected(short nEditor, void *bHasPassword, void *bHasEncryption) { return 0; }
