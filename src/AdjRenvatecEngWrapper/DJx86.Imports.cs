@@ -67,7 +67,7 @@ namespace AdjRenvatecEngWrapper {
         static extern short djAppendAutomationItemAddFromEditingSession(short nEditor, int hWndEditorCtrl, int nStartPosition, int nEndPosition, float fVolume);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djAppendAutomationItemAddFromFile(short nEditor, string strPathname, bool bValue, short nValue, bool bValue2, int nValue2, int nValue3, int nStartPosition, int nEndPosition, float fVolume);
+        static extern short djAppendAutomationItemAddFromFile(short nEditor, string strPathname, bool bIsRaw, short nRawEncodeMode, bool bRawIsBigEndian, int nRawFrequency, int nRawChannels, int nStartPosition, int nEndPosition, float fVolume);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djAppendAutomationItemAddFromRecordingSession(short nEditor, int hWndRecorderCtrl, int nStartPosition, int nEndPosition, float fVolume);
@@ -697,13 +697,13 @@ namespace AdjRenvatecEngWrapper {
         static extern short djEditorRemoveSilence(short nEditor, int nStartPosition, int nEndPosition, short nSilenceThreshold, int nSilenceMinLength);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djEditorRequestConvertToFile(short nEditor, string strSourcePathname, bool bValue, short nValue, bool bValue2, int nValue2, int nValue3, int nValue4, int nValue5);
+        static extern short djEditorRequestConvertToFile(short nEditor, string strSourcePathname, bool bIsRaw, short nEncodeMode, bool bIsBigEndian, int nFrequency, int nChannels, int nStartPosition, int nEndPosition);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djEditorRequestDeleteRange(short nEditor, int nStartPosition, int nEndPosition);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djEditorRequestExportToFile(short nEditor, int nFrequency, int nChannels, int nValue, int nStartPosition, int nEndPosition, string strPathname);
+        static extern short djEditorRequestExportToFile(short nEditor, int nFrequency, int nChannels, int nBitsPerSample, int nStartPosition, int nEndPosition, string strPathname);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djEditorRequestInsertSilence(short nEditor, int nStartPosition, int nSilenceLength);
@@ -1519,7 +1519,7 @@ namespace AdjRenvatecEngWrapper {
         static extern short djMixAutomationItemAddFromEditingSession(short nEditor, int hWndEditorCtrl, int nStartPosition, int nEndPosition, float fVolume, int nMixPosition);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djMixAutomationItemAddFromFile(short nEditor, string strPathname, bool bValue, short nValue, bool bValue2, int nValue2, int nValue3, int nStartPosition, int nEndPosition, float fVolume, int nMixPosition);
+        static extern short djMixAutomationItemAddFromFile(short nEditor, string strPathname, bool bIsRaw, short nRawEncodeMode, bool bRawIsBigEndian, int nRawFrequency, int nRawChannels, int nStartPosition, int nEndPosition, float fVolume, int nMixPosition);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djMixAutomationItemAddFromRecordingSession(short nEditor, int hWndRecorderCtrl, int nStartPosition, int nEndPosition, float fVolume, int nMixPosition);

@@ -91,8 +91,8 @@ namespace AdjRenvatecEngWrapper {
             return djAppendAutomationItemAddFromEditingSession(nEditor, hWndEditorCtrl, nStartPosition, nEndPosition, fVolume);
         }
 
-        public short AppendAutomationItemAddFromFile(short nEditor, string strPathname, bool bValue, short nValue, bool bValue2, int nValue2, int nValue3, int nStartPosition, int nEndPosition, float fVolume) {
-            return djAppendAutomationItemAddFromFile(nEditor, strPathname, bValue, nValue, bValue2, nValue2, nValue3, nStartPosition, nEndPosition, fVolume);
+        public short AppendAutomationItemAddFromFile(short nEditor, string strPathname, bool bIsRaw, short nRawEncodeMode, bool bRawIsBigEndian, int nRawFrequency, int nRawChannels, int nStartPosition, int nEndPosition, float fVolume) {
+            return djAppendAutomationItemAddFromFile(nEditor, strPathname, bIsRaw, nRawEncodeMode, bRawIsBigEndian, nRawFrequency, nRawChannels, nStartPosition, nEndPosition, fVolume);
         }
 
         public short AppendAutomationItemAddFromRecordingSession(short nEditor, int hWndRecorderCtrl, int nStartPosition, int nEndPosition, float fVolume) {
@@ -931,16 +931,16 @@ namespace AdjRenvatecEngWrapper {
             return djEditorRemoveSilence(nEditor, nStartPosition, nEndPosition, nSilenceThreshold, nSilenceMinLength);
         }
 
-        public short EditorRequestConvertToFile(short nEditor, string strSourcePathname, bool bValue, short nValue, bool bValue2, int nValue2, int nValue3, int nValue4, int nValue5) {
-            return djEditorRequestConvertToFile(nEditor, strSourcePathname, bValue, nValue, bValue2, nValue2, nValue3, nValue4, nValue5);
+        public short EditorRequestConvertToFile(short nEditor, string strSourcePathname, bool bIsRaw, short nEncodeMode, bool bIsBigEndian, int nFrequency, int nChannels, int nStartPosition, int nEndPosition) {
+            return djEditorRequestConvertToFile(nEditor, strSourcePathname, bIsRaw, nEncodeMode, bIsBigEndian, nFrequency, nChannels, nStartPosition, nEndPosition);
         }
 
         public short EditorRequestDeleteRange(short nEditor, int nStartPosition, int nEndPosition) {
             return djEditorRequestDeleteRange(nEditor, nStartPosition, nEndPosition);
         }
 
-        public short EditorRequestExportToFile(short nEditor, int nFrequency, int nChannels, int nValue, int nStartPosition, int nEndPosition, string strPathname) {
-            return djEditorRequestExportToFile(nEditor, nFrequency, nChannels, nValue, nStartPosition, nEndPosition, strPathname);
+        public short EditorRequestExportToFile(short nEditor, int nFrequency, int nChannels, int nBitsPerSample, int nStartPosition, int nEndPosition, string strPathname) {
+            return djEditorRequestExportToFile(nEditor, nFrequency, nChannels, nBitsPerSample, nStartPosition, nEndPosition, strPathname);
         }
 
         public short EditorRequestInsertSilence(short nEditor, int nStartPosition, int nSilenceLength) {
@@ -2023,8 +2023,8 @@ namespace AdjRenvatecEngWrapper {
             return djMixAutomationItemAddFromEditingSession(nEditor, hWndEditorCtrl, nStartPosition, nEndPosition, fVolume, nMixPosition);
         }
 
-        public short MixAutomationItemAddFromFile(short nEditor, string strPathname, bool bValue, short nValue, bool bValue2, int nValue2, int nValue3, int nStartPosition, int nEndPosition, float fVolume, int nMixPosition) {
-            return djMixAutomationItemAddFromFile(nEditor, strPathname, bValue, nValue, bValue2, nValue2, nValue3, nStartPosition, nEndPosition, fVolume, nMixPosition);
+        public short MixAutomationItemAddFromFile(short nEditor, string strPathname, bool bIsRaw, short nRawEncodeMode, bool bRawIsBigEndian, int nRawFrequency, int nRawChannels, int nStartPosition, int nEndPosition, float fVolume, int nMixPosition) {
+            return djMixAutomationItemAddFromFile(nEditor, strPathname, bIsRaw, nRawEncodeMode, bRawIsBigEndian, nRawFrequency, nRawChannels, nStartPosition, nEndPosition, fVolume, nMixPosition);
         }
 
         public short MixAutomationItemAddFromRecordingSession(short nEditor, int hWndRecorderCtrl, int nStartPosition, int nEndPosition, float fVolume, int nMixPosition) {

@@ -27,7 +27,7 @@ namespace AdjRenvatecEngWrapper {
         short AppendAutomationCancel(short nEditor);
         short AppendAutomationExecute(short nEditor);
         short AppendAutomationItemAddFromEditingSession(short nEditor, int hWndEditorCtrl, int nStartPosition, int nEndPosition, float fVolume);
-        short AppendAutomationItemAddFromFile(short nEditor, string strPathname, bool bValue, short nValue, bool bValue2, int nValue2, int nValue3, int nStartPosition, int nEndPosition, float fVolume);
+        short AppendAutomationItemAddFromFile(short nEditor, string strPathname, bool bIsRaw, short nRawEncodeMode, bool bRawIsBigEndian, int nRawFrequency, int nRawChannels, int nStartPosition, int nEndPosition, float fVolume);
         short AppendAutomationItemAddFromRecordingSession(short nEditor, int hWndRecorderCtrl, int nStartPosition, int nEndPosition, float fVolume);
         short BassPluginStreamCreateFunc(string strPluginPathname, string strFuncName, short nType);
         short CallbackAppendAutomationFilePercSet(short nEditor, AudioSoundEditorApi.CallbackAppendAutomationFilePerc function);
@@ -237,9 +237,9 @@ namespace AdjRenvatecEngWrapper {
         short EditorRemapChannels(short nEditor, int[] array, short nChannelsToMap);
         short EditorRemapChannels(short nEditor, IntPtr mapChans, short nChannelsToMap);
         short EditorRemoveSilence(short nEditor, int nStartPosition, int nEndPosition, short nSilenceThreshold, int nSilenceMinLength);
-        short EditorRequestConvertToFile(short nEditor, string strSourcePathname, bool bValue, short nValue, bool bValue2, int nValue2, int nValue3, int nValue4, int nValue5);
+        short EditorRequestConvertToFile(short nEditor, string strSourcePathname, bool bIsRaw, short nEncodeMode, bool bIsBigEndian, int nFrequency, int nChannels, int nStartPosition, int nEndPosition);
         short EditorRequestDeleteRange(short nEditor, int nStartPosition, int nEndPosition);
-        short EditorRequestExportToFile(short nEditor, int nFrequency, int nChannels, int nValue, int nStartPosition, int nEndPosition, string strPathname);
+        short EditorRequestExportToFile(short nEditor, int nFrequency, int nChannels, int nBitsPerSample, int nStartPosition, int nEndPosition, string strPathname);
         short EditorRequestInsertSilence(short nEditor, int nStartPosition, int nSilenceLength);
         short EditorRequestKeepRange(short nEditor, int nStartPosition, int nEndPosition);
         short EditorRequestSplitChannelsToFileW(short nEditor, short nFirstChannel, bool bStereoOut, int nStartPosition, int nEndPosition, string strOutputPath);
@@ -510,7 +510,7 @@ namespace AdjRenvatecEngWrapper {
         short MixAutomationCancel(short nEditor);
         short MixAutomationExecute(short nEditor);
         short MixAutomationItemAddFromEditingSession(short nEditor, int hWndEditorCtrl, int nStartPosition, int nEndPosition, float fVolume, int nMixPosition);
-        short MixAutomationItemAddFromFile(short nEditor, string strPathname, bool bValue, short nValue, bool bValue2, int nValue2, int nValue3, int nStartPosition, int nEndPosition, float fVolume, int nMixPosition);
+        short MixAutomationItemAddFromFile(short nEditor, string strPathname, bool bIsRaw, short nRawEncodeMode, bool bRawIsBigEndian, int nRawFrequency, int nRawChannels, int nStartPosition, int nEndPosition, float fVolume, int nMixPosition);
         short MixAutomationItemAddFromRecordingSession(short nEditor, int hWndRecorderCtrl, int nStartPosition, int nEndPosition, float fVolume, int nMixPosition);
         int OGGGetTextField(short nFrameId, IntPtr hHandle, ref int nCount);
         int OGGGetTextField(short nFrameId, char[] chrs, ref int nCount);

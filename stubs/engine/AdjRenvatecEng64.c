@@ -45,7 +45,7 @@ short djAddPlayerForEditor(void *hHandle, short nEditor)
 short djAppendAutomationCancel(short nEditor) { return 0; }
 short djAppendAutomationExecute(short nEditor) { return 0; }
 short djAppendAutomationItemAddFromEditingSession(short nEditor, int hWndEditorCtrl, int nStartPosition, int nEndPosition, float fVolume) { return 0; }
-short djAppendAutomationItemAddFromFile(short nEditor, const char *strPathname, int bValue, short nValue, int bValue2, int nValue2, int nValue3, int nStartPosition, int nEndPosition, float fVolume) { return 0; }
+short djAppendAutomationItemAddFromFile(short nEditor, const char *strPathname, int bIsRaw, short nRawEncodeMode, int bRawIsBigEndian, int nRawFrequency, int nRawChannels, int nStartPosition, int nEndPosition, float fVolume) { return 0; }
 short djAppendAutomationItemAddFromRecordingSession(short nEditor, int hWndRecorderCtrl, int nStartPosition, int nEndPosition, float fVolume) { return 0; }
 short djBassPluginStreamCreateFunc(const char *strPluginPathname, const char *strFuncName, short nType) { return 0; }
 short djCallbackAppendAutomationFilePercSet(short nEditor, void *function) { return 0; }
@@ -249,9 +249,9 @@ short djEditorPlaySound(short nEditor) { return 0; }
 short djEditorPlaySoundFromTo(short nEditor, int nFromPosition, int nToPosition) { return 0; }
 short djEditorRemapChannels(short nEditor, int *array, short nChannelsToMap) { return 0; }
 short djEditorRemoveSilence(short nEditor, int nStartPosition, int nEndPosition, short nSilenceThreshold, int nSilenceMinLength) { return 0; }
-short djEditorRequestConvertToFile(short nEditor, const char *strSourcePathname, int bValue, short nValue, int bValue2, int nValue2, int nValue3, int nValue4, int nValue5) { return 0; }
+short djEditorRequestConvertToFile(short nEditor, const char *strSourcePathname, int bIsRaw, short nEncodeMode, int bIsBigEndian, int nFrequency, int nChannels, int nStartPosition, int nEndPosition) { return 0; }
 short djEditorRequestDeleteRange(short nEditor, int nStartPosition, int nEndPosition) { return 0; }
-short djEditorRequestExportToFile(short nEditor, int nFrequency, int nChannels, int nValue, int nStartPosition, int nEndPosition, const char *strPathname) { return 0; }
+short djEditorRequestExportToFile(short nEditor, int nFrequency, int nChannels, int nBitsPerSample, int nStartPosition, int nEndPosition, const char *strPathname) { return 0; }
 short djEditorRequestInsertSilence(short nEditor, int nStartPosition, int nSilenceLength) { return 0; }
 short djEditorRequestKeepRange(short nEditor, int nStartPosition, int nEndPosition) { return 0; }
 short djEditorRequestSplitChannelsToFileW(short nEditor, short nFirstChannel, int bStereoOut, int nStartPosition, int nEndPosition, const uint16_t *strOutputPath) { return 0; }
@@ -505,7 +505,7 @@ short djMP4SetTextField(short nFrameId, const char *strValue, const char *strTex
 short djMixAutomationCancel(short nEditor) { return 0; }
 short djMixAutomationExecute(short nEditor) { return 0; }
 short djMixAutomationItemAddFromEditingSession(short nEditor, int hWndEditorCtrl, int nStartPosition, int nEndPosition, float fVolume, int nMixPosition) { return 0; }
-short djMixAutomationItemAddFromFile(short nEditor, const char *strPathname, int bValue, short nValue, int bValue2, int nValue2, int nValue3, int nStartPosition, int nEndPosition, float fVolume, int nMixPosition) { return 0; }
+short djMixAutomationItemAddFromFile(short nEditor, const char *strPathname, int bIsRaw, short nRawEncodeMode, int bRawIsBigEndian, int nRawFrequency, int nRawChannels, int nStartPosition, int nEndPosition, float fVolume, int nMixPosition) { return 0; }
 short djMixAutomationItemAddFromRecordingSession(short nEditor, int hWndRecorderCtrl, int nStartPosition, int nEndPosition, float fVolume, int nMixPosition) { return 0; }
 int djOGGGetTextField(short nFrameId, void *hHandle, int *nCount) { *nCount = 0; return 0; }
 int djOGGGetUserField(const char *strFrameId, void *hHandle, int *nCount) { *nCount = 0; return 0; }
