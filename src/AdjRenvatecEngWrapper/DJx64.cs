@@ -523,12 +523,12 @@ namespace AdjRenvatecEngWrapper {
             return djContainerIsWinService();
         }
 
-        public short CreateFeedback(short nEditor, short nValue, IntPtr hWndTarget) {
-            return djCreateFeedback(nEditor, nValue, hWndTarget);
+        public short CreateFeedback(short nEditor, short nWindowType, IntPtr hWndTarget) {
+            return djCreateFeedback(nEditor, nWindowType, hWndTarget);
         }
 
-        public short CreateFeedbackEx(short nEditor, int nValue, int hWndParent, int nLeft, int nTop, int nWidth, int nHeight) {
-            return djCreateFeedbackEx(nEditor, nValue, hWndParent, nLeft, nTop, nWidth, nHeight);
+        public short CreateFeedbackEx(short nEditor, int nWindowType, int hWndParent, int nLeft, int nTop, int nWidth, int nHeight) {
+            return djCreateFeedbackEx(nEditor, nWindowType, hWndParent, nLeft, nTop, nWidth, nHeight);
         }
 
         public short CreateSoundWaveformOnSizedBitmap(short nEditor, int nStartPos, int nEndPos, int nBitmapWidth, int nBitmapHeight, short nWaveformType, string strPathname) {
@@ -723,8 +723,8 @@ namespace AdjRenvatecEngWrapper {
             return djEditorDeNoiseFilterProfileSet(nEditor, nStartPosition, nEndPosition);
         }
 
-        public short EditorDisableSecondaryThreads(short nEditor, bool bValue) {
-            return djEditorDisableSecondaryThreads(nEditor, bValue);
+        public short EditorDisableSecondaryThreads(short nEditor, bool bDisable) {
+            return djEditorDisableSecondaryThreads(nEditor, bDisable);
         }
 
         public short EditorDotNetInit(string strList) {
@@ -831,16 +831,16 @@ namespace AdjRenvatecEngWrapper {
             return djEditorFillWithSilence(nEditor, nSampleRate, nChannels, nSilenceMs);
         }
 
-        public short EditorFilterApply(short nEditor, int nStartPosition, int nEndPosition, short nFilterName, short nFilterType, float fFrequency1, float fFrequency2, float f, float fTransitionTime) {
-            return djEditorFilterApply(nEditor, nStartPosition, nEndPosition, nFilterName, nFilterType, fFrequency1, fFrequency2, f, fTransitionTime);
+        public short EditorFilterApply(short nEditor, int nStartPosition, int nEndPosition, short nFilterName, short nFilterType, float fFrequency1, float fFrequency2, float fGain, float fTransitionTime) {
+            return djEditorFilterApply(nEditor, nStartPosition, nEndPosition, nFilterName, nFilterType, fFrequency1, fFrequency2, fGain, fTransitionTime);
         }
 
         public short EditorFreeMemory(short nEditor) {
             return djEditorFreeMemory(nEditor);
         }
 
-        public short EditorFxEffectApply(short nEditor, int nStartPosition, int nEndPosition, short nAffectedChannel, int nValue, IntPtr intPtr) {
-            return djEditorFxEffectApply(nEditor, nStartPosition, nEndPosition, nAffectedChannel, nValue, intPtr);
+        public short EditorFxEffectApply(short nEditor, int nStartPosition, int nEndPosition, short nAffectedChannel, int nEffectType, IntPtr pParameters) {
+            return djEditorFxEffectApply(nEditor, nStartPosition, nEndPosition, nAffectedChannel, nEffectType, pParameters);
         }
 
         public long EditorGetFileInfo(short nEditor, short nInfo, char[] szInfo, int nBufferLength) {
@@ -1147,8 +1147,8 @@ namespace AdjRenvatecEngWrapper {
             return djEnableFloatingPointQuality(bEnable);
         }
 
-        public short EnableInternalEncoders(bool bValue) {
-            return djEnableInternalEncoders(bValue);
+        public short EnableInternalEncoders(bool bEnable) {
+            return djEnableInternalEncoders(bEnable);
         }
 
         public short EnableOutputDevice(short nOutputIndex, bool bEnable) {
@@ -1207,8 +1207,8 @@ namespace AdjRenvatecEngWrapper {
             return djFLACPictureFrameFileGet(nIndex, strPathname, nFormat, nFormatParameter);
         }
 
-        public short FLACPictureFrameFileSet(string strPathname, string strDescription, short nPictureType, bool bValue) {
-            return djFLACPictureFrameFileSet(strPathname, strDescription, nPictureType, bValue);
+        public short FLACPictureFrameFileSet(string strPathname, string strDescription, short nPictureType, bool bIsUrl) {
+            return djFLACPictureFrameFileSet(strPathname, strDescription, nPictureType, bIsUrl);
         }
 
         public int FLACPictureFrameInfoGet(short nIndex, short nInfo, char[] chrs, ref int nCount) {
@@ -1355,8 +1355,8 @@ namespace AdjRenvatecEngWrapper {
             return djGetEncodingWmaVBRQualityEx(nFrequency, nChannels, nBitrateIndex);
         }
 
-        public uint GetFileNumericInfo(short nEditor, int nValue) {
-            return djGetFileNumericInfo(nEditor, nValue);
+        public uint GetFileNumericInfo(short nEditor, int nInfo) {
+            return djGetFileNumericInfo(nEditor, nInfo);
         }
 
         public uint GetFileType(short nEditor) {
@@ -1459,8 +1459,8 @@ namespace AdjRenvatecEngWrapper {
             return Marshal.PtrToStringAnsi(djGetVersion());
         }
 
-        public int GraphicBarCreateDotNet(IntPtr hWndParent, int nValue, int nLeft, int nTop, int nWidth, int nHeight, int nParentBackColor) {
-            return djGraphicBarCreateDotNet(hWndParent, nValue, nLeft, nTop, nWidth, nHeight, nParentBackColor);
+        public int GraphicBarCreateDotNet(IntPtr hWndParent, int nOrientation, int nLeft, int nTop, int nWidth, int nHeight, int nParentBackColor) {
+            return djGraphicBarCreateDotNet(hWndParent, nOrientation, nLeft, nTop, nWidth, nHeight, nParentBackColor);
         }
 
         public short GraphicBarDestroy(IntPtr hWndGraphicBar) {
@@ -1715,8 +1715,8 @@ namespace AdjRenvatecEngWrapper {
             return djID3V2PictureFrameFileGet(nIndex, strPathname, nFormat, nFormatParameter);
         }
 
-        public short ID3V2PictureFrameFileSet(string strPathname, string strDescription, short nPictureType, bool bValue) {
-            return djID3V2PictureFrameFileSet(strPathname, strDescription, nPictureType, bValue);
+        public short ID3V2PictureFrameFileSet(string strPathname, string strDescription, short nPictureType, bool bIsUrl) {
+            return djID3V2PictureFrameFileSet(strPathname, strDescription, nPictureType, bIsUrl);
         }
 
         public int ID3V2PictureFrameInfoGet(short nIndex, short nInfo, char[] chrs, ref int nCount) {
@@ -2183,16 +2183,16 @@ namespace AdjRenvatecEngWrapper {
             return djSetEditorEncodingParametersOpus(nEditor, tp3);
         }
 
-        public short SetFeedbackBackPictureFromFile(short nEditor, int nValue, string strPathname) {
-            return djSetFeedbackBackPictureFromFile(nEditor, nValue, strPathname);
+        public short SetFeedbackBackPictureFromFile(short nEditor, int nWindowType, string strPathname) {
+            return djSetFeedbackBackPictureFromFile(nEditor, nWindowType, strPathname);
         }
 
-        public short SetFeedbackBackPictureFromHandle(short nEditor, int nValue, int hBitmap) {
-            return djSetFeedbackBackPictureFromHandle(nEditor, nValue, hBitmap);
+        public short SetFeedbackBackPictureFromHandle(short nEditor, int nWindowType, int hBitmap) {
+            return djSetFeedbackBackPictureFromHandle(nEditor, nWindowType, hBitmap);
         }
 
-        public short SetFeedbackHwnd(short nEditor, short nValue, IntPtr hWndTarget) {
-            return djSetFeedbackHwnd(nEditor, nValue, hWndTarget);
+        public short SetFeedbackHwnd(short nEditor, short nWindowType, IntPtr hWndTarget) {
+            return djSetFeedbackHwnd(nEditor, nWindowType, hWndTarget);
         }
 
         public short SetFolderForTempFiles(string strPath) {
@@ -2203,8 +2203,8 @@ namespace AdjRenvatecEngWrapper {
             return djSetMiscEncodingModes(nEditor, struEncodingModes);
         }
 
-        public short SetPlayerVolume(short nEditor, float fValue, short nScaleType) {
-            return djSetPlayerVolume(nEditor, fValue, nScaleType);
+        public short SetPlayerVolume(short nEditor, float fVolume, short nScaleType) {
+            return djSetPlayerVolume(nEditor, fVolume, nScaleType);
         }
 
         public short SetRawEndianness(short nEditor, short nEndian) {
@@ -2215,8 +2215,8 @@ namespace AdjRenvatecEngWrapper {
             return djSetRewindOnEOF(nEditor, bRewind);
         }
 
-        public short ShowFeedback(short nEditor, int nValue, bool bShow) {
-            return djShowFeedback(nEditor, nValue, bShow);
+        public short ShowFeedback(short nEditor, int nWindowType, bool bShow) {
+            return djShowFeedback(nEditor, nWindowType, bShow);
         }
 
         public short SoundComposerEditorAddDtmfString(short nEditor, string strFriendlyName, short nChannel, string strDtmf, int nToneDurationMs, int nSilenceDurationMs, int nFadeInMs, int nFadeOutMs, float fAmplitude, int nOffsetMs, ref int nUniqueId) {
@@ -2719,12 +2719,12 @@ namespace AdjRenvatecEngWrapper {
             return djTrackBoardItemIndexGet(nEditor, nUniqueId, ref nIndex);
         }
 
-        public short TrackBoardItemMuteGet(short nEditor, bool bValue, int nUniqueId, ref bool bIsMuted) {
-            return djTrackBoardItemMuteGet(nEditor, bValue, nUniqueId, ref bIsMuted);
+        public short TrackBoardItemMuteGet(short nEditor, bool bIsTrack, int nUniqueId, ref bool bIsMuted) {
+            return djTrackBoardItemMuteGet(nEditor, bIsTrack, nUniqueId, ref bIsMuted);
         }
 
-        public short TrackBoardItemMuteSet(short nEditor, bool bValue, int nUniqueId, bool bMuted) {
-            return djTrackBoardItemMuteSet(nEditor, bValue, nUniqueId, bMuted);
+        public short TrackBoardItemMuteSet(short nEditor, bool bIsTrack, int nUniqueId, bool bMuted) {
+            return djTrackBoardItemMuteSet(nEditor, bIsTrack, nUniqueId, bMuted);
         }
 
         public short TrackBoardItemOffsetGet(short nEditor, int nUniqueId, ref int nOffsetMs) {
@@ -3023,8 +3023,8 @@ namespace AdjRenvatecEngWrapper {
             return djTrackBoardViewModeSet(nEditor, nMode);
         }
 
-        public short TrackBoardZoom(short nEditor, bool bHorizontal, int nValue) {
-            return djTrackBoardZoom(nEditor, bHorizontal, nValue);
+        public short TrackBoardZoom(short nEditor, bool bHorizontal, int nDirection) {
+            return djTrackBoardZoom(nEditor, bHorizontal, nDirection);
         }
 
         public short TrackBoardZoomToFullSound(short nEditor) {
@@ -3267,8 +3267,8 @@ namespace AdjRenvatecEngWrapper {
             return djWMAPictureFrameFileGet(nIndex, strPathname, nFormat, nFormatParameter);
         }
 
-        public short WMAPictureFrameFileSet(string strPathname, string strDescription, short nPictureType, bool bValue) {
-            return djWMAPictureFrameFileSet(strPathname, strDescription, nPictureType, bValue);
+        public short WMAPictureFrameFileSet(string strPathname, string strDescription, short nPictureType, bool bIsUrl) {
+            return djWMAPictureFrameFileSet(strPathname, strDescription, nPictureType, bIsUrl);
         }
 
         public int WMAPictureFrameInfoGet(short nIndex, short nInfo, char[] chrs, ref int nCount) {
@@ -3311,8 +3311,8 @@ namespace AdjRenvatecEngWrapper {
             return djWMASetTextField(strFrameId, strText);
         }
 
-        public short WasapiDeviceIsFormatSupported(short nDeviceIndex, int eRender, int nFrequency, short nChannels, int nValue) {
-            return djWasapiDeviceIsFormatSupported(nDeviceIndex, eRender, nFrequency, nChannels, nValue);
+        public short WasapiDeviceIsFormatSupported(short nDeviceIndex, int eRender, int nFrequency, short nChannels, int nShareMode) {
+            return djWasapiDeviceIsFormatSupported(nDeviceIndex, eRender, nFrequency, nChannels, nShareMode);
         }
 
         public short WasapiDeviceIsStarted(short nDeviceIndex, int eRender) {
@@ -3335,8 +3335,8 @@ namespace AdjRenvatecEngWrapper {
             return djWasapiDeviceSharedFormatGet(nDeviceIndex, eRender, ref nFrequency, ref nChannels, ref nReturnedFormatType);
         }
 
-        public short WasapiDeviceStart(short nDeviceIndex, int eRender, int nValue, short nReturnedFormatType, bool bValue, int nBufferLengthMs, int nBufferUpdateTimeMs) {
-            return djWasapiDeviceStart(nDeviceIndex, eRender, nValue, nReturnedFormatType, bValue, nBufferLengthMs, nBufferUpdateTimeMs);
+        public short WasapiDeviceStart(short nDeviceIndex, int eRender, int nSampleRate, short nReturnedFormatType, bool bExclusive, int nBufferLengthMs, int nBufferUpdateTimeMs) {
+            return djWasapiDeviceStart(nDeviceIndex, eRender, nSampleRate, nReturnedFormatType, bExclusive, nBufferLengthMs, nBufferUpdateTimeMs);
         }
 
         public short WasapiDeviceStop(short nDeviceIndex, int eRender, bool bReset) {
@@ -3747,8 +3747,8 @@ namespace AdjRenvatecEngWrapper {
             return djWaveformAnalyzerViewModeSet(nEditor, nMode);
         }
 
-        public short WaveformAnalyzerZoom(short nEditor, int nValue) {
-            return djWaveformAnalyzerZoom(nEditor, nValue);
+        public short WaveformAnalyzerZoom(short nEditor, int nDirection) {
+            return djWaveformAnalyzerZoom(nEditor, nDirection);
         }
 
         public short WaveformAnalyzerZoomToFullSound(short nEditor) {

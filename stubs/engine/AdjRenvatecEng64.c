@@ -137,8 +137,8 @@ short djChangeOutputDevice(short nEditor, short nOutputIndex) { return 0; }
 short djCloseSound(short nPlayer) { return 0; }
 short djConsoleWait(int nWaitTimeMs) { return 0; }
 short djContainerIsWinService(void) { return 0; }
-short djCreateFeedback(short nEditor, short nValue, void *hWndTarget) { return 0; }
-short djCreateFeedbackEx(short nEditor, int nValue, int hWndParent, int nLeft, int nTop, int nWidth, int nHeight) { return 0; }
+short djCreateFeedback(short nEditor, short nWindowType, void *hWndTarget) { return 0; }
+short djCreateFeedbackEx(short nEditor, int nWindowType, int hWndParent, int nLeft, int nTop, int nWidth, int nHeight) { return 0; }
 short djCreateSoundWaveformOnSizedBitmap(short nEditor, int nStartPos, int nEndPos, int nBitmapWidth, int nBitmapHeight, short nWaveformType, const char *strPathname) { return 0; }
 short djCreateSoundWaveformOnSizedBitmap2(short nEditor, int nStartPos, int nEndPos, int nBitmapWidth, int nBitmapHeight, short nWaveformType, const char *strPathname, short nFormat, int nFormatParameter) { return 0; }
 short djCreateWaveSnapshotViewOnSizedBitmap(short nEditor, short nMode, int nStartPos, int nEndPos, int nBitmapWidth, int nBitmapHeight, short nChannel, const char *strPathname, short nFormat, int nFormatParameter) { return 0; }
@@ -186,7 +186,7 @@ short djEditorDMOWavesReverbApply(short nEditor, int nStartPosition, int nEndPos
 short djEditorDeClickFilterApply(short nEditor, int nStartPosition, int nEndPosition, int nSensitivity, int nGroupSensitivity, int bSavePitch) { return 0; }
 short djEditorDeNoiseFilterApply(short nEditor, int nStartPosition, int nEndPosition, short nWindowType, int nWindowSize, float fNoiseGain, float nFrequencySmoothing, float fAttackDecayTime) { return 0; }
 short djEditorDeNoiseFilterProfileSet(short nEditor, int nStartPosition, int nEndPosition) { return 0; }
-short djEditorDisableSecondaryThreads(short nEditor, int bValue) { return 0; }
+short djEditorDisableSecondaryThreads(short nEditor, int bDisable) { return 0; }
 short djEditorDotNetInit(const char *strList) { return 0; }
 short djEditorEditSoundCancel(short nEditor) { return 0; }
 short djEditorEffectBassBoostApply(short nEditor, int nStartPosition, int nEndPosition, int nFrequencyInHz, float fBoostLevelIndB) { return 0; }
@@ -213,9 +213,9 @@ short djEditorEqualizerReset(short nEditor) { return 0; }
 short djEditorEqualizerSave(short nEditor, const char *strPathname) { return 0; }
 short djEditorExportSoundCancel(short nEditor) { return 0; }
 short djEditorFillWithSilence(short nEditor, int nSampleRate, short nChannels, int nSilenceMs) { return 0; }
-short djEditorFilterApply(short nEditor, int nStartPosition, int nEndPosition, short nFilterName, short nFilterType, float fFrequency1, float fFrequency2, float f, float fTransitionTime) { return 0; }
+short djEditorFilterApply(short nEditor, int nStartPosition, int nEndPosition, short nFilterName, short nFilterType, float fFrequency1, float fFrequency2, float fGain, float fTransitionTime) { return 0; }
 short djEditorFreeMemory(short nEditor) { return 0; }
-short djEditorFxEffectApply(short nEditor, int nStartPosition, int nEndPosition, short nAffectedChannel, int nValue, void *intPtr) { return 0; }
+short djEditorFxEffectApply(short nEditor, int nStartPosition, int nEndPosition, short nAffectedChannel, int nEffectType, void *pParameters) { return 0; }
 long long djEditorGetFileInfo(short nEditor, short nInfo, char *szInfo, int nBufferLength) { return 0; }
 short djEditorGetLoadingMode(short nEditor, void *nTmp) { return 0; }
 long long djEditorGetMemoryPtr(short nEditor) { return 0; }
@@ -287,7 +287,7 @@ short djEditorUndoEnable(int bEnable) { return 0; }
 short djEditorUndoIsAvailable(short nEditor) { return 0; }
 short djEditorVstApply(short nEditor, int nStartPosition, int nEndPosition, int nIdVST) { return 0; }
 int djEnableFloatingPointQuality(int bEnable) { return 0; }
-short djEnableInternalEncoders(int bValue) { return 0; }
+short djEnableInternalEncoders(int bEnable) { return 0; }
 short djEnableOutputDevice(short nOutputIndex, int bEnable) { return 0; }
 short djEnableScrollbarsDuringPlayback(short nEditor, int bEnable) { return 0; }
 short djExternalSoundLoadingPushData(short nEditor, unsigned char *pBuffer, int nBufferLength) { return 0; }
@@ -300,7 +300,7 @@ short djFLACPictureFrameBitmapGet(short nIndex, void *nBitmap, void *nOriginalWi
 short djFLACPictureFrameBitmapSet(int nBitmap, const char *strDescription, short nPictureType, short nFormat, int nFormatParameter) { return 0; }
 short djFLACPictureFrameCount(void) { return 0; }
 short djFLACPictureFrameFileGet(short nIndex, const char *strPathname, short nFormat, int nFormatParameter) { return 0; }
-short djFLACPictureFrameFileSet(const char *strPathname, const char *strDescription, short nPictureType, int bValue) { return 0; }
+short djFLACPictureFrameFileSet(const char *strPathname, const char *strDescription, short nPictureType, int bIsUrl) { return 0; }
 int djFLACPictureFrameInfoGet(short nIndex, short nInfo, char *chrs, int *nCount) { *nCount = 0; return 0; }
 short djFLACPictureFrameMemoryFileGet(short nIndex, unsigned char *buffer, int nBufferLength) { return 0; }
 short djFLACPictureFrameMemoryFileSet(unsigned char *buffer, int nBufferLength, const char *strDescription, short nPictureType) { return 0; }
@@ -335,7 +335,7 @@ short djGetEncodingWmaVBRQualitiesCount(short nInputDevice, short nFormatIndex) 
 short djGetEncodingWmaVBRQualitiesCountEx(int nFrequency, short nChannels) { return 0; }
 int djGetEncodingWmaVBRQuality(short nInputDevice, short nFormatIndex, short nBitrateIndex) { return 0; }
 int djGetEncodingWmaVBRQualityEx(int nFrequency, short nChannels, short nBitrateIndex) { return 0; }
-unsigned int djGetFileNumericInfo(short nEditor, int nValue) { return 0; }
+unsigned int djGetFileNumericInfo(short nEditor, int nInfo) { return 0; }
 unsigned int djGetFileType(short nEditor) { return 0; }
 unsigned int djGetFormattedTime(short nValue, unsigned int nDuration, char *pszTimeAsString, unsigned int nBufferLength, int bShowHour, int bShowMs) { return 0; }
 int djGetFormattedTimeFloat(double fTimeInMs, char *pszTimeAsString, int nBufferLength, int bShowHour, int bShowMs, const char *strHourSeparator, const char *strMsSeparator, short nNumberOfMsDigits) { return 0; }
@@ -364,7 +364,7 @@ const char *djGetVersion(void)
 	return STAND_IN_VERSION;
 }
 
-int djGraphicBarCreateDotNet(void *hWndParent, int nValue, int nLeft, int nTop, int nWidth, int nHeight, int nParentBackColor) { return 0; }
+int djGraphicBarCreateDotNet(void *hWndParent, int nOrientation, int nLeft, int nTop, int nWidth, int nHeight, int nParentBackColor) { return 0; }
 short djGraphicBarDestroy(void *hWndGraphicBar) { return 0; }
 short djGraphicBarGetRange(void *hWndGraphicBar, void *nMinValue, void *nMaxValue) { return 0; }
 short djGraphicBarGetSettings(void *hWndGraphicBar, void *settingsDll) { return 0; }
@@ -420,7 +420,7 @@ short djID3V2OwnershipFrameSet(const char *strPrice, const char *strDateOfPurcha
 short djID3V2PictureFrameBitmapGet(short nIndex, void *nBitmap, void *nOriginalWidth, void *nOriginalHeight, int nResizeWidth, int nResizeHeight) { return 0; }
 short djID3V2PictureFrameBitmapSet(int nBitmap, const char *strDescription, short nPictureType, short nFormat, int nFormatParameter) { return 0; }
 short djID3V2PictureFrameFileGet(short nIndex, const char *strPathname, short nFormat, int nFormatParameter) { return 0; }
-short djID3V2PictureFrameFileSet(const char *strPathname, const char *strDescription, short nPictureType, int bValue) { return 0; }
+short djID3V2PictureFrameFileSet(const char *strPathname, const char *strDescription, short nPictureType, int bIsUrl) { return 0; }
 int djID3V2PictureFrameInfoGet(short nIndex, short nInfo, char *chrs, int *nCount) { *nCount = 0; return 0; }
 short djID3V2PictureFrameMemoryFileGet(short nIndex, unsigned char *buffer, int nBufferLength) { return 0; }
 short djID3V2PictureFrameMemoryFileSet(unsigned char *buffer, int nBufferLength, const char *strDescription, short nPictureType) { return 0; }
@@ -531,15 +531,15 @@ short djSetEditorEncodingParameters(short nEditor, void *tp) { return 0; }
 short djSetEditorEncodingParametersAacPlus(short nEditor, void *tp4) { return 0; }
 short djSetEditorEncodingParametersMp2(short nEditor, void *tp2) { return 0; }
 short djSetEditorEncodingParametersOpus(short nEditor, void *tp3) { return 0; }
-short djSetFeedbackBackPictureFromFile(short nEditor, int nValue, const char *strPathname) { return 0; }
-short djSetFeedbackBackPictureFromHandle(short nEditor, int nValue, int hBitmap) { return 0; }
-short djSetFeedbackHwnd(short nEditor, short nValue, void *hWndTarget) { return 0; }
+short djSetFeedbackBackPictureFromFile(short nEditor, int nWindowType, const char *strPathname) { return 0; }
+short djSetFeedbackBackPictureFromHandle(short nEditor, int nWindowType, int hBitmap) { return 0; }
+short djSetFeedbackHwnd(short nEditor, short nWindowType, void *hWndTarget) { return 0; }
 short djSetFolderForTempFiles(const char *strPath) { return 0; }
 short djSetMiscEncodingModes(short nEditor, void *struEncodingModes) { return 0; }
-short djSetPlayerVolume(short nEditor, float fValue, short nScaleType) { return 0; }
+short djSetPlayerVolume(short nEditor, float fVolume, short nScaleType) { return 0; }
 short djSetRawEndianness(short nEditor, short nEndian) { return 0; }
 short djSetRewindOnEOF(short nEditor, int bRewind) { return 0; }
-short djShowFeedback(short nEditor, int nValue, int bShow) { return 0; }
+short djShowFeedback(short nEditor, int nWindowType, int bShow) { return 0; }
 short djSoundComposerEditorAddDtmfString(short nEditor, const char *strFriendlyName, short nChannel, const char *strDtmf, int nToneDurationMs, int nSilenceDurationMs, int nFadeInMs, int nFadeOutMs, float fAmplitude, int nOffsetMs, void *nUniqueId) { return 0; }
 short djSoundComposerEditorAddFileRawW(short nEditor, const uint16_t *strFriendlyName, short nChannel, const uint16_t *strPathname, short nEncodeMode, int bIsBigEndian, int nFrequency, int nChannels, int bDownMixToMono, float fAmplitude, int nOffsetMs, void *nUniqueId) { return 0; }
 short djSoundComposerEditorAddFileW(short nEditor, const uint16_t *strFriendlyName, short nChannel, const uint16_t *strPathname, int bDownMixToMono, float fAmplitude, int nOffsetMs, void *nUniqueId) { return 0; }
@@ -662,8 +662,8 @@ short djTrackBoardItemDurationGet(short nEditor, int nUniqueId, void *nLoadedDur
 int djTrackBoardItemFriendlyNameGet(short nEditor, int nUniqueId, char *pszFriendlyNameBlock, void *nBlockSize) { return 0; }
 short djTrackBoardItemFriendlyNameSet(short nEditor, int nUniqueId, const char *strFriendlyName) { return 0; }
 short djTrackBoardItemIndexGet(short nEditor, int nUniqueId, void *nIndex) { return 0; }
-short djTrackBoardItemMuteGet(short nEditor, int bValue, int nUniqueId, void *bIsMuted) { return 0; }
-short djTrackBoardItemMuteSet(short nEditor, int bValue, int nUniqueId, int bMuted) { return 0; }
+short djTrackBoardItemMuteGet(short nEditor, int bIsTrack, int nUniqueId, void *bIsMuted) { return 0; }
+short djTrackBoardItemMuteSet(short nEditor, int bIsTrack, int nUniqueId, int bMuted) { return 0; }
 short djTrackBoardItemOffsetGet(short nEditor, int nUniqueId, void *nOffsetMs) { return 0; }
 short djTrackBoardItemOffsetSet(short nEditor, int nUniqueId, int nOffsetMs) { return 0; }
 short djTrackBoardItemRemove(short nEditor, int nUniqueId) { return 0; }
@@ -738,7 +738,7 @@ short djTrackBoardTrackRemove(short nEditor, short nIndex) { return 0; }
 short djTrackBoardTracksCountGet(short nEditor, void *nValue) { return 0; }
 short djTrackBoardViewModeGet(short nEditor, void *nValue) { return 0; }
 short djTrackBoardViewModeSet(short nEditor, short nMode) { return 0; }
-short djTrackBoardZoom(short nEditor, int bHorizontal, int nValue) { return 0; }
+short djTrackBoardZoom(short nEditor, int bHorizontal, int nDirection) { return 0; }
 short djTrackBoardZoomToFullSound(short nEditor) { return 0; }
 short djVSTEditorGetInfo(short nEditor, int nIdVST, void *vstEditorInfo_DLL) { return 0; }
 short djVSTEditorMove(short nEditor, int nIdVST, int leftPos, int topPos) { return 0; }
@@ -792,7 +792,7 @@ short djWMAPictureFrameBitmapGet(short nIndex, void *nBitmap, void *nOriginalWid
 short djWMAPictureFrameBitmapSet(int nBitmap, const char *strDescription, short nPictureType, short nFormat, int nFormatParameter) { return 0; }
 short djWMAPictureFrameCount(void) { return 0; }
 short djWMAPictureFrameFileGet(short nIndex, const char *strPathname, short nFormat, int nFormatParameter) { return 0; }
-short djWMAPictureFrameFileSet(const char *strPathname, const char *strDescription, short nPictureType, int bValue) { return 0; }
+short djWMAPictureFrameFileSet(const char *strPathname, const char *strDescription, short nPictureType, int bIsUrl) { return 0; }
 int djWMAPictureFrameInfoGet(short nIndex, short nInfo, char *chrs, int *nCount) { *nCount = 0; return 0; }
 short djWMAPictureFrameMemoryFileGet(short nIndex, unsigned char *buffer, int nBufferLength) { return 0; }
 short djWMAPictureFrameMemoryFileSet(unsigned char *buffer, int nBufferLength, const char *strDescription, short nPictureType) { return 0; }
@@ -801,13 +801,13 @@ short djWMAPictureFrameSizeGet(short nIndex, void *nSize) { return 0; }
 short djWMAPictureFrameTypeGet(short nIndex, void *nType) { return 0; }
 short djWMASaveChanges(void) { return 0; }
 short djWMASetTextField(const char *strFrameId, const char *strText) { return 0; }
-short djWasapiDeviceIsFormatSupported(short nDeviceIndex, int eRender, int nFrequency, short nChannels, int nValue) { return 0; }
+short djWasapiDeviceIsFormatSupported(short nDeviceIndex, int eRender, int nFrequency, short nChannels, int nShareMode) { return 0; }
 short djWasapiDeviceIsStarted(short nDeviceIndex, int eRender) { return 0; }
 short djWasapiDeviceLatencyGet(short nDeviceIndex, int eRender, void *nLatencyMs) { return 0; }
 short djWasapiDeviceMuteGet(short nDeviceIndex, int eRender, void *nMute) { return 0; }
 short djWasapiDeviceMuteSet(short nDeviceIndex, int eRender, short nMute) { return 0; }
 short djWasapiDeviceSharedFormatGet(short nDeviceIndex, int eRender, void *nFrequency, void *nChannels, void *nReturnedFormatType) { return 0; }
-short djWasapiDeviceStart(short nDeviceIndex, int eRender, int nValue, short nReturnedFormatType, int bValue, int nBufferLengthMs, int nBufferUpdateTimeMs) { return 0; }
+short djWasapiDeviceStart(short nDeviceIndex, int eRender, int nSampleRate, short nReturnedFormatType, int bExclusive, int nBufferLengthMs, int nBufferUpdateTimeMs) { return 0; }
 short djWasapiDeviceStop(short nDeviceIndex, int eRender, int bReset) { return 0; }
 short djWasapiDeviceVolumeGet(short nDeviceIndex, int eRender, short nScaleType, void *fVolumeLevel) { return 0; }
 short djWasapiDeviceVolumeSet(short nDeviceIndex, int eRender, short nScaleType, float fVolumeLevel) { return 0; }
@@ -910,7 +910,7 @@ short djWaveformAnalyzerVerticalLinesLoad(short nEditor, const char *strPathname
 short djWaveformAnalyzerVerticalLinesSave(short nEditor, const char *strPathname) { return 0; }
 short djWaveformAnalyzerViewModeGet(short nEditor, void *nCurMode) { return 0; }
 short djWaveformAnalyzerViewModeSet(short nEditor, short nMode) { return 0; }
-short djWaveformAnalyzerZoom(short nEditor, int nValue) { return 0; }
+short djWaveformAnalyzerZoom(short nEditor, int nDirection) { return 0; }
 short djWaveformAnalyzerZoomToFullSound(short nEditor) { return 0; }
 short djWaveformAnalyzerZoomToSelection(short nEditor, int bRemoveSelectionAfterZoom) { return 0; }
 int djWaveformScrollerCreateDotNet(short nEditor, void *hWndParent, int nLeft, int nTop, int nWidth, int nHeight, int nColorParentBackColor) { return 0; }
