@@ -847,8 +847,8 @@ namespace AdjRenvatecEngWrapper {
             return djEditorGetFileInfo(nEditor, nInfo, szInfo, nBufferLength);
         }
 
-        public short EditorGetLoadingMode(short nEditor, ref int nTmp) {
-            return djEditorGetLoadingMode(nEditor, ref nTmp);
+        public short EditorGetLoadingMode(short nEditor, ref int nMode) {
+            return djEditorGetLoadingMode(nEditor, ref nMode);
         }
 
         public long EditorGetMemoryPtr(short nEditor) {
@@ -963,8 +963,8 @@ namespace AdjRenvatecEngWrapper {
             return djEditorLoadSoundFromRecordingSession(nEditor, hWndRecorderCtrl);
         }
 
-        public short EditorMultiChannelLoadingModeGet(short nEditor, ref int nTmp) {
-            return djEditorMultiChannelLoadingModeGet(nEditor, ref nTmp);
+        public short EditorMultiChannelLoadingModeGet(short nEditor, ref int nMode) {
+            return djEditorMultiChannelLoadingModeGet(nEditor, ref nMode);
         }
 
         public short EditorMultiChannelLoadingModeSet(short nEditor, short nMode) {
@@ -1587,8 +1587,8 @@ namespace AdjRenvatecEngWrapper {
             return djID3V2CommercialFramePictureSizeGet(nIndex, ref nSize);
         }
 
-        public short ID3V2CommercialFrameReceivedAsGet(short nIndex, ref int nTemp) {
-            return djID3V2CommercialFrameReceivedAsGet(nIndex, ref nTemp);
+        public short ID3V2CommercialFrameReceivedAsGet(short nIndex, ref int nReceivedAs) {
+            return djID3V2CommercialFrameReceivedAsGet(nIndex, ref nReceivedAs);
         }
 
         public short ID3V2CommercialFrameRemove(short nIndex) {
@@ -1599,12 +1599,12 @@ namespace AdjRenvatecEngWrapper {
             return djID3V2EventTimingsFrameEventAdd(nEventTimingType, nPositionInMs);
         }
 
-        public short ID3V2EventTimingsFrameEventCountGet(ref short nTempCount, ref int nTimeFormatTemp) {
-            return djID3V2EventTimingsFrameEventCountGet(ref nTempCount, ref nTimeFormatTemp);
+        public short ID3V2EventTimingsFrameEventCountGet(ref short nCount, ref int nTimeStampFormat) {
+            return djID3V2EventTimingsFrameEventCountGet(ref nCount, ref nTimeStampFormat);
         }
 
-        public short ID3V2EventTimingsFrameEventInfoGet(short nIndex, ref int nTemp, ref int nPositionInMs) {
-            return djID3V2EventTimingsFrameEventInfoGet(nIndex, ref nTemp, ref nPositionInMs);
+        public short ID3V2EventTimingsFrameEventInfoGet(short nIndex, ref int nEventTimingType, ref int nPositionInMs) {
+            return djID3V2EventTimingsFrameEventInfoGet(nIndex, ref nEventTimingType, ref nPositionInMs);
         }
 
         public short ID3V2EventTimingsFrameEventRemove(short nIndex) {
@@ -1851,8 +1851,8 @@ namespace AdjRenvatecEngWrapper {
             return djID3V2SynchLyricsFrameInfoGet(nIndex, nInfo, chrs, ref nCount);
         }
 
-        public short ID3V2SynchLyricsFrameInfoNumGet(short nIndex, ref int nTemp, ref int nTimeFormatTemp) {
-            return djID3V2SynchLyricsFrameInfoNumGet(nIndex, ref nTemp, ref nTimeFormatTemp);
+        public short ID3V2SynchLyricsFrameInfoNumGet(short nIndex, ref int nLyricsType, ref int nTimeStampFormat) {
+            return djID3V2SynchLyricsFrameInfoNumGet(nIndex, ref nLyricsType, ref nTimeStampFormat);
         }
 
         public short ID3V2SynchLyricsFrameRemove(short nIndex) {
@@ -2307,16 +2307,16 @@ namespace AdjRenvatecEngWrapper {
             return djSoundComposerEditorItemSoundFileLoadRangeSet(nEditor, nUniqueId, nStartPositionMs, nEndPositionMs);
         }
 
-        public short SoundComposerEditorItemSoundFileLoopGet(short nEditor, int nUniqueId, ref short nLoops2) {
-            return djSoundComposerEditorItemSoundFileLoopGet(nEditor, nUniqueId, ref nLoops2);
+        public short SoundComposerEditorItemSoundFileLoopGet(short nEditor, int nUniqueId, ref short nLoops) {
+            return djSoundComposerEditorItemSoundFileLoopGet(nEditor, nUniqueId, ref nLoops);
         }
 
         public short SoundComposerEditorItemSoundFileLoopSet(short nEditor, int nUniqueId, short nLoops) {
             return djSoundComposerEditorItemSoundFileLoopSet(nEditor, nUniqueId, nLoops);
         }
 
-        public short SoundComposerEditorItemSoundFileOriginalChannelsGet(short nEditor, int nUniqueId, ref short nChannels2) {
-            return djSoundComposerEditorItemSoundFileOriginalChannelsGet(nEditor, nUniqueId, ref nChannels2);
+        public short SoundComposerEditorItemSoundFileOriginalChannelsGet(short nEditor, int nUniqueId, ref short nChannels) {
+            return djSoundComposerEditorItemSoundFileOriginalChannelsGet(nEditor, nUniqueId, ref nChannels);
         }
 
         public short SoundComposerEditorItemSoundFileStretch(short nEditor, int nUniqueId, int nDurationMs) {
@@ -2327,8 +2327,8 @@ namespace AdjRenvatecEngWrapper {
             return djSoundComposerEditorItemSoundFileTempPathGet(nEditor, nUniqueId, name, nLength);
         }
 
-        public short SoundComposerEditorItemSoundFileVolumeFadingGet(short nEditor, int nUniqueId, bool bFadeIn, ref int nFadeLengthMs, ref int nCurveType2, ref int nLeftX, ref int nLeftY, ref int nRightX, ref int nRightY) {
-            return djSoundComposerEditorItemSoundFileVolumeFadingGet(nEditor, nUniqueId, bFadeIn, ref nFadeLengthMs, ref nCurveType2, ref nLeftX, ref nLeftY, ref nRightX, ref nRightY);
+        public short SoundComposerEditorItemSoundFileVolumeFadingGet(short nEditor, int nUniqueId, bool bFadeIn, ref int nFadeLengthMs, ref int nCurveType, ref int nLeftX, ref int nLeftY, ref int nRightX, ref int nRightY) {
+            return djSoundComposerEditorItemSoundFileVolumeFadingGet(nEditor, nUniqueId, bFadeIn, ref nFadeLengthMs, ref nCurveType, ref nLeftX, ref nLeftY, ref nRightX, ref nRightY);
         }
 
         public short SoundComposerEditorItemSoundFileVolumeFadingRemove(short nEditor, int nUniqueId, bool bFadeIn) {
@@ -2427,8 +2427,8 @@ namespace AdjRenvatecEngWrapper {
             return djSoundGeneratorStreamChannelFrequencySet(nEditor, nUniqueId, fFrequency);
         }
 
-        public short SoundGeneratorStreamElementChannelGet(short nEditor, int nUniqueId, ref short nChannel2) {
-            return djSoundGeneratorStreamElementChannelGet(nEditor, nUniqueId, ref nChannel2);
+        public short SoundGeneratorStreamElementChannelGet(short nEditor, int nUniqueId, ref short nChannel) {
+            return djSoundGeneratorStreamElementChannelGet(nEditor, nUniqueId, ref nChannel);
         }
 
         public short SoundGeneratorStreamElementChannelSet(short nEditor, int nUniqueId, short nChannel) {
@@ -2459,8 +2459,8 @@ namespace AdjRenvatecEngWrapper {
             return djSoundGeneratorStreamElementFriendlyNameSet(nEditor, nUniqueId, strFriendlyName);
         }
 
-        public short SoundGeneratorStreamElementNoiseTypeGet(short nEditor, int nUniqueId, ref int nType2) {
-            return djSoundGeneratorStreamElementNoiseTypeGet(nEditor, nUniqueId, ref nType2);
+        public short SoundGeneratorStreamElementNoiseTypeGet(short nEditor, int nUniqueId, ref int nType) {
+            return djSoundGeneratorStreamElementNoiseTypeGet(nEditor, nUniqueId, ref nType);
         }
 
         public short SoundGeneratorStreamElementNoiseTypeSet(short nEditor, int nUniqueId, short nType) {
@@ -2483,8 +2483,8 @@ namespace AdjRenvatecEngWrapper {
             return djSoundGeneratorStreamElementSlidingToneLimitsSet(nEditor, nUniqueId, fFrequencyStart, fFrequencyEnd, fAmplitudeStart, fAmplitudeEnd);
         }
 
-        public short SoundGeneratorStreamElementSlidingToneTypeGet(short nEditor, int nUniqueId, ref int nType2) {
-            return djSoundGeneratorStreamElementSlidingToneTypeGet(nEditor, nUniqueId, ref nType2);
+        public short SoundGeneratorStreamElementSlidingToneTypeGet(short nEditor, int nUniqueId, ref int nType) {
+            return djSoundGeneratorStreamElementSlidingToneTypeGet(nEditor, nUniqueId, ref nType);
         }
 
         public short SoundGeneratorStreamElementSlidingToneTypeSet(short nEditor, int nUniqueId, short nType) {
@@ -2515,16 +2515,16 @@ namespace AdjRenvatecEngWrapper {
             return djSoundGeneratorStreamElementSpeechVoiceSet(nEditor, nUniqueId, nVoice);
         }
 
-        public short SoundGeneratorStreamElementToneTypeGet(short nEditor, int nUniqueId, ref int nType2) {
-            return djSoundGeneratorStreamElementToneTypeGet(nEditor, nUniqueId, ref nType2);
+        public short SoundGeneratorStreamElementToneTypeGet(short nEditor, int nUniqueId, ref int nType) {
+            return djSoundGeneratorStreamElementToneTypeGet(nEditor, nUniqueId, ref nType);
         }
 
         public short SoundGeneratorStreamElementToneTypeSet(short nEditor, int nUniqueId, short nType) {
             return djSoundGeneratorStreamElementToneTypeSet(nEditor, nUniqueId, nType);
         }
 
-        public short SoundGeneratorStreamElementTypeGet(short nEditor, int nUniqueId, ref int nType2) {
-            return djSoundGeneratorStreamElementTypeGet(nEditor, nUniqueId, ref nType2);
+        public short SoundGeneratorStreamElementTypeGet(short nEditor, int nUniqueId, ref int nType) {
+            return djSoundGeneratorStreamElementTypeGet(nEditor, nUniqueId, ref nType);
         }
 
         public short SoundWaveformPeaksLoad(short nEditor, string strPathname) {
@@ -2759,8 +2759,8 @@ namespace AdjRenvatecEngWrapper {
             return djTrackBoardItemSoundFileTempPathGet(nEditor, nUniqueId, pszPathnameBlock, ref nBlockSize);
         }
 
-        public short TrackBoardItemSpeakerGet(short nEditor, int nUniqueId, ref int nValue) {
-            return djTrackBoardItemSpeakerGet(nEditor, nUniqueId, ref nValue);
+        public short TrackBoardItemSpeakerGet(short nEditor, int nUniqueId, ref int nSpeaker) {
+            return djTrackBoardItemSpeakerGet(nEditor, nUniqueId, ref nSpeaker);
         }
 
         public short TrackBoardItemSpeakerSet(short nEditor, int nUniqueId, int nSpeaker) {
@@ -2799,24 +2799,24 @@ namespace AdjRenvatecEngWrapper {
             return djTrackBoardItemStretchDuration(nEditor, nUniqueId, nNewDurationMs);
         }
 
-        public short TrackBoardItemTrackGet(short nEditor, int nUniqueId, ref short nValue) {
-            return djTrackBoardItemTrackGet(nEditor, nUniqueId, ref nValue);
+        public short TrackBoardItemTrackGet(short nEditor, int nUniqueId, ref short nTrack) {
+            return djTrackBoardItemTrackGet(nEditor, nUniqueId, ref nTrack);
         }
 
         public short TrackBoardItemTrackSet(short nEditor, int nUniqueId, short nTrack) {
             return djTrackBoardItemTrackSet(nEditor, nUniqueId, nTrack);
         }
 
-        public short TrackBoardItemTypeGet(short nEditor, int nUniqueId, ref int nValue) {
-            return djTrackBoardItemTypeGet(nEditor, nUniqueId, ref nValue);
+        public short TrackBoardItemTypeGet(short nEditor, int nUniqueId, ref int nType) {
+            return djTrackBoardItemTypeGet(nEditor, nUniqueId, ref nType);
         }
 
         public short TrackBoardItemUniqueIdGet(short nEditor, int nItem, ref int nUniqueId) {
             return djTrackBoardItemUniqueIdGet(nEditor, nItem, ref nUniqueId);
         }
 
-        public short TrackBoardItemVolumeFadingGet(short nEditor, int nUniqueId, bool bFadeIn, ref int nFadeLengthMs, ref int nValue, ref int nLeftX, ref int nLeftY, ref int nRightX, ref int nRightY) {
-            return djTrackBoardItemVolumeFadingGet(nEditor, nUniqueId, bFadeIn, ref nFadeLengthMs, ref nValue, ref nLeftX, ref nLeftY, ref nRightX, ref nRightY);
+        public short TrackBoardItemVolumeFadingGet(short nEditor, int nUniqueId, bool bFadeIn, ref int nFadeLengthMs, ref int nCurveType, ref int nLeftX, ref int nLeftY, ref int nRightX, ref int nRightY) {
+            return djTrackBoardItemVolumeFadingGet(nEditor, nUniqueId, bFadeIn, ref nFadeLengthMs, ref nCurveType, ref nLeftX, ref nLeftY, ref nRightX, ref nRightY);
         }
 
         public short TrackBoardItemVolumeFadingRemove(short nEditor, int nUniqueId, bool bFadeIn, bool bAutoRefresh) {
@@ -2851,8 +2851,8 @@ namespace AdjRenvatecEngWrapper {
             return djTrackBoardItemVolumePointCountGet(nEditor, nUniqueId, ref nCount);
         }
 
-        public short TrackBoardItemVolumePointCurveGet(short nEditor, int nUniqueId, int nIndex, ref int nValue, ref short nLeftX, ref short nLeftY, ref short nRightX, ref short nRightY) {
-            return djTrackBoardItemVolumePointCurveGet(nEditor, nUniqueId, nIndex, ref nValue, ref nLeftX, ref nLeftY, ref nRightX, ref nRightY);
+        public short TrackBoardItemVolumePointCurveGet(short nEditor, int nUniqueId, int nIndex, ref int nCurveType, ref short nLeftX, ref short nLeftY, ref short nRightX, ref short nRightY) {
+            return djTrackBoardItemVolumePointCurveGet(nEditor, nUniqueId, nIndex, ref nCurveType, ref nLeftX, ref nLeftY, ref nRightX, ref nRightY);
         }
 
         public short TrackBoardItemVolumePointCurveSet(short nEditor, int nUniqueId, int nIndex, short nCurveType, int nDesignerUniqueId, bool bAutoRefresh) {
@@ -2983,8 +2983,8 @@ namespace AdjRenvatecEngWrapper {
             return djTrackBoardShow(nEditor, bShow);
         }
 
-        public short TrackBoardSpeakersNumGet(short nEditor, ref short nValue) {
-            return djTrackBoardSpeakersNumGet(nEditor, ref nValue);
+        public short TrackBoardSpeakersNumGet(short nEditor, ref short nSpeakers) {
+            return djTrackBoardSpeakersNumGet(nEditor, ref nSpeakers);
         }
 
         public short TrackBoardSpeakersNumSet(short nEditor, short nSpeakers) {
@@ -3011,12 +3011,12 @@ namespace AdjRenvatecEngWrapper {
             return djTrackBoardTrackRemove(nEditor, nIndex);
         }
 
-        public short TrackBoardTracksCountGet(short nEditor, ref short nValue) {
-            return djTrackBoardTracksCountGet(nEditor, ref nValue);
+        public short TrackBoardTracksCountGet(short nEditor, ref short nTracks) {
+            return djTrackBoardTracksCountGet(nEditor, ref nTracks);
         }
 
-        public short TrackBoardViewModeGet(short nEditor, ref int nValue) {
-            return djTrackBoardViewModeGet(nEditor, ref nValue);
+        public short TrackBoardViewModeGet(short nEditor, ref int nMode) {
+            return djTrackBoardViewModeGet(nEditor, ref nMode);
         }
 
         public short TrackBoardViewModeSet(short nEditor, short nMode) {
@@ -3119,8 +3119,8 @@ namespace AdjRenvatecEngWrapper {
             return djVolumeAutomationGetPointParams(nEditor, nIndexVolumePoint, ref fPositionPerc, ref fVolumeLevel, nScaleType);
         }
 
-        public short VolumeAutomationGetPointParamsEx(short nEditor, string strName, short nPosUnit, ref float fPosition, ref float fVolumeLevel, short nScaleType, ref short num) {
-            return djVolumeAutomationGetPointParamsEx(nEditor, strName, nPosUnit, ref fPosition, ref fVolumeLevel, nScaleType, ref num);
+        public short VolumeAutomationGetPointParamsEx(short nEditor, string strName, short nPosUnit, ref float fPosition, ref float fVolumeLevel, short nScaleType, ref short nCurveType) {
+            return djVolumeAutomationGetPointParamsEx(nEditor, strName, nPosUnit, ref fPosition, ref fVolumeLevel, nScaleType, ref nCurveType);
         }
 
         public int VolumeAutomationGetPoints(short nEditor) {

@@ -586,7 +586,7 @@ namespace AdjRenvatecEngWrapper {
         static extern long djEditorGetFileInfo(short nEditor, short nInfo, [In, Out] char[] szInfo, int nBufferLength);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djEditorGetLoadingMode(short nEditor, ref int nTmp);
+        static extern short djEditorGetLoadingMode(short nEditor, ref int nMode);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern long djEditorGetMemoryPtr(short nEditor);
@@ -673,7 +673,7 @@ namespace AdjRenvatecEngWrapper {
         static extern short djEditorLoadSoundFromRecordingSession(short nEditor, int hWndRecorderCtrl);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djEditorMultiChannelLoadingModeGet(short nEditor, ref int nTmp);
+        static extern short djEditorMultiChannelLoadingModeGet(short nEditor, ref int nMode);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djEditorMultiChannelLoadingModeSet(short nEditor, short nMode);
@@ -1142,7 +1142,7 @@ namespace AdjRenvatecEngWrapper {
         static extern short djID3V2CommercialFramePictureSizeGet(short nIndex, ref int nSize);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djID3V2CommercialFrameReceivedAsGet(short nIndex, ref int nTemp);
+        static extern short djID3V2CommercialFrameReceivedAsGet(short nIndex, ref int nReceivedAs);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djID3V2CommercialFrameRemove(short nIndex);
@@ -1151,10 +1151,10 @@ namespace AdjRenvatecEngWrapper {
         static extern short djID3V2EventTimingsFrameEventAdd(short nEventTimingType, int nPositionInMs);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djID3V2EventTimingsFrameEventCountGet(ref short nTempCount, ref int nTimeFormatTemp);
+        static extern short djID3V2EventTimingsFrameEventCountGet(ref short nCount, ref int nTimeStampFormat);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djID3V2EventTimingsFrameEventInfoGet(short nIndex, ref int nTemp, ref int nPositionInMs);
+        static extern short djID3V2EventTimingsFrameEventInfoGet(short nIndex, ref int nEventTimingType, ref int nPositionInMs);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djID3V2EventTimingsFrameEventRemove(short nIndex);
@@ -1340,7 +1340,7 @@ namespace AdjRenvatecEngWrapper {
         static extern int djID3V2SynchLyricsFrameInfoGet(short nIndex, short nInfo, [In, Out] char[] chrs, ref int nCount);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djID3V2SynchLyricsFrameInfoNumGet(short nIndex, ref int nTemp, ref int nTimeFormatTemp);
+        static extern short djID3V2SynchLyricsFrameInfoNumGet(short nIndex, ref int nLyricsType, ref int nTimeStampFormat);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djID3V2SynchLyricsFrameRemove(short nIndex);
@@ -1684,13 +1684,13 @@ namespace AdjRenvatecEngWrapper {
         static extern short djSoundComposerEditorItemSoundFileLoadRangeSet(short nEditor, int nUniqueId, int nStartPositionMs, int nEndPositionMs);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djSoundComposerEditorItemSoundFileLoopGet(short nEditor, int nUniqueId, ref short nLoops2);
+        static extern short djSoundComposerEditorItemSoundFileLoopGet(short nEditor, int nUniqueId, ref short nLoops);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djSoundComposerEditorItemSoundFileLoopSet(short nEditor, int nUniqueId, short nLoops);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djSoundComposerEditorItemSoundFileOriginalChannelsGet(short nEditor, int nUniqueId, ref short nChannels2);
+        static extern short djSoundComposerEditorItemSoundFileOriginalChannelsGet(short nEditor, int nUniqueId, ref short nChannels);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djSoundComposerEditorItemSoundFileStretch(short nEditor, int nUniqueId, int nDurationMs);
@@ -1699,7 +1699,7 @@ namespace AdjRenvatecEngWrapper {
         static extern long djSoundComposerEditorItemSoundFileTempPathGet(short nEditor, int nUniqueId, [In, Out] char[] name, int nLength);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djSoundComposerEditorItemSoundFileVolumeFadingGet(short nEditor, int nUniqueId, bool bFadeIn, ref int nFadeLengthMs, ref int nCurveType2, ref int nLeftX, ref int nLeftY, ref int nRightX, ref int nRightY);
+        static extern short djSoundComposerEditorItemSoundFileVolumeFadingGet(short nEditor, int nUniqueId, bool bFadeIn, ref int nFadeLengthMs, ref int nCurveType, ref int nLeftX, ref int nLeftY, ref int nRightX, ref int nRightY);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djSoundComposerEditorItemSoundFileVolumeFadingRemove(short nEditor, int nUniqueId, bool bFadeIn);
@@ -1774,7 +1774,7 @@ namespace AdjRenvatecEngWrapper {
         static extern short djSoundGeneratorStreamChannelFrequencySet(short nEditor, int nUniqueId, float fFrequency);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djSoundGeneratorStreamElementChannelGet(short nEditor, int nUniqueId, ref short nChannel2);
+        static extern short djSoundGeneratorStreamElementChannelGet(short nEditor, int nUniqueId, ref short nChannel);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djSoundGeneratorStreamElementChannelSet(short nEditor, int nUniqueId, short nChannel);
@@ -1798,7 +1798,7 @@ namespace AdjRenvatecEngWrapper {
         static extern short djSoundGeneratorStreamElementFriendlyNameSet(short nEditor, int nUniqueId, string strFriendlyName);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djSoundGeneratorStreamElementNoiseTypeGet(short nEditor, int nUniqueId, ref int nType2);
+        static extern short djSoundGeneratorStreamElementNoiseTypeGet(short nEditor, int nUniqueId, ref int nType);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djSoundGeneratorStreamElementNoiseTypeSet(short nEditor, int nUniqueId, short nType);
@@ -1816,7 +1816,7 @@ namespace AdjRenvatecEngWrapper {
         static extern short djSoundGeneratorStreamElementSlidingToneLimitsSet(short nEditor, int nUniqueId, float fFrequencyStart, float fFrequencyEnd, float fAmplitudeStart, float fAmplitudeEnd);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djSoundGeneratorStreamElementSlidingToneTypeGet(short nEditor, int nUniqueId, ref int nType2);
+        static extern short djSoundGeneratorStreamElementSlidingToneTypeGet(short nEditor, int nUniqueId, ref int nType);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djSoundGeneratorStreamElementSlidingToneTypeSet(short nEditor, int nUniqueId, short nType);
@@ -1840,13 +1840,13 @@ namespace AdjRenvatecEngWrapper {
         static extern short djSoundGeneratorStreamElementSpeechVoiceSet(short nEditor, int nUniqueId, int nVoice);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djSoundGeneratorStreamElementToneTypeGet(short nEditor, int nUniqueId, ref int nType2);
+        static extern short djSoundGeneratorStreamElementToneTypeGet(short nEditor, int nUniqueId, ref int nType);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djSoundGeneratorStreamElementToneTypeSet(short nEditor, int nUniqueId, short nType);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djSoundGeneratorStreamElementTypeGet(short nEditor, int nUniqueId, ref int nType2);
+        static extern short djSoundGeneratorStreamElementTypeGet(short nEditor, int nUniqueId, ref int nType);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djSoundWaveformPeaksLoad(short nEditor, string strPathname);
@@ -2023,7 +2023,7 @@ namespace AdjRenvatecEngWrapper {
         static extern int djTrackBoardItemSoundFileTempPathGet(short nEditor, int nUniqueId, [In, Out] char[] pszPathnameBlock, ref int nBlockSize);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djTrackBoardItemSpeakerGet(short nEditor, int nUniqueId, ref int nValue);
+        static extern short djTrackBoardItemSpeakerGet(short nEditor, int nUniqueId, ref int nSpeaker);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djTrackBoardItemSpeakerSet(short nEditor, int nUniqueId, int nSpeaker);
@@ -2053,19 +2053,19 @@ namespace AdjRenvatecEngWrapper {
         static extern short djTrackBoardItemStretchDuration(short nEditor, int nUniqueId, int nNewDurationMs);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djTrackBoardItemTrackGet(short nEditor, int nUniqueId, ref short nValue);
+        static extern short djTrackBoardItemTrackGet(short nEditor, int nUniqueId, ref short nTrack);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djTrackBoardItemTrackSet(short nEditor, int nUniqueId, short nTrack);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djTrackBoardItemTypeGet(short nEditor, int nUniqueId, ref int nValue);
+        static extern short djTrackBoardItemTypeGet(short nEditor, int nUniqueId, ref int nType);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djTrackBoardItemUniqueIdGet(short nEditor, int nItem, ref int nUniqueId);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djTrackBoardItemVolumeFadingGet(short nEditor, int nUniqueId, bool bFadeIn, ref int nFadeLengthMs, ref int nValue, ref int nLeftX, ref int nLeftY, ref int nRightX, ref int nRightY);
+        static extern short djTrackBoardItemVolumeFadingGet(short nEditor, int nUniqueId, bool bFadeIn, ref int nFadeLengthMs, ref int nCurveType, ref int nLeftX, ref int nLeftY, ref int nRightX, ref int nRightY);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djTrackBoardItemVolumeFadingRemove(short nEditor, int nUniqueId, bool bFadeIn, bool bAutoRefresh);
@@ -2092,7 +2092,7 @@ namespace AdjRenvatecEngWrapper {
         static extern short djTrackBoardItemVolumePointCountGet(short nEditor, int nUniqueId, ref int nCount);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djTrackBoardItemVolumePointCurveGet(short nEditor, int nUniqueId, int nIndex, ref int nValue, ref short nLeftX, ref short nLeftY, ref short nRightX, ref short nRightY);
+        static extern short djTrackBoardItemVolumePointCurveGet(short nEditor, int nUniqueId, int nIndex, ref int nCurveType, ref short nLeftX, ref short nLeftY, ref short nRightX, ref short nRightY);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djTrackBoardItemVolumePointCurveSet(short nEditor, int nUniqueId, int nIndex, short nCurveType, int nDesignerUniqueId, bool bAutoRefresh);
@@ -2191,7 +2191,7 @@ namespace AdjRenvatecEngWrapper {
         static extern short djTrackBoardShow(short nEditor, bool bShow);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djTrackBoardSpeakersNumGet(short nEditor, ref short nValue);
+        static extern short djTrackBoardSpeakersNumGet(short nEditor, ref short nSpeakers);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djTrackBoardSpeakersNumSet(short nEditor, short nSpeakers);
@@ -2212,10 +2212,10 @@ namespace AdjRenvatecEngWrapper {
         static extern short djTrackBoardTrackRemove(short nEditor, short nIndex);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djTrackBoardTracksCountGet(short nEditor, ref short nValue);
+        static extern short djTrackBoardTracksCountGet(short nEditor, ref short nTracks);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djTrackBoardViewModeGet(short nEditor, ref int nValue);
+        static extern short djTrackBoardViewModeGet(short nEditor, ref int nMode);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djTrackBoardViewModeSet(short nEditor, short nMode);
@@ -2293,7 +2293,7 @@ namespace AdjRenvatecEngWrapper {
         static extern short djVolumeAutomationGetPointParams(short nEditor, int nIndexVolumePoint, ref float fPositionPerc, ref float fVolumeLevel, short nScaleType);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djVolumeAutomationGetPointParamsEx(short nEditor, string strName, short nPosUnit, ref float fPosition, ref float fVolumeLevel, short nScaleType, ref short num);
+        static extern short djVolumeAutomationGetPointParamsEx(short nEditor, string strName, short nPosUnit, ref float fPosition, ref float fVolumeLevel, short nScaleType, ref short nCurveType);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern int djVolumeAutomationGetPoints(short nEditor);

@@ -217,7 +217,7 @@ short djEditorFilterApply(short nEditor, int nStartPosition, int nEndPosition, s
 short djEditorFreeMemory(short nEditor) { return 0; }
 short djEditorFxEffectApply(short nEditor, int nStartPosition, int nEndPosition, short nAffectedChannel, int nEffectType, void *pParameters) { return 0; }
 long long djEditorGetFileInfo(short nEditor, short nInfo, char *szInfo, int nBufferLength) { return 0; }
-short djEditorGetLoadingMode(short nEditor, void *nTmp) { return 0; }
+short djEditorGetLoadingMode(short nEditor, void *nMode) { return 0; }
 long long djEditorGetMemoryPtr(short nEditor) { return 0; }
 long long djEditorGetMemorySize(short nEditor) { return 0; }
 short djEditorGetPlaybackStatus(short nEditor) { return 0; }
@@ -242,7 +242,7 @@ short djEditorLoadFileRawFromMemory(short nEditor, unsigned char *pBuffer, int n
 short djEditorLoadSoundCancel(short nEditor) { return 0; }
 short djEditorLoadSoundFromEditingSession(short nEditor, int hWndEditorCtrl) { return 0; }
 short djEditorLoadSoundFromRecordingSession(short nEditor, int hWndRecorderCtrl) { return 0; }
-short djEditorMultiChannelLoadingModeGet(short nEditor, void *nTmp) { return 0; }
+short djEditorMultiChannelLoadingModeGet(short nEditor, void *nMode) { return 0; }
 short djEditorMultiChannelLoadingModeSet(short nEditor, short nMode) { return 0; }
 short djEditorPauseSound(short nEditor) { return 0; }
 short djEditorPlaySound(short nEditor) { return 0; }
@@ -393,11 +393,11 @@ short djID3V2CommercialFramePictureBitmapGet(short nIndex, void *nBitmap, void *
 short djID3V2CommercialFramePictureFileGet(short nIndex, const char *strPathname, short nFormat, int nFormatParameter) { return 0; }
 short djID3V2CommercialFramePictureMemoryFileGet(short nIndex, unsigned char *buffer, int nBufferLength) { return 0; }
 short djID3V2CommercialFramePictureSizeGet(short nIndex, void *nSize) { return 0; }
-short djID3V2CommercialFrameReceivedAsGet(short nIndex, void *nTemp) { return 0; }
+short djID3V2CommercialFrameReceivedAsGet(short nIndex, void *nReceivedAs) { return 0; }
 short djID3V2CommercialFrameRemove(short nIndex) { return 0; }
 short djID3V2EventTimingsFrameEventAdd(short nEventTimingType, int nPositionInMs) { return 0; }
-short djID3V2EventTimingsFrameEventCountGet(void *nTempCount, void *nTimeFormatTemp) { return 0; }
-short djID3V2EventTimingsFrameEventInfoGet(short nIndex, void *nTemp, void *nPositionInMs) { return 0; }
+short djID3V2EventTimingsFrameEventCountGet(void *nCount, void *nTimeStampFormat) { return 0; }
+short djID3V2EventTimingsFrameEventInfoGet(short nIndex, void *nEventTimingType, void *nPositionInMs) { return 0; }
 short djID3V2EventTimingsFrameEventRemove(short nIndex) { return 0; }
 short djID3V2EventTimingsFrameRemove(void) { return 0; }
 short djID3V2GeneralObjectFrameAddFromFile(const char *strUnicodePath, const char *strPathname, const char *strDescription, const char *strMimeType) { return 0; }
@@ -449,7 +449,7 @@ short djID3V2SetUrlFrame(const char *strFrameId, const char *strText) { return 0
 short djID3V2SynchLyricsFrameAdd(const char *strLanguage, const char *strDescription, const char *strLyricsText, short nLyricsType, short nTimeStampFormat) { return 0; }
 int djID3V2SynchLyricsFrameGet(short nIndex, void *hHandle, int *nCount) { *nCount = 0; return 0; }
 int djID3V2SynchLyricsFrameInfoGet(short nIndex, short nInfo, char *chrs, int *nCount) { *nCount = 0; return 0; }
-short djID3V2SynchLyricsFrameInfoNumGet(short nIndex, void *nTemp, void *nTimeFormatTemp) { return 0; }
+short djID3V2SynchLyricsFrameInfoNumGet(short nIndex, void *nLyricsType, void *nTimeStampFormat) { return 0; }
 short djID3V2SynchLyricsFrameRemove(short nIndex) { return 0; }
 short djID3V2TermsOfUseFrameAdd(const char *strLanguage, const char *strText) { return 0; }
 int djID3V2TermsOfUseFrameGet(short nIndex, void *hHandle, int *nCount) { *nCount = 0; return 0; }
@@ -560,12 +560,12 @@ short djSoundComposerEditorItemSoundFileDownmixToMonoSet(short nEditor, int nUni
 short djSoundComposerEditorItemSoundFileDurationGet(short nEditor, int nUniqueId, void *nDurationMs) { return 0; }
 short djSoundComposerEditorItemSoundFileLoadRangeGet(short nEditor, int nUniqueId, void *nStartPositionMs, void *nEndPositionMs) { return 0; }
 short djSoundComposerEditorItemSoundFileLoadRangeSet(short nEditor, int nUniqueId, int nStartPositionMs, int nEndPositionMs) { return 0; }
-short djSoundComposerEditorItemSoundFileLoopGet(short nEditor, int nUniqueId, void *nLoops2) { return 0; }
+short djSoundComposerEditorItemSoundFileLoopGet(short nEditor, int nUniqueId, void *nLoops) { return 0; }
 short djSoundComposerEditorItemSoundFileLoopSet(short nEditor, int nUniqueId, short nLoops) { return 0; }
-short djSoundComposerEditorItemSoundFileOriginalChannelsGet(short nEditor, int nUniqueId, void *nChannels2) { return 0; }
+short djSoundComposerEditorItemSoundFileOriginalChannelsGet(short nEditor, int nUniqueId, void *nChannels) { return 0; }
 short djSoundComposerEditorItemSoundFileStretch(short nEditor, int nUniqueId, int nDurationMs) { return 0; }
 long long djSoundComposerEditorItemSoundFileTempPathGet(short nEditor, int nUniqueId, char *name, int nLength) { return 0; }
-short djSoundComposerEditorItemSoundFileVolumeFadingGet(short nEditor, int nUniqueId, int bFadeIn, void *nFadeLengthMs, void *nCurveType2, void *nLeftX, void *nLeftY, void *nRightX, void *nRightY) { return 0; }
+short djSoundComposerEditorItemSoundFileVolumeFadingGet(short nEditor, int nUniqueId, int bFadeIn, void *nFadeLengthMs, void *nCurveType, void *nLeftX, void *nLeftY, void *nRightX, void *nRightY) { return 0; }
 short djSoundComposerEditorItemSoundFileVolumeFadingRemove(short nEditor, int nUniqueId, int bFadeIn) { return 0; }
 short djSoundComposerEditorItemSoundFileVolumeFadingSet(short nEditor, int nUniqueId, int bFadeIn, int nFadeLengthMs, short nCurveType, int nLeftX, int nLeftY, int nRightX, int nRightY) { return 0; }
 short djSoundComposerEditorItemSoundFileVolumeSlidingAdd(short nEditor, int nUniqueId, int nSlideStartPosMs, int nSlideLengthMs, float fVolumeAmpltudeStart, float fVolumeAmpltudeEnd, void *nVolumeSlidingUniqueId) { return 0; }
@@ -590,7 +590,7 @@ short djSoundGeneratorStreamChannelAmplitudeGet(short nEditor, int nUniqueId, vo
 short djSoundGeneratorStreamChannelAmplitudeSet(short nEditor, int nUniqueId, float fAmplitude) { return 0; }
 short djSoundGeneratorStreamChannelFrequencyGet(short nEditor, int nUniqueId, void *fFrequency) { return 0; }
 short djSoundGeneratorStreamChannelFrequencySet(short nEditor, int nUniqueId, float fFrequency) { return 0; }
-short djSoundGeneratorStreamElementChannelGet(short nEditor, int nUniqueId, void *nChannel2) { return 0; }
+short djSoundGeneratorStreamElementChannelGet(short nEditor, int nUniqueId, void *nChannel) { return 0; }
 short djSoundGeneratorStreamElementChannelSet(short nEditor, int nUniqueId, short nChannel) { return 0; }
 short djSoundGeneratorStreamElementDtmfStringGet(short nEditor, int nUniqueId, char *pDtmfString, int nDtmfLength, void *nToneDurationMs, void *nSilenceDurationMs, void *nFadeInMs, void *nFadeOutMs) { return 0; }
 short djSoundGeneratorStreamElementDtmfStringGetLength(short nEditor, int nUniqueId, void *nDtmfLength) { return 0; }
@@ -598,13 +598,13 @@ short djSoundGeneratorStreamElementDurationGet(short nEditor, int nUniqueId, voi
 short djSoundGeneratorStreamElementDurationSet(short nEditor, int nUniqueId, int nDurationMs) { return 0; }
 long long djSoundGeneratorStreamElementFriendlyNameGet(short nEditor, int nUniqueId, char *name, void *nLength) { return 0; }
 short djSoundGeneratorStreamElementFriendlyNameSet(short nEditor, int nUniqueId, const char *strFriendlyName) { return 0; }
-short djSoundGeneratorStreamElementNoiseTypeGet(short nEditor, int nUniqueId, void *nType2) { return 0; }
+short djSoundGeneratorStreamElementNoiseTypeGet(short nEditor, int nUniqueId, void *nType) { return 0; }
 short djSoundGeneratorStreamElementNoiseTypeSet(short nEditor, int nUniqueId, short nType) { return 0; }
 short djSoundGeneratorStreamElementOffsetGet(short nEditor, int nUniqueId, void *nOffsetMs) { return 0; }
 short djSoundGeneratorStreamElementOffsetSet(short nEditor, int nUniqueId, int nOffsetMs) { return 0; }
 short djSoundGeneratorStreamElementSlidingToneLimitsGet(short nEditor, int nUniqueId, void *fFrequencyStart, void *fFrequencyEnd, void *fAmplitudeStart, void *fAmplitudeEnd) { return 0; }
 short djSoundGeneratorStreamElementSlidingToneLimitsSet(short nEditor, int nUniqueId, float fFrequencyStart, float fFrequencyEnd, float fAmplitudeStart, float fAmplitudeEnd) { return 0; }
-short djSoundGeneratorStreamElementSlidingToneTypeGet(short nEditor, int nUniqueId, void *nType2) { return 0; }
+short djSoundGeneratorStreamElementSlidingToneTypeGet(short nEditor, int nUniqueId, void *nType) { return 0; }
 short djSoundGeneratorStreamElementSlidingToneTypeSet(short nEditor, int nUniqueId, short nType) { return 0; }
 short djSoundGeneratorStreamElementSpeechFileSet(short nEditor, int nUniqueId, const char *strPathname) { return 0; }
 short djSoundGeneratorStreamElementSpeechStringSet(short nEditor, int nUniqueId, const char *strTextToSpeech) { return 0; }
@@ -612,9 +612,9 @@ short djSoundGeneratorStreamElementSpeechTextGet(short nEditor, int nUniqueId, v
 short djSoundGeneratorStreamElementSpeechTextGetLength(short nEditor, int nUniqueId, void *nSpeechLength) { return 0; }
 short djSoundGeneratorStreamElementSpeechVoiceGet(short nEditor, int nUniqueId, void *nVoice) { return 0; }
 short djSoundGeneratorStreamElementSpeechVoiceSet(short nEditor, int nUniqueId, int nVoice) { return 0; }
-short djSoundGeneratorStreamElementToneTypeGet(short nEditor, int nUniqueId, void *nType2) { return 0; }
+short djSoundGeneratorStreamElementToneTypeGet(short nEditor, int nUniqueId, void *nType) { return 0; }
 short djSoundGeneratorStreamElementToneTypeSet(short nEditor, int nUniqueId, short nType) { return 0; }
-short djSoundGeneratorStreamElementTypeGet(short nEditor, int nUniqueId, void *nType2) { return 0; }
+short djSoundGeneratorStreamElementTypeGet(short nEditor, int nUniqueId, void *nType) { return 0; }
 short djSoundWaveformPeaksLoad(short nEditor, const char *strPathname) { return 0; }
 short djSoundWaveformPeaksLoadFromMemory(short nEditor, unsigned char *pBuffer, int nBufferLength) { return 0; }
 short djSoundWaveformPeaksSave(short nEditor, const char *strPathname) { return 0; }
@@ -672,7 +672,7 @@ short djTrackBoardItemSoundFileLoadRangeGet(short nEditor, int nUniqueId, void *
 short djTrackBoardItemSoundFileLoadRangeSet(short nEditor, int nUniqueId, int nStartPositionMs, int nEndPositionMs, int bAutoRefresh) { return 0; }
 int djTrackBoardItemSoundFilePathnameGet(short nEditor, int nUniqueId, char *pszPathnameBlock, void *nBlockSize) { return 0; }
 int djTrackBoardItemSoundFileTempPathGet(short nEditor, int nUniqueId, char *pszPathnameBlock, void *nBlockSize) { return 0; }
-short djTrackBoardItemSpeakerGet(short nEditor, int nUniqueId, void *nValue) { return 0; }
+short djTrackBoardItemSpeakerGet(short nEditor, int nUniqueId, void *nSpeaker) { return 0; }
 short djTrackBoardItemSpeakerSet(short nEditor, int nUniqueId, int nSpeaker) { return 0; }
 short djTrackBoardItemSpeechFileSet(short nEditor, int nUniqueId, const char *strPathname) { return 0; }
 short djTrackBoardItemSpeechStringSet(short nEditor, int nUniqueId, const char *strTextToSpeech) { return 0; }
@@ -682,11 +682,11 @@ short djTrackBoardItemSpeechVoiceGet(short nEditor, int nUniqueId, void *nVoice)
 short djTrackBoardItemSpeechVoiceSet(short nEditor, int nUniqueId, int nVoice) { return 0; }
 short djTrackBoardItemSplit(short nEditor, int nUniqueId, int nPositionMs) { return 0; }
 short djTrackBoardItemStretchDuration(short nEditor, int nUniqueId, int nNewDurationMs) { return 0; }
-short djTrackBoardItemTrackGet(short nEditor, int nUniqueId, void *nValue) { return 0; }
+short djTrackBoardItemTrackGet(short nEditor, int nUniqueId, void *nTrack) { return 0; }
 short djTrackBoardItemTrackSet(short nEditor, int nUniqueId, short nTrack) { return 0; }
-short djTrackBoardItemTypeGet(short nEditor, int nUniqueId, void *nValue) { return 0; }
+short djTrackBoardItemTypeGet(short nEditor, int nUniqueId, void *nType) { return 0; }
 short djTrackBoardItemUniqueIdGet(short nEditor, int nItem, void *nUniqueId) { return 0; }
-short djTrackBoardItemVolumeFadingGet(short nEditor, int nUniqueId, int bFadeIn, void *nFadeLengthMs, void *nValue, void *nLeftX, void *nLeftY, void *nRightX, void *nRightY) { return 0; }
+short djTrackBoardItemVolumeFadingGet(short nEditor, int nUniqueId, int bFadeIn, void *nFadeLengthMs, void *nCurveType, void *nLeftX, void *nLeftY, void *nRightX, void *nRightY) { return 0; }
 short djTrackBoardItemVolumeFadingRemove(short nEditor, int nUniqueId, int bFadeIn, int bAutoRefresh) { return 0; }
 short djTrackBoardItemVolumeFadingSet(short nEditor, int nUniqueId, int bFadeIn, int nFadeLengthMs, short nCurveType, int nDesignerUniqueId, int bAutoRefresh) { return 0; }
 short djTrackBoardItemVolumeFadingSetEx(short nEditor, int nUniqueId, int bFadeIn, int nFadeLengthMs, short nCurveType, int nLeftX, int nLeftY, int nRightX, int nRightY, int bAutoRefresh) { return 0; }
@@ -695,7 +695,7 @@ short djTrackBoardItemVolumePointAmplitudeGet(short nEditor, int nUniqueId, int 
 short djTrackBoardItemVolumePointAmplitudeSet(short nEditor, int nUniqueId, int nIndex, float fAmplitude, int bAutoRefresh) { return 0; }
 short djTrackBoardItemVolumePointApply(short nEditor, int nUniqueId) { return 0; }
 short djTrackBoardItemVolumePointCountGet(short nEditor, int nUniqueId, void *nCount) { return 0; }
-short djTrackBoardItemVolumePointCurveGet(short nEditor, int nUniqueId, int nIndex, void *nValue, void *nLeftX, void *nLeftY, void *nRightX, void *nRightY) { return 0; }
+short djTrackBoardItemVolumePointCurveGet(short nEditor, int nUniqueId, int nIndex, void *nCurveType, void *nLeftX, void *nLeftY, void *nRightX, void *nRightY) { return 0; }
 short djTrackBoardItemVolumePointCurveSet(short nEditor, int nUniqueId, int nIndex, short nCurveType, int nDesignerUniqueId, int bAutoRefresh) { return 0; }
 short djTrackBoardItemVolumePointCurveSetEx(short nEditor, int nUniqueId, int nIndex, short nCurveType, short nLeftX, short nLeftY, short nRightX, short nRightY, int bAutoRefresh) { return 0; }
 int djTrackBoardItemVolumePointFriendlyNameGet(short nEditor, int nUniqueId, int nIndex, char *pszFriendlyNameBlock, void *nBlockSize) { return 0; }
@@ -728,15 +728,15 @@ short djTrackBoardSetRulersSettings(short nEditor, void *tbRULS, void *hFont) { 
 short djTrackBoardSetScrollbarsSettings(short nEditor, void *tbSBS) { return 0; }
 short djTrackBoardSetWaveSettings(short nEditor, void *tbWFS) { return 0; }
 short djTrackBoardShow(short nEditor, int bShow) { return 0; }
-short djTrackBoardSpeakersNumGet(short nEditor, void *nValue) { return 0; }
+short djTrackBoardSpeakersNumGet(short nEditor, void *nSpeakers) { return 0; }
 short djTrackBoardSpeakersNumSet(short nEditor, short nSpeakers) { return 0; }
 short djTrackBoardTrackAdd(short nEditor, short nIndex) { return 0; }
 short djTrackBoardTrackDurationGet(short nEditor, short nTrack, void *nDurationMs) { return 0; }
 short djTrackBoardTrackLockGet(short nEditor, int nTrack, void *bIsLocked) { return 0; }
 short djTrackBoardTrackLockSet(short nEditor, int nTrack, int bLocked) { return 0; }
 short djTrackBoardTrackRemove(short nEditor, short nIndex) { return 0; }
-short djTrackBoardTracksCountGet(short nEditor, void *nValue) { return 0; }
-short djTrackBoardViewModeGet(short nEditor, void *nValue) { return 0; }
+short djTrackBoardTracksCountGet(short nEditor, void *nTracks) { return 0; }
+short djTrackBoardViewModeGet(short nEditor, void *nMode) { return 0; }
 short djTrackBoardViewModeSet(short nEditor, short nMode) { return 0; }
 short djTrackBoardZoom(short nEditor, int bHorizontal, int nDirection) { return 0; }
 short djTrackBoardZoomToFullSound(short nEditor) { return 0; }
@@ -762,7 +762,7 @@ short djVolumeAutomationAddPoint(short nEditor, float fPositionPerc, float fVolu
 short djVolumeAutomationAddPointCustom(short nEditor, const char *strName, short nPosUnit, float fPosition, float fVolumeLevel, short nScaleType, int nLeftX, int nLeftY, int nRightX, int nRightY) { return 0; }
 short djVolumeAutomationAddPointEx(short nEditor, const char *strName, short nPosUnit, float fPosition, float fVolumeLevel, short nScaleType, short nCurveType, int nCurveEditorUniqueId) { return 0; }
 short djVolumeAutomationGetPointParams(short nEditor, int nIndexVolumePoint, void *fPositionPerc, void *fVolumeLevel, short nScaleType) { return 0; }
-short djVolumeAutomationGetPointParamsEx(short nEditor, const char *strName, short nPosUnit, void *fPosition, void *fVolumeLevel, short nScaleType, void *num) { return 0; }
+short djVolumeAutomationGetPointParamsEx(short nEditor, const char *strName, short nPosUnit, void *fPosition, void *fVolumeLevel, short nScaleType, void *nCurveType) { return 0; }
 int djVolumeAutomationGetPoints(short nEditor) { return 0; }
 short djVolumeAutomationLoad(short nEditor, const char *strFileName) { return 0; }
 short djVolumeAutomationRemovePoint(short nEditor, int nIndexVolumePoint) { return 0; }
