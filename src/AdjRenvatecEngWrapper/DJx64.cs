@@ -675,40 +675,40 @@ namespace AdjRenvatecEngWrapper {
             return djEditorCustomDspApply(nEditor, nStartPosition, nEndPosition, nIdDsp, nUserData);
         }
 
-        public short EditorDMOChorusApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsChorus_DLL fx2) {
-            return djEditorDMOChorusApply(nEditor, nStartPosition, nEndPosition, ref fx2);
+        public short EditorDMOChorusApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsChorus_DLL fx) {
+            return djEditorDMOChorusApply(nEditor, nStartPosition, nEndPosition, ref fx);
         }
 
-        public short EditorDMOCompressorApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsCompressor_DLL fx2) {
-            return djEditorDMOCompressorApply(nEditor, nStartPosition, nEndPosition, ref fx2);
+        public short EditorDMOCompressorApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsCompressor_DLL fx) {
+            return djEditorDMOCompressorApply(nEditor, nStartPosition, nEndPosition, ref fx);
         }
 
-        public short EditorDMODistortionApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsDistortion_DLL fx2) {
-            return djEditorDMODistortionApply(nEditor, nStartPosition, nEndPosition, ref fx2);
+        public short EditorDMODistortionApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsDistortion_DLL fx) {
+            return djEditorDMODistortionApply(nEditor, nStartPosition, nEndPosition, ref fx);
         }
 
-        public short EditorDMOEchoApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsEcho_DLL fx2) {
-            return djEditorDMOEchoApply(nEditor, nStartPosition, nEndPosition, ref fx2);
+        public short EditorDMOEchoApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsEcho_DLL fx) {
+            return djEditorDMOEchoApply(nEditor, nStartPosition, nEndPosition, ref fx);
         }
 
-        public short EditorDMOFlangerApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsFlanger_DLL fx2) {
-            return djEditorDMOFlangerApply(nEditor, nStartPosition, nEndPosition, ref fx2);
+        public short EditorDMOFlangerApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsFlanger_DLL fx) {
+            return djEditorDMOFlangerApply(nEditor, nStartPosition, nEndPosition, ref fx);
         }
 
-        public short EditorDMOGargleApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsGargle_DLL fx2) {
-            return djEditorDMOGargleApply(nEditor, nStartPosition, nEndPosition, ref fx2);
+        public short EditorDMOGargleApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsGargle_DLL fx) {
+            return djEditorDMOGargleApply(nEditor, nStartPosition, nEndPosition, ref fx);
         }
 
-        public short EditorDMOInteractive3DLevel2ReverbApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsInteractive3DLevel2Reverb_DLL fx2) {
-            return djEditorDMOInteractive3DLevel2ReverbApply(nEditor, nStartPosition, nEndPosition, ref fx2);
+        public short EditorDMOInteractive3DLevel2ReverbApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsInteractive3DLevel2Reverb_DLL fx) {
+            return djEditorDMOInteractive3DLevel2ReverbApply(nEditor, nStartPosition, nEndPosition, ref fx);
         }
 
-        public short EditorDMOParamEqApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsParamEq_DLL fx2) {
-            return djEditorDMOParamEqApply(nEditor, nStartPosition, nEndPosition, ref fx2);
+        public short EditorDMOParamEqApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsParamEq_DLL fx) {
+            return djEditorDMOParamEqApply(nEditor, nStartPosition, nEndPosition, ref fx);
         }
 
-        public short EditorDMOWavesReverbApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsWavesReverb_DLL fx2) {
-            return djEditorDMOWavesReverbApply(nEditor, nStartPosition, nEndPosition, ref fx2);
+        public short EditorDMOWavesReverbApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsWavesReverb_DLL fx) {
+            return djEditorDMOWavesReverbApply(nEditor, nStartPosition, nEndPosition, ref fx);
         }
 
         public short EditorDeClickFilterApply(short nEditor, int nStartPosition, int nEndPosition, int nSensitivity, int nGroupSensitivity, bool bSavePitch) {
@@ -983,8 +983,8 @@ namespace AdjRenvatecEngWrapper {
             return djEditorPlaySoundFromTo(nEditor, nFromPosition, nToPosition);
         }
 
-        public short EditorRemapChannels(short nEditor, int[] array, short nChannelsToMap) {
-            return djEditorRemapChannels(nEditor, array, nChannelsToMap);
+        public short EditorRemapChannels(short nEditor, int[] mapChans, short nChannelsToMap) {
+            return djEditorRemapChannels(nEditor, mapChans, nChannelsToMap);
         }
 
         public short EditorRemapChannels(short nEditor, IntPtr mapChans, short nChannelsToMap) {
@@ -2015,8 +2015,8 @@ namespace AdjRenvatecEngWrapper {
             return djMP4GetTextField(nFrameId, strValue, hHandle, ref nCount);
         }
 
-        public int MP4GetTextField(short nFrameId, string strTmp, char[] chrs, ref int nCount) {
-            return djMP4GetTextField(nFrameId, strTmp, chrs, ref nCount);
+        public int MP4GetTextField(short nFrameId, string strValue, char[] chrs, ref int nCount) {
+            return djMP4GetTextField(nFrameId, strValue, chrs, ref nCount);
         }
 
         public short MP4PictureFrameBitmapGet(short nIndex, ref int nBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight) {
@@ -2167,20 +2167,20 @@ namespace AdjRenvatecEngWrapper {
             return djSetCodecFormatWavData(nEditor, pWavData, sizeWavData);
         }
 
-        public short SetEditorEncodingParameters(short nEditor, EDITOR_ENCODING_DESC tp) {
-            return djSetEditorEncodingParameters(nEditor, tp);
+        public short SetEditorEncodingParameters(short nEditor, EDITOR_ENCODING_DESC struEncodingDesc) {
+            return djSetEditorEncodingParameters(nEditor, struEncodingDesc);
         }
 
-        public short SetEditorEncodingParametersAacPlus(short nEditor, EDITOR_ENCODING_AACP_DESC tp4) {
-            return djSetEditorEncodingParametersAacPlus(nEditor, tp4);
+        public short SetEditorEncodingParametersAacPlus(short nEditor, EDITOR_ENCODING_AACP_DESC struEncodingDesc) {
+            return djSetEditorEncodingParametersAacPlus(nEditor, struEncodingDesc);
         }
 
-        public short SetEditorEncodingParametersMp2(short nEditor, EDITOR_ENCODING_MP2_DESC tp2) {
-            return djSetEditorEncodingParametersMp2(nEditor, tp2);
+        public short SetEditorEncodingParametersMp2(short nEditor, EDITOR_ENCODING_MP2_DESC struEncodingDesc) {
+            return djSetEditorEncodingParametersMp2(nEditor, struEncodingDesc);
         }
 
-        public short SetEditorEncodingParametersOpus(short nEditor, EDITOR_ENCODING_OPUS_DESC tp3) {
-            return djSetEditorEncodingParametersOpus(nEditor, tp3);
+        public short SetEditorEncodingParametersOpus(short nEditor, EDITOR_ENCODING_OPUS_DESC struEncodingDesc) {
+            return djSetEditorEncodingParametersOpus(nEditor, struEncodingDesc);
         }
 
         public short SetFeedbackBackPictureFromFile(short nEditor, int nWindowType, string strPathname) {
@@ -2575,8 +2575,8 @@ namespace AdjRenvatecEngWrapper {
             return djStopRealTimeClock();
         }
 
-        public short StreamPeakLevelsGet(short nEditor, IntPtr pointer, int nLengthInMs, bool bRms, bool bStereo, short nScaleType) {
-            return djStreamPeakLevelsGet(nEditor, pointer, nLengthInMs, bRms, bStereo, nScaleType);
+        public short StreamPeakLevelsGet(short nEditor, IntPtr pPeakLevels, int nLengthInMs, bool bRms, bool bStereo, short nScaleType) {
+            return djStreamPeakLevelsGet(nEditor, pPeakLevels, nLengthInMs, bRms, bStereo, nScaleType);
         }
 
         public short TagsAllSaveChanges() {
@@ -3771,8 +3771,8 @@ namespace AdjRenvatecEngWrapper {
             return djWaveformScrollerGetDisplayDuration(hWndWaveformScroller, ref nLengthInMs);
         }
 
-        public short WaveformScrollerGetSettings(IntPtr hWndWaveformScroller, ref WAVEFORM_SCROLLER_SETTINGS_DLL s) {
-            return djWaveformScrollerGetSettings(hWndWaveformScroller, ref s);
+        public short WaveformScrollerGetSettings(IntPtr hWndWaveformScroller, ref WAVEFORM_SCROLLER_SETTINGS_DLL settingsDll) {
+            return djWaveformScrollerGetSettings(hWndWaveformScroller, ref settingsDll);
         }
 
         public short WaveformScrollerMove(IntPtr hWndWaveformScroller, int nLeft, int nTop, int nWidth, int nHeight) {
@@ -3807,16 +3807,16 @@ namespace AdjRenvatecEngWrapper {
             return djWaveformScrollerSetDisplayDuration(hWndWaveformScroller, nLengthInMs);
         }
 
-        public short WaveformScrollerSetSettings(IntPtr hWndWaveformScroller, ref WAVEFORM_SCROLLER_SETTINGS_DLL s) {
-            return djWaveformScrollerSetSettings(hWndWaveformScroller, ref s);
+        public short WaveformScrollerSetSettings(IntPtr hWndWaveformScroller, ref WAVEFORM_SCROLLER_SETTINGS_DLL settingsDll) {
+            return djWaveformScrollerSetSettings(hWndWaveformScroller, ref settingsDll);
         }
 
-        public short WaveformScrollerSettingsGet(IntPtr hWndWaveformScroller, ref WSCROLLER_SETTINGS_DLL s) {
-            return djWaveformScrollerSettingsGet(hWndWaveformScroller, ref s);
+        public short WaveformScrollerSettingsGet(IntPtr hWndWaveformScroller, ref WSCROLLER_SETTINGS_DLL settingsDll) {
+            return djWaveformScrollerSettingsGet(hWndWaveformScroller, ref settingsDll);
         }
 
-        public short WaveformScrollerSettingsSet(IntPtr hWndWaveformScroller, ref WSCROLLER_SETTINGS_DLL s) {
-            return djWaveformScrollerSettingsSet(hWndWaveformScroller, ref s);
+        public short WaveformScrollerSettingsSet(IntPtr hWndWaveformScroller, ref WSCROLLER_SETTINGS_DLL settingsDll) {
+            return djWaveformScrollerSettingsSet(hWndWaveformScroller, ref settingsDll);
         }
 
         public short WaveformScrollerShow(IntPtr hWndWaveformScroller, bool bShow) {

@@ -457,31 +457,31 @@ namespace AdjRenvatecEngWrapper {
         static extern short djEditorCustomDspApply(short nEditor, int nStartPosition, int nEndPosition, int nIdDsp, int nUserData);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djEditorDMOChorusApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsChorus_DLL fx2);
+        static extern short djEditorDMOChorusApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsChorus_DLL fx);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djEditorDMOCompressorApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsCompressor_DLL fx2);
+        static extern short djEditorDMOCompressorApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsCompressor_DLL fx);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djEditorDMODistortionApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsDistortion_DLL fx2);
+        static extern short djEditorDMODistortionApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsDistortion_DLL fx);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djEditorDMOEchoApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsEcho_DLL fx2);
+        static extern short djEditorDMOEchoApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsEcho_DLL fx);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djEditorDMOFlangerApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsFlanger_DLL fx2);
+        static extern short djEditorDMOFlangerApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsFlanger_DLL fx);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djEditorDMOGargleApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsGargle_DLL fx2);
+        static extern short djEditorDMOGargleApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsGargle_DLL fx);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djEditorDMOInteractive3DLevel2ReverbApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsInteractive3DLevel2Reverb_DLL fx2);
+        static extern short djEditorDMOInteractive3DLevel2ReverbApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsInteractive3DLevel2Reverb_DLL fx);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djEditorDMOParamEqApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsParamEq_DLL fx2);
+        static extern short djEditorDMOParamEqApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsParamEq_DLL fx);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djEditorDMOWavesReverbApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsWavesReverb_DLL fx2);
+        static extern short djEditorDMOWavesReverbApply(short nEditor, int nStartPosition, int nEndPosition, ref EffectsWavesReverb_DLL fx);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djEditorDeClickFilterApply(short nEditor, int nStartPosition, int nEndPosition, int nSensitivity, int nGroupSensitivity, bool bSavePitch);
@@ -688,7 +688,7 @@ namespace AdjRenvatecEngWrapper {
         static extern short djEditorPlaySoundFromTo(short nEditor, int nFromPosition, int nToPosition);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djEditorRemapChannels(short nEditor, int[] array, short nChannelsToMap);
+        static extern short djEditorRemapChannels(short nEditor, int[] mapChans, short nChannelsToMap);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djEditorRemapChannels(short nEditor, IntPtr mapChans, short nChannelsToMap);
@@ -1465,7 +1465,7 @@ namespace AdjRenvatecEngWrapper {
         static extern int djMP4GetTextField(short nFrameId, string strValue, IntPtr hHandle, ref int nCount);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern int djMP4GetTextField(short nFrameId, string strTmp, [In, Out] char[] chrs, ref int nCount);
+        static extern int djMP4GetTextField(short nFrameId, string strValue, [In, Out] char[] chrs, ref int nCount);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djMP4PictureFrameBitmapGet(short nIndex, ref int nBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight);
@@ -1579,16 +1579,16 @@ namespace AdjRenvatecEngWrapper {
         static extern short djSetCodecFormatWavData(short nEditor, IntPtr pWavData, int sizeWavData);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djSetEditorEncodingParameters(short nEditor, EDITOR_ENCODING_DESC tp);
+        static extern short djSetEditorEncodingParameters(short nEditor, EDITOR_ENCODING_DESC struEncodingDesc);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djSetEditorEncodingParametersAacPlus(short nEditor, EDITOR_ENCODING_AACP_DESC tp4);
+        static extern short djSetEditorEncodingParametersAacPlus(short nEditor, EDITOR_ENCODING_AACP_DESC struEncodingDesc);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djSetEditorEncodingParametersMp2(short nEditor, EDITOR_ENCODING_MP2_DESC tp2);
+        static extern short djSetEditorEncodingParametersMp2(short nEditor, EDITOR_ENCODING_MP2_DESC struEncodingDesc);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djSetEditorEncodingParametersOpus(short nEditor, EDITOR_ENCODING_OPUS_DESC tp3);
+        static extern short djSetEditorEncodingParametersOpus(short nEditor, EDITOR_ENCODING_OPUS_DESC struEncodingDesc);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djSetFeedbackBackPictureFromFile(short nEditor, int nWindowType, string strPathname);
@@ -1885,7 +1885,7 @@ namespace AdjRenvatecEngWrapper {
         static extern short djStopRealTimeClock();
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djStreamPeakLevelsGet(short nEditor, IntPtr pointer, int nLengthInMs, bool bRms, bool bStereo, short nScaleType);
+        static extern short djStreamPeakLevelsGet(short nEditor, IntPtr pPeakLevels, int nLengthInMs, bool bRms, bool bStereo, short nScaleType);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djTagsAllSaveChanges();
@@ -2782,7 +2782,7 @@ namespace AdjRenvatecEngWrapper {
         static extern short djWaveformScrollerGetDisplayDuration(IntPtr hWndWaveformScroller, ref int nLengthInMs);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djWaveformScrollerGetSettings(IntPtr hWndWaveformScroller, ref WAVEFORM_SCROLLER_SETTINGS_DLL s);
+        static extern short djWaveformScrollerGetSettings(IntPtr hWndWaveformScroller, ref WAVEFORM_SCROLLER_SETTINGS_DLL settingsDll);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djWaveformScrollerMove(IntPtr hWndWaveformScroller, int nLeft, int nTop, int nWidth, int nHeight);
@@ -2809,13 +2809,13 @@ namespace AdjRenvatecEngWrapper {
         static extern short djWaveformScrollerSetDisplayDuration(IntPtr hWndWaveformScroller, int nLengthInMs);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djWaveformScrollerSetSettings(IntPtr hWndWaveformScroller, ref WAVEFORM_SCROLLER_SETTINGS_DLL s);
+        static extern short djWaveformScrollerSetSettings(IntPtr hWndWaveformScroller, ref WAVEFORM_SCROLLER_SETTINGS_DLL settingsDll);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djWaveformScrollerSettingsGet(IntPtr hWndWaveformScroller, ref WSCROLLER_SETTINGS_DLL s);
+        static extern short djWaveformScrollerSettingsGet(IntPtr hWndWaveformScroller, ref WSCROLLER_SETTINGS_DLL settingsDll);
 
         [DllImport("AdjRenvatecEng.dll")]
-        static extern short djWaveformScrollerSettingsSet(IntPtr hWndWaveformScroller, ref WSCROLLER_SETTINGS_DLL s);
+        static extern short djWaveformScrollerSettingsSet(IntPtr hWndWaveformScroller, ref WSCROLLER_SETTINGS_DLL settingsDll);
 
         [DllImport("AdjRenvatecEng.dll")]
         static extern short djWaveformScrollerShow(IntPtr hWndWaveformScroller, bool bShow);

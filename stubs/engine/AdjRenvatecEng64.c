@@ -174,15 +174,15 @@ short djEditorConvertFileOptionsSet(short nEditor, const char *strFilenamePrefix
 short djEditorConvertFileResamplingSet(short nEditor, int nFrequency, int nChannels, int nBitsPerSample) { return 0; }
 short djEditorCopyRangeToClipboard(short nEditor, int nStartPosition, int nEndPosition) { return 0; }
 short djEditorCustomDspApply(short nEditor, int nStartPosition, int nEndPosition, int nIdDsp, int nUserData) { return 0; }
-short djEditorDMOChorusApply(short nEditor, int nStartPosition, int nEndPosition, void *fx2) { return 0; }
-short djEditorDMOCompressorApply(short nEditor, int nStartPosition, int nEndPosition, void *fx2) { return 0; }
-short djEditorDMODistortionApply(short nEditor, int nStartPosition, int nEndPosition, void *fx2) { return 0; }
-short djEditorDMOEchoApply(short nEditor, int nStartPosition, int nEndPosition, void *fx2) { return 0; }
-short djEditorDMOFlangerApply(short nEditor, int nStartPosition, int nEndPosition, void *fx2) { return 0; }
-short djEditorDMOGargleApply(short nEditor, int nStartPosition, int nEndPosition, void *fx2) { return 0; }
-short djEditorDMOInteractive3DLevel2ReverbApply(short nEditor, int nStartPosition, int nEndPosition, void *fx2) { return 0; }
-short djEditorDMOParamEqApply(short nEditor, int nStartPosition, int nEndPosition, void *fx2) { return 0; }
-short djEditorDMOWavesReverbApply(short nEditor, int nStartPosition, int nEndPosition, void *fx2) { return 0; }
+short djEditorDMOChorusApply(short nEditor, int nStartPosition, int nEndPosition, void *fx) { return 0; }
+short djEditorDMOCompressorApply(short nEditor, int nStartPosition, int nEndPosition, void *fx) { return 0; }
+short djEditorDMODistortionApply(short nEditor, int nStartPosition, int nEndPosition, void *fx) { return 0; }
+short djEditorDMOEchoApply(short nEditor, int nStartPosition, int nEndPosition, void *fx) { return 0; }
+short djEditorDMOFlangerApply(short nEditor, int nStartPosition, int nEndPosition, void *fx) { return 0; }
+short djEditorDMOGargleApply(short nEditor, int nStartPosition, int nEndPosition, void *fx) { return 0; }
+short djEditorDMOInteractive3DLevel2ReverbApply(short nEditor, int nStartPosition, int nEndPosition, void *fx) { return 0; }
+short djEditorDMOParamEqApply(short nEditor, int nStartPosition, int nEndPosition, void *fx) { return 0; }
+short djEditorDMOWavesReverbApply(short nEditor, int nStartPosition, int nEndPosition, void *fx) { return 0; }
 short djEditorDeClickFilterApply(short nEditor, int nStartPosition, int nEndPosition, int nSensitivity, int nGroupSensitivity, int bSavePitch) { return 0; }
 short djEditorDeNoiseFilterApply(short nEditor, int nStartPosition, int nEndPosition, short nWindowType, int nWindowSize, float fNoiseGain, float nFrequencySmoothing, float fAttackDecayTime) { return 0; }
 short djEditorDeNoiseFilterProfileSet(short nEditor, int nStartPosition, int nEndPosition) { return 0; }
@@ -247,7 +247,7 @@ short djEditorMultiChannelLoadingModeSet(short nEditor, short nMode) { return 0;
 short djEditorPauseSound(short nEditor) { return 0; }
 short djEditorPlaySound(short nEditor) { return 0; }
 short djEditorPlaySoundFromTo(short nEditor, int nFromPosition, int nToPosition) { return 0; }
-short djEditorRemapChannels(short nEditor, int *array, short nChannelsToMap) { return 0; }
+short djEditorRemapChannels(short nEditor, int *mapChans, short nChannelsToMap) { return 0; }
 short djEditorRemoveSilence(short nEditor, int nStartPosition, int nEndPosition, short nSilenceThreshold, int nSilenceMinLength) { return 0; }
 short djEditorRequestConvertToFile(short nEditor, const char *strSourcePathname, int bIsRaw, short nEncodeMode, int bIsBigEndian, int nFrequency, int nChannels, int nStartPosition, int nEndPosition) { return 0; }
 short djEditorRequestDeleteRange(short nEditor, int nStartPosition, int nEndPosition) { return 0; }
@@ -527,10 +527,10 @@ short djSapiVoiceGetAttribute(int nVoice, short nAttribute, char *pszString, voi
 short djSapiVoicesGetNum(void *nVoices) { return 0; }
 short djSetCodecACM(short nEditor, short nCodecIndex, short nCodecFormatIndex) { return 0; }
 short djSetCodecFormatWavData(short nEditor, unsigned char *pWavData, int sizeWavData) { return 0; }
-short djSetEditorEncodingParameters(short nEditor, void *tp) { return 0; }
-short djSetEditorEncodingParametersAacPlus(short nEditor, void *tp4) { return 0; }
-short djSetEditorEncodingParametersMp2(short nEditor, void *tp2) { return 0; }
-short djSetEditorEncodingParametersOpus(short nEditor, void *tp3) { return 0; }
+short djSetEditorEncodingParameters(short nEditor, void *struEncodingDesc) { return 0; }
+short djSetEditorEncodingParametersAacPlus(short nEditor, void *struEncodingDesc) { return 0; }
+short djSetEditorEncodingParametersMp2(short nEditor, void *struEncodingDesc) { return 0; }
+short djSetEditorEncodingParametersOpus(short nEditor, void *struEncodingDesc) { return 0; }
 short djSetFeedbackBackPictureFromFile(short nEditor, int nWindowType, const char *strPathname) { return 0; }
 short djSetFeedbackBackPictureFromHandle(short nEditor, int nWindowType, int hBitmap) { return 0; }
 short djSetFeedbackHwnd(short nEditor, short nWindowType, void *hWndTarget) { return 0; }
@@ -626,7 +626,7 @@ short djSpectrumEnhSetGeneralSettings(short nEditor, void *st) { return 0; }
 short djSpectrumEnhSetRulersSettings(short nEditor, void *st, int hFontText) { return 0; }
 short djSpectrumEnhSetWaveSettings(short nEditor, void *st) { return 0; }
 short djStopRealTimeClock(void) { return 0; }
-short djStreamPeakLevelsGet(short nEditor, void *pointer, int nLengthInMs, int bRms, int bStereo, short nScaleType) { return 0; }
+short djStreamPeakLevelsGet(short nEditor, void *pPeakLevels, int nLengthInMs, int bRms, int bStereo, short nScaleType) { return 0; }
 short djTagsAllSaveChanges(void) { return 0; }
 short djTagsAnalyzeFile(const char *strPathname) { return 0; }
 short djTagsAnalyzeFromEditor(short nEditor) { return 0; }
@@ -916,7 +916,7 @@ short djWaveformAnalyzerZoomToSelection(short nEditor, int bRemoveSelectionAfter
 int djWaveformScrollerCreateDotNet(short nEditor, void *hWndParent, int nLeft, int nTop, int nWidth, int nHeight, int nColorParentBackColor) { return 0; }
 short djWaveformScrollerDestroy(void *hWndWaveformScroller) { return 0; }
 short djWaveformScrollerGetDisplayDuration(void *hWndWaveformScroller, void *nLengthInMs) { return 0; }
-short djWaveformScrollerGetSettings(void *hWndWaveformScroller, void *s) { return 0; }
+short djWaveformScrollerGetSettings(void *hWndWaveformScroller, void *settingsDll) { return 0; }
 short djWaveformScrollerMove(void *hWndWaveformScroller, int nLeft, int nTop, int nWidth, int nHeight) { return 0; }
 short djWaveformScrollerPlaybackOnScrollEnable(void *hWndWaveformScroller, int bEnable, short nScrollSensitivity) { return 0; }
 short djWaveformScrollerPlaybackOnScrollInfoGet(void *hWndWaveformScroller, void *bEnable, void *nSensitivity) { return 0; }
@@ -925,9 +925,9 @@ short djWaveformScrollerSetBackPictureFromFile(void *hWndWaveformScroller, const
 short djWaveformScrollerSetBackPictureFromHandle(void *hWndWaveformScroller, int hBitmap, short nMode) { return 0; }
 short djWaveformScrollerSetCursor(void *hWndWaveformScroller, void *hCursor) { return 0; }
 short djWaveformScrollerSetDisplayDuration(void *hWndWaveformScroller, int nLengthInMs) { return 0; }
-short djWaveformScrollerSetSettings(void *hWndWaveformScroller, void *s) { return 0; }
-short djWaveformScrollerSettingsGet(void *hWndWaveformScroller, void *s) { return 0; }
-short djWaveformScrollerSettingsSet(void *hWndWaveformScroller, void *s) { return 0; }
+short djWaveformScrollerSetSettings(void *hWndWaveformScroller, void *settingsDll) { return 0; }
+short djWaveformScrollerSettingsGet(void *hWndWaveformScroller, void *settingsDll) { return 0; }
+short djWaveformScrollerSettingsSet(void *hWndWaveformScroller, void *settingsDll) { return 0; }
 short djWaveformScrollerShow(void *hWndWaveformScroller, int bShow) { return 0; }
 short djZipCloseFile(short nEditor) { return 0; }
 short djZipCreateFileW(short nEditor, const uint16_t *strZipFilePathname, short nEncryptionType, const uint16_t *strPassword, int bReplaceExisting) { return 0; }
