@@ -5,7 +5,7 @@ namespace AdjRenvatecEngWrapper {
     internal partial class DJx64 : djWrapper {
         /// <summary>
         /// Each method in this class hands its arguments unchanged to the dj-prefixed member of the
-        /// same name and returns that member's short result as is. There is no validation, no
+        /// same name and returns its result as is (GetVersion's as text). There is no validation, no
         /// exception handling and no translation of the result code. A new event is added as a pair
         /// like the ones below: one overload takes a delegate, the other takes a raw address.
         /// </summary>

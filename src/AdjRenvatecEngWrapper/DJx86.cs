@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace AdjRenvatecEngWrapper {
     /// <summary>
     /// The 32-bit engine: each method hands its arguments unchanged to the dj-prefixed member of the
-    /// same name, declared in DJx86.Imports.cs, and returns its result as is, as DJx64 does.
+    /// same name, declared in DJx86.Imports.cs, and returns its result as DJx64 does.
     /// </summary>
     internal partial class DJx86 : djWrapper {
         public short ACMCreate() {
