@@ -841,14 +841,14 @@ namespace AudioSoundEditorApi
 
             // WMA
             Tp.nEncodeWmaMode     = (Int16)EncodeFormats.WMA.m_nEncodeMode;
-            Tp.nEncodeWmaVBRQuality = (Int32)EncodeFormats.WMA.m_nQuality;
-            Tp.nEncodeWmaCBR        = (Int32)EncodeFormats.WMA.m_nCBR;
+            Tp.nEncodeWmaVBRQuality = EncodeFormats.WMA.m_nQuality;
+            Tp.nEncodeWmaCBR        = EncodeFormats.WMA.m_nCBR;
 
             // OGG
             Tp.nEncodeOggMode       = (Int16)EncodeFormats.OGG.m_nEncodeMode;
-            Tp.fEncodeOggQuality    = (float)EncodeFormats.OGG.m_fQuality;
-            Tp.nEncodeOggBitrate    = (Int32)EncodeFormats.OGG.m_nBitrate;
-            Tp.nEncodeOggResampleFreq= (Int32)EncodeFormats.OGG.m_nResampleFrequency;
+            Tp.fEncodeOggQuality    = EncodeFormats.OGG.m_fQuality;
+            Tp.nEncodeOggBitrate    = EncodeFormats.OGG.m_nBitrate;
+            Tp.nEncodeOggResampleFreq= EncodeFormats.OGG.m_nResampleFrequency;
                 // The engine fields take 1 and 0 instead of bool.
                 if(EncodeFormats.OGG.m_bDownmix == true)
                     Tp.bEncodeOggDownmix     = 1;
@@ -858,8 +858,8 @@ namespace AudioSoundEditorApi
             // MP3
             Tp.nEncodeMp3Mode       = (Int16)EncodeFormats.MP3.m_nEncodeMode;
             Tp.nEncodeMp3Presets    = (Int16)EncodeFormats.MP3.m_nPreset;
-            Tp.nEncodeMp3ABR        = (Int32)EncodeFormats.MP3.m_nABR;
-            Tp.nEncodeMp3CBR        = (Int32)EncodeFormats.MP3.m_nCBR;
+            Tp.nEncodeMp3ABR        = EncodeFormats.MP3.m_nABR;
+            Tp.nEncodeMp3CBR        = EncodeFormats.MP3.m_nCBR;
                 if(EncodeFormats.MP3.m_bDownmix == true)
                     Tp.bEncodeMp3Downmix     = 1;
                 else
@@ -871,7 +871,7 @@ namespace AudioSoundEditorApi
 
             // AAC
             Tp.nEncodeAacMode       = (Int16)EncodeFormats.AAC.m_nEncodeMode;
-            Tp.fEncodeAacQuality    = (float)EncodeFormats.AAC.m_fQuality;            
+            Tp.fEncodeAacQuality    = EncodeFormats.AAC.m_fQuality;            
                 if(EncodeFormats.AAC.m_bWrapInMP4 == true)
                     Tp.bEncodeAacWrapMp4     = 1;
                 else
@@ -886,7 +886,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_MP2_DESC Tp2 = new EDITOR_ENCODING_MP2_DESC();
 
             Tp2.nEncodeMp2Mode       = (Int16)EncodeFormats.MP2.m_nEncodeMode;
-            Tp2.nEncodeMp2CBR        = (Int32)EncodeFormats.MP2.m_nCBR;
+            Tp2.nEncodeMp2CBR        = EncodeFormats.MP2.m_nCBR;
             if(EncodeFormats.MP2.m_bDownmix == true)
                 Tp2.bEncodeMp2Downmix    = 1;
             else
@@ -898,7 +898,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_OPUS_DESC Tp3 = new EDITOR_ENCODING_OPUS_DESC();
 
             Tp3.nEncodeOpusMode       = (Int16)EncodeFormats.OPUS.m_nEncodeMode;
-            Tp3.nEncodeOpusBitrate    = (Int32)EncodeFormats.OPUS.m_nBitrate;
+            Tp3.nEncodeOpusBitrate    = EncodeFormats.OPUS.m_nBitrate;
             Tp3.nEncodeOpusDownmixMode= (Int16)EncodeFormats.OPUS.m_nDownmixMode;
             Tp3.strEncodeOpusCustomString= EncodeFormats.OPUS.m_strCustomString;
 
@@ -907,7 +907,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_AACP_DESC Tp4 = new EDITOR_ENCODING_AACP_DESC();
 
             Tp4.nEncodeMode       = (Int16)EncodeFormats.AACPlus.m_nEncodeMode;
-            Tp4.nEncodeBitrate    = (Int32)EncodeFormats.AACPlus.m_nEncodeCBR;
+            Tp4.nEncodeBitrate    = EncodeFormats.AACPlus.m_nEncodeCBR;
             Tp4.strEncodeCustomString= EncodeFormats.AACPlus.m_strCustomString;
 
             DJ.SetEditorEncodingParametersAacPlus(m_nEditorIndex,Tp4);
@@ -996,14 +996,14 @@ namespace AudioSoundEditorApi
 
             // WMA
             Tp.nEncodeWmaMode       = (Int16)EncodeFormats.WMA.m_nEncodeMode;
-            Tp.nEncodeWmaVBRQuality   = (Int32)EncodeFormats.WMA.m_nQuality;
-            Tp.nEncodeWmaCBR        = (Int32)EncodeFormats.WMA.m_nCBR;
+            Tp.nEncodeWmaVBRQuality   = EncodeFormats.WMA.m_nQuality;
+            Tp.nEncodeWmaCBR        = EncodeFormats.WMA.m_nCBR;
 
             // OGG
             Tp.nEncodeOggMode       = (Int16)EncodeFormats.OGG.m_nEncodeMode;
-            Tp.fEncodeOggQuality    = (float)EncodeFormats.OGG.m_fQuality;
-            Tp.nEncodeOggBitrate    = (Int32)EncodeFormats.OGG.m_nBitrate;
-            Tp.nEncodeOggResampleFreq= (Int32)EncodeFormats.OGG.m_nResampleFrequency;
+            Tp.fEncodeOggQuality    = EncodeFormats.OGG.m_fQuality;
+            Tp.nEncodeOggBitrate    = EncodeFormats.OGG.m_nBitrate;
+            Tp.nEncodeOggResampleFreq= EncodeFormats.OGG.m_nResampleFrequency;
                 if(EncodeFormats.OGG.m_bDownmix == true)
                     Tp.bEncodeOggDownmix     = 1;
                 else 
@@ -1012,8 +1012,8 @@ namespace AudioSoundEditorApi
             // MP3
             Tp.nEncodeMp3Mode       = (Int16)EncodeFormats.MP3.m_nEncodeMode;
             Tp.nEncodeMp3Presets    = (Int16)EncodeFormats.MP3.m_nPreset;
-            Tp.nEncodeMp3ABR        = (Int32)EncodeFormats.MP3.m_nABR;
-            Tp.nEncodeMp3CBR        = (Int32)EncodeFormats.MP3.m_nCBR;
+            Tp.nEncodeMp3ABR        = EncodeFormats.MP3.m_nABR;
+            Tp.nEncodeMp3CBR        = EncodeFormats.MP3.m_nCBR;
                 if(EncodeFormats.MP3.m_bDownmix == true)
                     Tp.bEncodeMp3Downmix     = 1;
                 else
@@ -1025,7 +1025,7 @@ namespace AudioSoundEditorApi
 
             // AAC
             Tp.nEncodeAacMode       = (Int16)EncodeFormats.AAC.m_nEncodeMode;
-            Tp.fEncodeAacQuality    = (float)EncodeFormats.AAC.m_fQuality;            
+            Tp.fEncodeAacQuality    = EncodeFormats.AAC.m_fQuality;            
                 if(EncodeFormats.AAC.m_bWrapInMP4 == true)
                     Tp.bEncodeAacWrapMp4     = 1;
                 else
@@ -1040,7 +1040,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_MP2_DESC Tp2 = new EDITOR_ENCODING_MP2_DESC();
 
             Tp2.nEncodeMp2Mode       = (Int16)EncodeFormats.MP2.m_nEncodeMode;
-            Tp2.nEncodeMp2CBR        = (Int32)EncodeFormats.MP2.m_nCBR;
+            Tp2.nEncodeMp2CBR        = EncodeFormats.MP2.m_nCBR;
             if(EncodeFormats.MP2.m_bDownmix == true)
                 Tp2.bEncodeMp2Downmix    = 1;
             else
@@ -1052,7 +1052,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_OPUS_DESC Tp3 = new EDITOR_ENCODING_OPUS_DESC();
 
             Tp3.nEncodeOpusMode       = (Int16)EncodeFormats.OPUS.m_nEncodeMode;
-            Tp3.nEncodeOpusBitrate    = (Int32)EncodeFormats.OPUS.m_nBitrate;
+            Tp3.nEncodeOpusBitrate    = EncodeFormats.OPUS.m_nBitrate;
             Tp3.nEncodeOpusDownmixMode= (Int16)EncodeFormats.OPUS.m_nDownmixMode;
             Tp3.strEncodeOpusCustomString= EncodeFormats.OPUS.m_strCustomString;
 
@@ -1061,7 +1061,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_AACP_DESC Tp4 = new EDITOR_ENCODING_AACP_DESC();
 
             Tp4.nEncodeMode       = (Int16)EncodeFormats.AACPlus.m_nEncodeMode;
-            Tp4.nEncodeBitrate    = (Int32)EncodeFormats.AACPlus.m_nEncodeCBR;
+            Tp4.nEncodeBitrate    = EncodeFormats.AACPlus.m_nEncodeCBR;
             Tp4.strEncodeCustomString= EncodeFormats.AACPlus.m_strCustomString;
 
             DJ.SetEditorEncodingParametersAacPlus(m_nEditorIndex,Tp4);
@@ -1126,14 +1126,14 @@ namespace AudioSoundEditorApi
 
             // WMA
             Tp.nEncodeWmaMode       = (Int16)EncodeFormats.WMA.m_nEncodeMode;
-            Tp.nEncodeWmaVBRQuality   = (Int32)EncodeFormats.WMA.m_nQuality;
-            Tp.nEncodeWmaCBR        = (Int32)EncodeFormats.WMA.m_nCBR;
+            Tp.nEncodeWmaVBRQuality   = EncodeFormats.WMA.m_nQuality;
+            Tp.nEncodeWmaCBR        = EncodeFormats.WMA.m_nCBR;
 
             // OGG
             Tp.nEncodeOggMode       = (Int16)EncodeFormats.OGG.m_nEncodeMode;
-            Tp.fEncodeOggQuality    = (float)EncodeFormats.OGG.m_fQuality;
-            Tp.nEncodeOggBitrate    = (Int32)EncodeFormats.OGG.m_nBitrate;
-            Tp.nEncodeOggResampleFreq= (Int32)EncodeFormats.OGG.m_nResampleFrequency;
+            Tp.fEncodeOggQuality    = EncodeFormats.OGG.m_fQuality;
+            Tp.nEncodeOggBitrate    = EncodeFormats.OGG.m_nBitrate;
+            Tp.nEncodeOggResampleFreq= EncodeFormats.OGG.m_nResampleFrequency;
                 if(EncodeFormats.OGG.m_bDownmix == true)
                     Tp.bEncodeOggDownmix     = 1;
                 else 
@@ -1142,8 +1142,8 @@ namespace AudioSoundEditorApi
             // MP3
             Tp.nEncodeMp3Mode       = (Int16)EncodeFormats.MP3.m_nEncodeMode;
             Tp.nEncodeMp3Presets    = (Int16)EncodeFormats.MP3.m_nPreset;
-            Tp.nEncodeMp3ABR        = (Int32)EncodeFormats.MP3.m_nABR;
-            Tp.nEncodeMp3CBR        = (Int32)EncodeFormats.MP3.m_nCBR;
+            Tp.nEncodeMp3ABR        = EncodeFormats.MP3.m_nABR;
+            Tp.nEncodeMp3CBR        = EncodeFormats.MP3.m_nCBR;
                 if(EncodeFormats.MP3.m_bDownmix == true)
                     Tp.bEncodeMp3Downmix     = 1;
                 else
@@ -1155,7 +1155,7 @@ namespace AudioSoundEditorApi
 
             // AAC
             Tp.nEncodeAacMode       = (Int16)EncodeFormats.AAC.m_nEncodeMode;
-            Tp.fEncodeAacQuality    = (float)EncodeFormats.AAC.m_fQuality;            
+            Tp.fEncodeAacQuality    = EncodeFormats.AAC.m_fQuality;            
                 if(EncodeFormats.AAC.m_bWrapInMP4 == true)
                     Tp.bEncodeAacWrapMp4     = 1;
                 else
@@ -1170,7 +1170,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_MP2_DESC Tp2 = new EDITOR_ENCODING_MP2_DESC();
 
             Tp2.nEncodeMp2Mode       = (Int16)EncodeFormats.MP2.m_nEncodeMode;
-            Tp2.nEncodeMp2CBR        = (Int32)EncodeFormats.MP2.m_nCBR;
+            Tp2.nEncodeMp2CBR        = EncodeFormats.MP2.m_nCBR;
             if(EncodeFormats.MP2.m_bDownmix == true)
                 Tp2.bEncodeMp2Downmix    = 1;
             else
@@ -1182,7 +1182,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_OPUS_DESC Tp3 = new EDITOR_ENCODING_OPUS_DESC();
 
             Tp3.nEncodeOpusMode       = (Int16)EncodeFormats.OPUS.m_nEncodeMode;
-            Tp3.nEncodeOpusBitrate    = (Int32)EncodeFormats.OPUS.m_nBitrate;
+            Tp3.nEncodeOpusBitrate    = EncodeFormats.OPUS.m_nBitrate;
             Tp3.nEncodeOpusDownmixMode= (Int16)EncodeFormats.OPUS.m_nDownmixMode;
             Tp3.strEncodeOpusCustomString= EncodeFormats.OPUS.m_strCustomString;
 
@@ -1191,7 +1191,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_AACP_DESC Tp4 = new EDITOR_ENCODING_AACP_DESC();
 
             Tp4.nEncodeMode       = (Int16)EncodeFormats.AACPlus.m_nEncodeMode;
-            Tp4.nEncodeBitrate    = (Int32)EncodeFormats.AACPlus.m_nEncodeCBR;
+            Tp4.nEncodeBitrate    = EncodeFormats.AACPlus.m_nEncodeCBR;
             Tp4.strEncodeCustomString= EncodeFormats.AACPlus.m_strCustomString;
 
             DJ.SetEditorEncodingParametersAacPlus(m_nEditorIndex,Tp4);
@@ -1749,14 +1749,14 @@ namespace AudioSoundEditorApi
 
             // WMA
             Tp.nEncodeWmaMode       = (Int16)EncodeFormats.WMA.m_nEncodeMode;
-            Tp.nEncodeWmaVBRQuality   = (Int32)EncodeFormats.WMA.m_nQuality;
-            Tp.nEncodeWmaCBR        = (Int32)EncodeFormats.WMA.m_nCBR;
+            Tp.nEncodeWmaVBRQuality   = EncodeFormats.WMA.m_nQuality;
+            Tp.nEncodeWmaCBR        = EncodeFormats.WMA.m_nCBR;
 
             // OGG
             Tp.nEncodeOggMode       = (Int16)EncodeFormats.OGG.m_nEncodeMode;
-            Tp.fEncodeOggQuality    = (float)EncodeFormats.OGG.m_fQuality;
-            Tp.nEncodeOggBitrate    = (Int32)EncodeFormats.OGG.m_nBitrate;
-            Tp.nEncodeOggResampleFreq= (Int32)EncodeFormats.OGG.m_nResampleFrequency;
+            Tp.fEncodeOggQuality    = EncodeFormats.OGG.m_fQuality;
+            Tp.nEncodeOggBitrate    = EncodeFormats.OGG.m_nBitrate;
+            Tp.nEncodeOggResampleFreq= EncodeFormats.OGG.m_nResampleFrequency;
                 if(EncodeFormats.OGG.m_bDownmix == true)
                     Tp.bEncodeOggDownmix     = 1;
                 else 
@@ -1765,8 +1765,8 @@ namespace AudioSoundEditorApi
             // MP3
             Tp.nEncodeMp3Mode       = (Int16)EncodeFormats.MP3.m_nEncodeMode;
             Tp.nEncodeMp3Presets    = (Int16)EncodeFormats.MP3.m_nPreset;
-            Tp.nEncodeMp3ABR        = (Int32)EncodeFormats.MP3.m_nABR;
-            Tp.nEncodeMp3CBR        = (Int32)EncodeFormats.MP3.m_nCBR;
+            Tp.nEncodeMp3ABR        = EncodeFormats.MP3.m_nABR;
+            Tp.nEncodeMp3CBR        = EncodeFormats.MP3.m_nCBR;
                 if(EncodeFormats.MP3.m_bDownmix == true)
                     Tp.bEncodeMp3Downmix     = 1;
                 else
@@ -1778,7 +1778,7 @@ namespace AudioSoundEditorApi
 
             // AAC
             Tp.nEncodeAacMode       = (Int16)EncodeFormats.AAC.m_nEncodeMode;
-            Tp.fEncodeAacQuality    = (float)EncodeFormats.AAC.m_fQuality;            
+            Tp.fEncodeAacQuality    = EncodeFormats.AAC.m_fQuality;            
                 if(EncodeFormats.AAC.m_bWrapInMP4 == true)
                     Tp.bEncodeAacWrapMp4     = 1;
                 else
@@ -1793,7 +1793,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_MP2_DESC Tp2 = new EDITOR_ENCODING_MP2_DESC();
 
             Tp2.nEncodeMp2Mode       = (Int16)EncodeFormats.MP2.m_nEncodeMode;
-            Tp2.nEncodeMp2CBR        = (Int32)EncodeFormats.MP2.m_nCBR;
+            Tp2.nEncodeMp2CBR        = EncodeFormats.MP2.m_nCBR;
             if(EncodeFormats.MP2.m_bDownmix == true)
                 Tp2.bEncodeMp2Downmix    = 1;
             else
@@ -1805,7 +1805,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_OPUS_DESC Tp3 = new EDITOR_ENCODING_OPUS_DESC();
 
             Tp3.nEncodeOpusMode       = (Int16)EncodeFormats.OPUS.m_nEncodeMode;
-            Tp3.nEncodeOpusBitrate    = (Int32)EncodeFormats.OPUS.m_nBitrate;
+            Tp3.nEncodeOpusBitrate    = EncodeFormats.OPUS.m_nBitrate;
             Tp3.nEncodeOpusDownmixMode= (Int16)EncodeFormats.OPUS.m_nDownmixMode;
             Tp3.strEncodeOpusCustomString= EncodeFormats.OPUS.m_strCustomString;
 
@@ -1814,7 +1814,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_AACP_DESC Tp4 = new EDITOR_ENCODING_AACP_DESC();
 
             Tp4.nEncodeMode       = (Int16)EncodeFormats.AACPlus.m_nEncodeMode;
-            Tp4.nEncodeBitrate    = (Int32)EncodeFormats.AACPlus.m_nEncodeCBR;
+            Tp4.nEncodeBitrate    = EncodeFormats.AACPlus.m_nEncodeCBR;
             Tp4.strEncodeCustomString= EncodeFormats.AACPlus.m_strCustomString;
 
             DJ.SetEditorEncodingParametersAacPlus(m_nEditorIndex,Tp4);
@@ -1899,14 +1899,14 @@ namespace AudioSoundEditorApi
 
             // WMA
             Tp.nEncodeWmaMode       = (Int16)EncodeFormats.WMA.m_nEncodeMode;
-            Tp.nEncodeWmaVBRQuality   = (Int32)EncodeFormats.WMA.m_nQuality;
-            Tp.nEncodeWmaCBR        = (Int32)EncodeFormats.WMA.m_nCBR;
+            Tp.nEncodeWmaVBRQuality   = EncodeFormats.WMA.m_nQuality;
+            Tp.nEncodeWmaCBR        = EncodeFormats.WMA.m_nCBR;
 
             // OGG
             Tp.nEncodeOggMode       = (Int16)EncodeFormats.OGG.m_nEncodeMode;
-            Tp.fEncodeOggQuality    = (float)EncodeFormats.OGG.m_fQuality;
-            Tp.nEncodeOggBitrate    = (Int32)EncodeFormats.OGG.m_nBitrate;
-            Tp.nEncodeOggResampleFreq= (Int32)EncodeFormats.OGG.m_nResampleFrequency;
+            Tp.fEncodeOggQuality    = EncodeFormats.OGG.m_fQuality;
+            Tp.nEncodeOggBitrate    = EncodeFormats.OGG.m_nBitrate;
+            Tp.nEncodeOggResampleFreq= EncodeFormats.OGG.m_nResampleFrequency;
                 if(EncodeFormats.OGG.m_bDownmix == true)
                     Tp.bEncodeOggDownmix     = 1;
                 else 
@@ -1915,8 +1915,8 @@ namespace AudioSoundEditorApi
             // MP3
             Tp.nEncodeMp3Mode       = (Int16)EncodeFormats.MP3.m_nEncodeMode;
             Tp.nEncodeMp3Presets    = (Int16)EncodeFormats.MP3.m_nPreset;
-            Tp.nEncodeMp3ABR        = (Int32)EncodeFormats.MP3.m_nABR;
-            Tp.nEncodeMp3CBR        = (Int32)EncodeFormats.MP3.m_nCBR;
+            Tp.nEncodeMp3ABR        = EncodeFormats.MP3.m_nABR;
+            Tp.nEncodeMp3CBR        = EncodeFormats.MP3.m_nCBR;
                 if(EncodeFormats.MP3.m_bDownmix == true)
                     Tp.bEncodeMp3Downmix     = 1;
                 else
@@ -1928,7 +1928,7 @@ namespace AudioSoundEditorApi
 
             // AAC
             Tp.nEncodeAacMode       = (Int16)EncodeFormats.AAC.m_nEncodeMode;
-            Tp.fEncodeAacQuality    = (float)EncodeFormats.AAC.m_fQuality;            
+            Tp.fEncodeAacQuality    = EncodeFormats.AAC.m_fQuality;            
                 if(EncodeFormats.AAC.m_bWrapInMP4 == true)
                     Tp.bEncodeAacWrapMp4     = 1;
                 else
@@ -1943,7 +1943,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_MP2_DESC Tp2 = new EDITOR_ENCODING_MP2_DESC();
 
             Tp2.nEncodeMp2Mode       = (Int16)EncodeFormats.MP2.m_nEncodeMode;
-            Tp2.nEncodeMp2CBR        = (Int32)EncodeFormats.MP2.m_nCBR;
+            Tp2.nEncodeMp2CBR        = EncodeFormats.MP2.m_nCBR;
             if(EncodeFormats.MP2.m_bDownmix == true)
                 Tp2.bEncodeMp2Downmix    = 1;
             else
@@ -1955,7 +1955,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_OPUS_DESC Tp3 = new EDITOR_ENCODING_OPUS_DESC();
 
             Tp3.nEncodeOpusMode       = (Int16)EncodeFormats.OPUS.m_nEncodeMode;
-            Tp3.nEncodeOpusBitrate    = (Int32)EncodeFormats.OPUS.m_nBitrate;
+            Tp3.nEncodeOpusBitrate    = EncodeFormats.OPUS.m_nBitrate;
             Tp3.nEncodeOpusDownmixMode= (Int16)EncodeFormats.OPUS.m_nDownmixMode;
             Tp3.strEncodeOpusCustomString= EncodeFormats.OPUS.m_strCustomString;
 
@@ -1964,7 +1964,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_AACP_DESC Tp4 = new EDITOR_ENCODING_AACP_DESC();
 
             Tp4.nEncodeMode       = (Int16)EncodeFormats.AACPlus.m_nEncodeMode;
-            Tp4.nEncodeBitrate    = (Int32)EncodeFormats.AACPlus.m_nEncodeCBR;
+            Tp4.nEncodeBitrate    = EncodeFormats.AACPlus.m_nEncodeCBR;
             Tp4.strEncodeCustomString= EncodeFormats.AACPlus.m_strCustomString;
 
             DJ.SetEditorEncodingParametersAacPlus(m_nEditorIndex,Tp4);
@@ -2091,14 +2091,14 @@ namespace AudioSoundEditorApi
 
             // WMA
             Tp.nEncodeWmaMode       = (Int16)EncodeFormats.WMA.m_nEncodeMode;
-            Tp.nEncodeWmaVBRQuality   = (Int32)EncodeFormats.WMA.m_nQuality;
-            Tp.nEncodeWmaCBR        = (Int32)EncodeFormats.WMA.m_nCBR;
+            Tp.nEncodeWmaVBRQuality   = EncodeFormats.WMA.m_nQuality;
+            Tp.nEncodeWmaCBR        = EncodeFormats.WMA.m_nCBR;
 
             // OGG
             Tp.nEncodeOggMode       = (Int16)EncodeFormats.OGG.m_nEncodeMode;
-            Tp.fEncodeOggQuality    = (float)EncodeFormats.OGG.m_fQuality;
-            Tp.nEncodeOggBitrate    = (Int32)EncodeFormats.OGG.m_nBitrate;
-            Tp.nEncodeOggResampleFreq= (Int32)EncodeFormats.OGG.m_nResampleFrequency;
+            Tp.fEncodeOggQuality    = EncodeFormats.OGG.m_fQuality;
+            Tp.nEncodeOggBitrate    = EncodeFormats.OGG.m_nBitrate;
+            Tp.nEncodeOggResampleFreq= EncodeFormats.OGG.m_nResampleFrequency;
                 if(EncodeFormats.OGG.m_bDownmix == true)
                     Tp.bEncodeOggDownmix     = 1;
                 else 
@@ -2107,8 +2107,8 @@ namespace AudioSoundEditorApi
             // MP3
             Tp.nEncodeMp3Mode       = (Int16)EncodeFormats.MP3.m_nEncodeMode;
             Tp.nEncodeMp3Presets    = (Int16)EncodeFormats.MP3.m_nPreset;
-            Tp.nEncodeMp3ABR        = (Int32)EncodeFormats.MP3.m_nABR;
-            Tp.nEncodeMp3CBR        = (Int32)EncodeFormats.MP3.m_nCBR;
+            Tp.nEncodeMp3ABR        = EncodeFormats.MP3.m_nABR;
+            Tp.nEncodeMp3CBR        = EncodeFormats.MP3.m_nCBR;
                 if(EncodeFormats.MP3.m_bDownmix == true)
                     Tp.bEncodeMp3Downmix     = 1;
                 else
@@ -2120,7 +2120,7 @@ namespace AudioSoundEditorApi
 
             // AAC
             Tp.nEncodeAacMode       = (Int16)EncodeFormats.AAC.m_nEncodeMode;
-            Tp.fEncodeAacQuality    = (float)EncodeFormats.AAC.m_fQuality;            
+            Tp.fEncodeAacQuality    = EncodeFormats.AAC.m_fQuality;            
                 if(EncodeFormats.AAC.m_bWrapInMP4 == true)
                     Tp.bEncodeAacWrapMp4     = 1;
                 else
@@ -2135,7 +2135,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_MP2_DESC Tp2 = new EDITOR_ENCODING_MP2_DESC();
 
             Tp2.nEncodeMp2Mode       = (Int16)EncodeFormats.MP2.m_nEncodeMode;
-            Tp2.nEncodeMp2CBR        = (Int32)EncodeFormats.MP2.m_nCBR;
+            Tp2.nEncodeMp2CBR        = EncodeFormats.MP2.m_nCBR;
             if(EncodeFormats.MP2.m_bDownmix == true)
                 Tp2.bEncodeMp2Downmix    = 1;
             else
@@ -2147,7 +2147,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_OPUS_DESC Tp3 = new EDITOR_ENCODING_OPUS_DESC();
 
             Tp3.nEncodeOpusMode       = (Int16)EncodeFormats.OPUS.m_nEncodeMode;
-            Tp3.nEncodeOpusBitrate    = (Int32)EncodeFormats.OPUS.m_nBitrate;
+            Tp3.nEncodeOpusBitrate    = EncodeFormats.OPUS.m_nBitrate;
             Tp3.nEncodeOpusDownmixMode= (Int16)EncodeFormats.OPUS.m_nDownmixMode;
             Tp3.strEncodeOpusCustomString= EncodeFormats.OPUS.m_strCustomString;
 
@@ -2156,7 +2156,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_AACP_DESC Tp4 = new EDITOR_ENCODING_AACP_DESC();
 
             Tp4.nEncodeMode       = (Int16)EncodeFormats.AACPlus.m_nEncodeMode;
-            Tp4.nEncodeBitrate    = (Int32)EncodeFormats.AACPlus.m_nEncodeCBR;
+            Tp4.nEncodeBitrate    = EncodeFormats.AACPlus.m_nEncodeCBR;
             Tp4.strEncodeCustomString= EncodeFormats.AACPlus.m_strCustomString;
 
             DJ.SetEditorEncodingParametersAacPlus(m_nEditorIndex,Tp4);
@@ -2446,14 +2446,14 @@ namespace AudioSoundEditorApi
 
             // WMA
             Tp.nEncodeWmaMode       = (Int16)EncodeFormats.WMA.m_nEncodeMode;
-            Tp.nEncodeWmaVBRQuality   = (Int32)EncodeFormats.WMA.m_nQuality;
-            Tp.nEncodeWmaCBR        = (Int32)EncodeFormats.WMA.m_nCBR;
+            Tp.nEncodeWmaVBRQuality   = EncodeFormats.WMA.m_nQuality;
+            Tp.nEncodeWmaCBR        = EncodeFormats.WMA.m_nCBR;
 
             // OGG
             Tp.nEncodeOggMode       = (Int16)EncodeFormats.OGG.m_nEncodeMode;
-            Tp.fEncodeOggQuality    = (float)EncodeFormats.OGG.m_fQuality;
-            Tp.nEncodeOggBitrate    = (Int32)EncodeFormats.OGG.m_nBitrate;
-            Tp.nEncodeOggResampleFreq= (Int32)EncodeFormats.OGG.m_nResampleFrequency;
+            Tp.fEncodeOggQuality    = EncodeFormats.OGG.m_fQuality;
+            Tp.nEncodeOggBitrate    = EncodeFormats.OGG.m_nBitrate;
+            Tp.nEncodeOggResampleFreq= EncodeFormats.OGG.m_nResampleFrequency;
                 if(EncodeFormats.OGG.m_bDownmix == true)
                     Tp.bEncodeOggDownmix     = 1;
                 else 
@@ -2462,8 +2462,8 @@ namespace AudioSoundEditorApi
             // MP3
             Tp.nEncodeMp3Mode       = (Int16)EncodeFormats.MP3.m_nEncodeMode;
             Tp.nEncodeMp3Presets    = (Int16)EncodeFormats.MP3.m_nPreset;
-            Tp.nEncodeMp3ABR        = (Int32)EncodeFormats.MP3.m_nABR;
-            Tp.nEncodeMp3CBR        = (Int32)EncodeFormats.MP3.m_nCBR;
+            Tp.nEncodeMp3ABR        = EncodeFormats.MP3.m_nABR;
+            Tp.nEncodeMp3CBR        = EncodeFormats.MP3.m_nCBR;
                 if(EncodeFormats.MP3.m_bDownmix == true)
                     Tp.bEncodeMp3Downmix     = 1;
                 else
@@ -2475,7 +2475,7 @@ namespace AudioSoundEditorApi
 
             // AAC
             Tp.nEncodeAacMode       = (Int16)EncodeFormats.AAC.m_nEncodeMode;
-            Tp.fEncodeAacQuality    = (float)EncodeFormats.AAC.m_fQuality;            
+            Tp.fEncodeAacQuality    = EncodeFormats.AAC.m_fQuality;            
                 if(EncodeFormats.AAC.m_bWrapInMP4 == true)
                     Tp.bEncodeAacWrapMp4     = 1;
                 else
@@ -2490,7 +2490,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_MP2_DESC Tp2 = new EDITOR_ENCODING_MP2_DESC();
 
             Tp2.nEncodeMp2Mode       = (Int16)EncodeFormats.MP2.m_nEncodeMode;
-            Tp2.nEncodeMp2CBR        = (Int32)EncodeFormats.MP2.m_nCBR;
+            Tp2.nEncodeMp2CBR        = EncodeFormats.MP2.m_nCBR;
             if(EncodeFormats.MP2.m_bDownmix == true)
                 Tp2.bEncodeMp2Downmix    = 1;
             else
@@ -2502,7 +2502,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_OPUS_DESC Tp3 = new EDITOR_ENCODING_OPUS_DESC();
 
             Tp3.nEncodeOpusMode       = (Int16)EncodeFormats.OPUS.m_nEncodeMode;
-            Tp3.nEncodeOpusBitrate    = (Int32)EncodeFormats.OPUS.m_nBitrate;
+            Tp3.nEncodeOpusBitrate    = EncodeFormats.OPUS.m_nBitrate;
             Tp3.nEncodeOpusDownmixMode= (Int16)EncodeFormats.OPUS.m_nDownmixMode;
             Tp3.strEncodeOpusCustomString= EncodeFormats.OPUS.m_strCustomString;
 
@@ -2511,7 +2511,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_AACP_DESC Tp4 = new EDITOR_ENCODING_AACP_DESC();
 
             Tp4.nEncodeMode       = (Int16)EncodeFormats.AACPlus.m_nEncodeMode;
-            Tp4.nEncodeBitrate    = (Int32)EncodeFormats.AACPlus.m_nEncodeCBR;
+            Tp4.nEncodeBitrate    = EncodeFormats.AACPlus.m_nEncodeCBR;
             Tp4.strEncodeCustomString= EncodeFormats.AACPlus.m_strCustomString;
 
             DJ.SetEditorEncodingParametersAacPlus(m_nEditorIndex,Tp4);
@@ -2634,14 +2634,14 @@ namespace AudioSoundEditorApi
 
             // WMA
             Tp.nEncodeWmaMode       = (Int16)EncodeFormats.WMA.m_nEncodeMode;
-            Tp.nEncodeWmaVBRQuality   = (Int32)EncodeFormats.WMA.m_nQuality;
-            Tp.nEncodeWmaCBR        = (Int32)EncodeFormats.WMA.m_nCBR;
+            Tp.nEncodeWmaVBRQuality   = EncodeFormats.WMA.m_nQuality;
+            Tp.nEncodeWmaCBR        = EncodeFormats.WMA.m_nCBR;
 
             // OGG
             Tp.nEncodeOggMode       = (Int16)EncodeFormats.OGG.m_nEncodeMode;
-            Tp.fEncodeOggQuality    = (float)EncodeFormats.OGG.m_fQuality;
-            Tp.nEncodeOggBitrate    = (Int32)EncodeFormats.OGG.m_nBitrate;
-            Tp.nEncodeOggResampleFreq= (Int32)EncodeFormats.OGG.m_nResampleFrequency;
+            Tp.fEncodeOggQuality    = EncodeFormats.OGG.m_fQuality;
+            Tp.nEncodeOggBitrate    = EncodeFormats.OGG.m_nBitrate;
+            Tp.nEncodeOggResampleFreq= EncodeFormats.OGG.m_nResampleFrequency;
                 if(EncodeFormats.OGG.m_bDownmix == true)
                     Tp.bEncodeOggDownmix     = 1;
                 else 
@@ -2650,8 +2650,8 @@ namespace AudioSoundEditorApi
             // MP3
             Tp.nEncodeMp3Mode       = (Int16)EncodeFormats.MP3.m_nEncodeMode;
             Tp.nEncodeMp3Presets    = (Int16)EncodeFormats.MP3.m_nPreset;
-            Tp.nEncodeMp3ABR        = (Int32)EncodeFormats.MP3.m_nABR;
-            Tp.nEncodeMp3CBR        = (Int32)EncodeFormats.MP3.m_nCBR;
+            Tp.nEncodeMp3ABR        = EncodeFormats.MP3.m_nABR;
+            Tp.nEncodeMp3CBR        = EncodeFormats.MP3.m_nCBR;
                 if(EncodeFormats.MP3.m_bDownmix == true)
                     Tp.bEncodeMp3Downmix     = 1;
                 else
@@ -2663,7 +2663,7 @@ namespace AudioSoundEditorApi
 
             // AAC
             Tp.nEncodeAacMode       = (Int16)EncodeFormats.AAC.m_nEncodeMode;
-            Tp.fEncodeAacQuality    = (float)EncodeFormats.AAC.m_fQuality;            
+            Tp.fEncodeAacQuality    = EncodeFormats.AAC.m_fQuality;            
                 if(EncodeFormats.AAC.m_bWrapInMP4 == true)
                     Tp.bEncodeAacWrapMp4     = 1;
                 else
@@ -2678,7 +2678,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_MP2_DESC Tp2 = new EDITOR_ENCODING_MP2_DESC();
 
             Tp2.nEncodeMp2Mode       = (Int16)EncodeFormats.MP2.m_nEncodeMode;
-            Tp2.nEncodeMp2CBR        = (Int32)EncodeFormats.MP2.m_nCBR;
+            Tp2.nEncodeMp2CBR        = EncodeFormats.MP2.m_nCBR;
             if(EncodeFormats.MP2.m_bDownmix == true)
                 Tp2.bEncodeMp2Downmix    = 1;
             else
@@ -2690,7 +2690,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_OPUS_DESC Tp3 = new EDITOR_ENCODING_OPUS_DESC();
 
             Tp3.nEncodeOpusMode       = (Int16)EncodeFormats.OPUS.m_nEncodeMode;
-            Tp3.nEncodeOpusBitrate    = (Int32)EncodeFormats.OPUS.m_nBitrate;
+            Tp3.nEncodeOpusBitrate    = EncodeFormats.OPUS.m_nBitrate;
             Tp3.nEncodeOpusDownmixMode= (Int16)EncodeFormats.OPUS.m_nDownmixMode;
             Tp3.strEncodeOpusCustomString= EncodeFormats.OPUS.m_strCustomString;
 
@@ -2699,7 +2699,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_AACP_DESC Tp4 = new EDITOR_ENCODING_AACP_DESC();
 
             Tp4.nEncodeMode       = (Int16)EncodeFormats.AACPlus.m_nEncodeMode;
-            Tp4.nEncodeBitrate    = (Int32)EncodeFormats.AACPlus.m_nEncodeCBR;
+            Tp4.nEncodeBitrate    = EncodeFormats.AACPlus.m_nEncodeCBR;
             Tp4.strEncodeCustomString= EncodeFormats.AACPlus.m_strCustomString;
 
             DJ.SetEditorEncodingParametersAacPlus(m_nEditorIndex,Tp4);
@@ -3343,14 +3343,14 @@ namespace AudioSoundEditorApi
 
             // WMA
             Tp.nEncodeWmaMode       = (Int16)EncodeFormats.WMA.m_nEncodeMode;
-            Tp.nEncodeWmaVBRQuality   = (Int32)EncodeFormats.WMA.m_nQuality;
-            Tp.nEncodeWmaCBR        = (Int32)EncodeFormats.WMA.m_nCBR;
+            Tp.nEncodeWmaVBRQuality   = EncodeFormats.WMA.m_nQuality;
+            Tp.nEncodeWmaCBR        = EncodeFormats.WMA.m_nCBR;
 
             // OGG
             Tp.nEncodeOggMode       = (Int16)EncodeFormats.OGG.m_nEncodeMode;
-            Tp.fEncodeOggQuality    = (float)EncodeFormats.OGG.m_fQuality;
-            Tp.nEncodeOggBitrate    = (Int32)EncodeFormats.OGG.m_nBitrate;
-            Tp.nEncodeOggResampleFreq= (Int32)EncodeFormats.OGG.m_nResampleFrequency;
+            Tp.fEncodeOggQuality    = EncodeFormats.OGG.m_fQuality;
+            Tp.nEncodeOggBitrate    = EncodeFormats.OGG.m_nBitrate;
+            Tp.nEncodeOggResampleFreq= EncodeFormats.OGG.m_nResampleFrequency;
                 if(EncodeFormats.OGG.m_bDownmix == true)
                     Tp.bEncodeOggDownmix     = 1;
                 else 
@@ -3359,8 +3359,8 @@ namespace AudioSoundEditorApi
             // MP3
             Tp.nEncodeMp3Mode       = (Int16)EncodeFormats.MP3.m_nEncodeMode;
             Tp.nEncodeMp3Presets    = (Int16)EncodeFormats.MP3.m_nPreset;
-            Tp.nEncodeMp3ABR        = (Int32)EncodeFormats.MP3.m_nABR;
-            Tp.nEncodeMp3CBR        = (Int32)EncodeFormats.MP3.m_nCBR;
+            Tp.nEncodeMp3ABR        = EncodeFormats.MP3.m_nABR;
+            Tp.nEncodeMp3CBR        = EncodeFormats.MP3.m_nCBR;
                 if(EncodeFormats.MP3.m_bDownmix == true)
                     Tp.bEncodeMp3Downmix     = 1;
                 else
@@ -3372,7 +3372,7 @@ namespace AudioSoundEditorApi
 
             // AAC
             Tp.nEncodeAacMode       = (Int16)EncodeFormats.AAC.m_nEncodeMode;
-            Tp.fEncodeAacQuality    = (float)EncodeFormats.AAC.m_fQuality;            
+            Tp.fEncodeAacQuality    = EncodeFormats.AAC.m_fQuality;            
                 if(EncodeFormats.AAC.m_bWrapInMP4 == true)
                     Tp.bEncodeAacWrapMp4     = 1;
                 else
@@ -3387,7 +3387,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_MP2_DESC Tp2 = new EDITOR_ENCODING_MP2_DESC();
 
             Tp2.nEncodeMp2Mode       = (Int16)EncodeFormats.MP2.m_nEncodeMode;
-            Tp2.nEncodeMp2CBR        = (Int32)EncodeFormats.MP2.m_nCBR;
+            Tp2.nEncodeMp2CBR        = EncodeFormats.MP2.m_nCBR;
             if(EncodeFormats.MP2.m_bDownmix == true)
                 Tp2.bEncodeMp2Downmix    = 1;
             else
@@ -3399,7 +3399,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_OPUS_DESC Tp3 = new EDITOR_ENCODING_OPUS_DESC();
 
             Tp3.nEncodeOpusMode       = (Int16)EncodeFormats.OPUS.m_nEncodeMode;
-            Tp3.nEncodeOpusBitrate    = (Int32)EncodeFormats.OPUS.m_nBitrate;
+            Tp3.nEncodeOpusBitrate    = EncodeFormats.OPUS.m_nBitrate;
             Tp3.nEncodeOpusDownmixMode= (Int16)EncodeFormats.OPUS.m_nDownmixMode;
             Tp3.strEncodeOpusCustomString= EncodeFormats.OPUS.m_strCustomString;
 
@@ -3408,7 +3408,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_AACP_DESC Tp4 = new EDITOR_ENCODING_AACP_DESC();
 
             Tp4.nEncodeMode       = (Int16)EncodeFormats.AACPlus.m_nEncodeMode;
-            Tp4.nEncodeBitrate    = (Int32)EncodeFormats.AACPlus.m_nEncodeCBR;
+            Tp4.nEncodeBitrate    = EncodeFormats.AACPlus.m_nEncodeCBR;
             Tp4.strEncodeCustomString= EncodeFormats.AACPlus.m_strCustomString;
 
             DJ.SetEditorEncodingParametersAacPlus(m_nEditorIndex,Tp4);
@@ -3469,14 +3469,14 @@ namespace AudioSoundEditorApi
 
             // WMA
             Tp.nEncodeWmaMode       = (Int16)EncodeFormats.WMA.m_nEncodeMode;
-            Tp.nEncodeWmaVBRQuality   = (Int32)EncodeFormats.WMA.m_nQuality;
-            Tp.nEncodeWmaCBR        = (Int32)EncodeFormats.WMA.m_nCBR;
+            Tp.nEncodeWmaVBRQuality   = EncodeFormats.WMA.m_nQuality;
+            Tp.nEncodeWmaCBR        = EncodeFormats.WMA.m_nCBR;
 
             // OGG
             Tp.nEncodeOggMode       = (Int16)EncodeFormats.OGG.m_nEncodeMode;
-            Tp.fEncodeOggQuality    = (float)EncodeFormats.OGG.m_fQuality;
-            Tp.nEncodeOggBitrate    = (Int32)EncodeFormats.OGG.m_nBitrate;
-            Tp.nEncodeOggResampleFreq= (Int32)EncodeFormats.OGG.m_nResampleFrequency;
+            Tp.fEncodeOggQuality    = EncodeFormats.OGG.m_fQuality;
+            Tp.nEncodeOggBitrate    = EncodeFormats.OGG.m_nBitrate;
+            Tp.nEncodeOggResampleFreq= EncodeFormats.OGG.m_nResampleFrequency;
                 if(EncodeFormats.OGG.m_bDownmix == true)
                     Tp.bEncodeOggDownmix     = 1;
                 else 
@@ -3485,8 +3485,8 @@ namespace AudioSoundEditorApi
             // MP3
             Tp.nEncodeMp3Mode       = (Int16)EncodeFormats.MP3.m_nEncodeMode;
             Tp.nEncodeMp3Presets    = (Int16)EncodeFormats.MP3.m_nPreset;
-            Tp.nEncodeMp3ABR        = (Int32)EncodeFormats.MP3.m_nABR;
-            Tp.nEncodeMp3CBR        = (Int32)EncodeFormats.MP3.m_nCBR;
+            Tp.nEncodeMp3ABR        = EncodeFormats.MP3.m_nABR;
+            Tp.nEncodeMp3CBR        = EncodeFormats.MP3.m_nCBR;
                 if(EncodeFormats.MP3.m_bDownmix == true)
                     Tp.bEncodeMp3Downmix     = 1;
                 else
@@ -3498,7 +3498,7 @@ namespace AudioSoundEditorApi
 
             // AAC
             Tp.nEncodeAacMode       = (Int16)EncodeFormats.AAC.m_nEncodeMode;
-            Tp.fEncodeAacQuality    = (float)EncodeFormats.AAC.m_fQuality;            
+            Tp.fEncodeAacQuality    = EncodeFormats.AAC.m_fQuality;            
                 if(EncodeFormats.AAC.m_bWrapInMP4 == true)
                     Tp.bEncodeAacWrapMp4     = 1;
                 else
@@ -3513,7 +3513,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_MP2_DESC Tp2 = new EDITOR_ENCODING_MP2_DESC();
 
             Tp2.nEncodeMp2Mode       = (Int16)EncodeFormats.MP2.m_nEncodeMode;
-            Tp2.nEncodeMp2CBR        = (Int32)EncodeFormats.MP2.m_nCBR;
+            Tp2.nEncodeMp2CBR        = EncodeFormats.MP2.m_nCBR;
             if(EncodeFormats.MP2.m_bDownmix == true)
                 Tp2.bEncodeMp2Downmix    = 1;
             else
@@ -3525,7 +3525,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_OPUS_DESC Tp3 = new EDITOR_ENCODING_OPUS_DESC();
 
             Tp3.nEncodeOpusMode       = (Int16)EncodeFormats.OPUS.m_nEncodeMode;
-            Tp3.nEncodeOpusBitrate    = (Int32)EncodeFormats.OPUS.m_nBitrate;
+            Tp3.nEncodeOpusBitrate    = EncodeFormats.OPUS.m_nBitrate;
             Tp3.nEncodeOpusDownmixMode= (Int16)EncodeFormats.OPUS.m_nDownmixMode;
             Tp3.strEncodeOpusCustomString= EncodeFormats.OPUS.m_strCustomString;
 
@@ -3534,7 +3534,7 @@ namespace AudioSoundEditorApi
             EDITOR_ENCODING_AACP_DESC Tp4 = new EDITOR_ENCODING_AACP_DESC();
 
             Tp4.nEncodeMode       = (Int16)EncodeFormats.AACPlus.m_nEncodeMode;
-            Tp4.nEncodeBitrate    = (Int32)EncodeFormats.AACPlus.m_nEncodeCBR;
+            Tp4.nEncodeBitrate    = EncodeFormats.AACPlus.m_nEncodeCBR;
             Tp4.strEncodeCustomString= EncodeFormats.AACPlus.m_strCustomString;
 
             DJ.SetEditorEncodingParametersAacPlus(m_nEditorIndex,Tp4);
