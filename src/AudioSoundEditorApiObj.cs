@@ -234,7 +234,7 @@ namespace AudioSoundEditorApi
                 DJ.GraphicBarsDestroyFromCtrl(IntPtr.Zero);
                 // Player and editor indexes are released after the real-time clock and graphic
                 // bars are stopped.
-                DJ.RemoveAllocatedPlayers(m_nPlayerIndex, (short)1);
+                DJ.RemoveAllocatedPlayers(m_nPlayerIndex, 1);
                 DJ.RemoveEditor(m_nEditorIndex);
                 DJ.DotNetExit();
 
@@ -488,7 +488,7 @@ namespace AudioSoundEditorApi
                 return m_errorLast;
             }
 
-            m_nPlayerIndex = (Int16)nPlayerIndex;
+            m_nPlayerIndex = nPlayerIndex;
             DJ.LinkEditorToPlayer(m_nEditorIndex, m_nPlayerIndex);
 
             m_bInitialized = true;
@@ -503,7 +503,7 @@ namespace AudioSoundEditorApi
         {
             if(m_bInitialized == true)
             {
-                DJ.RemoveAllocatedPlayers(m_nPlayerIndex, (short)1);
+                DJ.RemoveAllocatedPlayers(m_nPlayerIndex, 1);
                 DJ.RemoveEditor(m_nEditorIndex);
             }
             m_bInitialized = false;
@@ -515,7 +515,7 @@ namespace AudioSoundEditorApi
         {
             if(m_bInitialized == true)
             {
-                DJ.RemoveAllocatedPlayers(m_nPlayerIndex, (short)1);
+                DJ.RemoveAllocatedPlayers(m_nPlayerIndex, 1);
                 DJ.RemoveEditor(m_nEditorIndex);
             }
             m_bInitialized = false;
@@ -677,7 +677,7 @@ namespace AudioSoundEditorApi
 
             char[] pszTimeAsString = new char[64];
 
-            UInt32 dwRet = DJ.GetFormattedTime((Int16)(0), nDuration, pszTimeAsString, (UInt32)64, bShowHour, bShowMs);
+            UInt32 dwRet = DJ.GetFormattedTime(0, nDuration, pszTimeAsString, 64, bShowHour, bShowMs);
             if(dwRet != 0)
             {
                 m_errorLast = (enumErrorCodes)dwRet;
@@ -686,7 +686,7 @@ namespace AudioSoundEditorApi
                 return strTimeAsString2;
             }
 
-            m_errorLast = (enumErrorCodes)enumErrorCodes.ERR_NOERROR;
+            m_errorLast = enumErrorCodes.ERR_NOERROR;
 
             String strTimeAsString = new String(pszTimeAsString);
             strTimeAsString = strTimeAsString.TrimEnd('\0').Trim();
@@ -710,7 +710,7 @@ namespace AudioSoundEditorApi
 
             char[] pszTimeAsString = new char[64];
 
-            UInt32 dwRet = DJ.GetFormattedTime((Int16)(0), (UInt32)nPos, pszTimeAsString, (UInt32)64, bShowHour, bShowMs);
+            UInt32 dwRet = DJ.GetFormattedTime(0, (UInt32)nPos, pszTimeAsString, 64, bShowHour, bShowMs);
             if(dwRet != 0)
             {
                 m_errorLast = (enumErrorCodes)dwRet;
@@ -1379,7 +1379,7 @@ namespace AudioSoundEditorApi
         {           
             char[] szTempFilePathname = new char[1024];
 
-            UInt32 dwRet = DJ.EditorGetTempFileDotNet(m_nEditorIndex, szTempFilePathname, (UInt32)1024);
+            UInt32 dwRet = DJ.EditorGetTempFileDotNet(m_nEditorIndex, szTempFilePathname, 1024);
 
             if(dwRet != 0)
             {
@@ -2262,7 +2262,7 @@ namespace AudioSoundEditorApi
                 return strTimeAsString2;
             }
 
-            m_errorLast = (enumErrorCodes)enumErrorCodes.ERR_NOERROR;
+            m_errorLast = enumErrorCodes.ERR_NOERROR;
 
             String strTimeAsString = new String(pszTimeAsString);
             strTimeAsString = strTimeAsString.TrimEnd('\0').Trim();
@@ -2283,7 +2283,7 @@ namespace AudioSoundEditorApi
                 return strTimeAsString2;
             }
 
-            m_errorLast = (enumErrorCodes)enumErrorCodes.ERR_NOERROR;
+            m_errorLast = enumErrorCodes.ERR_NOERROR;
 
             String strTimeAsString = new String(pszTimeAsString);
             strTimeAsString = strTimeAsString.TrimEnd('\0').Trim();
@@ -2384,7 +2384,7 @@ namespace AudioSoundEditorApi
         {            
             char[] szInfo = new char[1024];
 
-            UInt32 dwRet = DJ.GetOutputDescDotNet((Int16)(nOutputIndex), szInfo, (UInt32)1024);
+            UInt32 dwRet = DJ.GetOutputDescDotNet((Int16)(nOutputIndex), szInfo, 1024);
 
             if(dwRet != 0)
             {
@@ -2411,7 +2411,7 @@ namespace AudioSoundEditorApi
             if(nOutputIndex < 0)
             {
                 m_errorLast = (enumErrorCodes)nOutputIndex;
-                return (short)(int)m_errorLast;
+                return (short)m_errorLast;
             }
 
             m_errorLast = enumErrorCodes.ERR_NOERROR;
