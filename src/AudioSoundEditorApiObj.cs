@@ -655,7 +655,7 @@ namespace AudioSoundEditorApi
         /// </summary>
         public int GetSoundDuration()
         {
-            int nDuration = DJ.EditorGetSoundDuration(m_nEditorIndex);;
+            int nDuration = DJ.EditorGetSoundDuration(m_nEditorIndex);
 
             if(nDuration < 0)
             {
@@ -673,7 +673,7 @@ namespace AudioSoundEditorApi
         /// </summary>
         public String GetFormattedSoundDuration(bool bShowHour, bool bShowMs)
         {
-            UInt32 nDuration = DJ.GetSoundDuration((Int16)(m_nEditorIndex + 2000));;
+            UInt32 nDuration = DJ.GetSoundDuration((Int16)(m_nEditorIndex + 2000));
 
             char[] pszTimeAsString = new char[64];
 
@@ -764,7 +764,7 @@ namespace AudioSoundEditorApi
         }
         public long GetMemorySize()
         {
-            long nSize = DJ.EditorGetMemorySize(m_nEditorIndex);;
+            long nSize = DJ.EditorGetMemorySize(m_nEditorIndex);
 
             if(nSize < 0)
             {
@@ -782,7 +782,7 @@ namespace AudioSoundEditorApi
         /// </summary>
         public int GetMemorySize32()
         {
-            int nSize = (int)DJ.EditorGetMemorySize(m_nEditorIndex);;
+            int nSize = (int)DJ.EditorGetMemorySize(m_nEditorIndex);
 
             if(nSize < 0)
             {
@@ -1398,7 +1398,7 @@ namespace AudioSoundEditorApi
         }
         public int GetTempFileSize()
         {            
-            Int32 nSize = DJ.EditorGetTempFileSize(m_nEditorIndex);;
+            Int32 nSize = DJ.EditorGetTempFileSize(m_nEditorIndex);
 
             if(nSize < 0)
             {
@@ -1412,7 +1412,7 @@ namespace AudioSoundEditorApi
         }
         public int GetTempFileSize32()
         {
-            Int32 nSize = DJ.EditorGetTempFileSize(m_nEditorIndex);;
+            Int32 nSize = DJ.EditorGetTempFileSize(m_nEditorIndex);
 
             if(nSize < 0)
             {
@@ -2012,7 +2012,7 @@ namespace AudioSoundEditorApi
            
             // The raw flag is true here, so the raw encoding mode, endianness, frequency and
             // channels describe the source.
-            m_errorLast = (enumErrorCodes)DJ.EditorRequestConvertToFile(m_nEditorIndex, strSourcePathname, true, (Int16)nEncodeMode, bIsBigEndian ? true : false, nFrequency, nChannels, 0, -1);
+            m_errorLast = (enumErrorCodes)DJ.EditorRequestConvertToFile(m_nEditorIndex, strSourcePathname, true, (Int16)nEncodeMode, bIsBigEndian, nFrequency, nChannels, 0, -1);
 
             return m_errorLast;
         }
@@ -3579,7 +3579,7 @@ namespace AudioSoundEditorApi
                   break;
             }
            
-            m_errorLast = (enumErrorCodes)DJ.EditorRequestConvertToFile(m_nEditorIndex, strSourcePathname, true, (Int16)nEncodeMode, bIsBigEndian ? true : false, nFrequency, nChannels, nStartPosition, nEndPosition);
+            m_errorLast = (enumErrorCodes)DJ.EditorRequestConvertToFile(m_nEditorIndex, strSourcePathname, true, (Int16)nEncodeMode, bIsBigEndian, nFrequency, nChannels, nStartPosition, nEndPosition);
 
             return m_errorLast;
         }
