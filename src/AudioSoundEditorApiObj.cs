@@ -2376,9 +2376,7 @@ namespace AudioSoundEditorApi
         }
         public int OutputDeviceGetCount()
         {
-            Int32 nCount = DJ.GetOutputsCount();
-
-            return nCount;
+            return DJ.GetOutputsCount();
         }
         public string OutputDeviceGetDesc(int nOutputIndex)
         {            
