@@ -2061,16 +2061,16 @@ namespace AudioSoundEditorApi
             {
                 m_errorLast = (enumErrorCodes)lRet;
 
-                string strTimeAsString2 = "";
-                return strTimeAsString2;
+                string strError = "";
+                return strError;
             }
 
             m_errorLast = enumErrorCodes.ERR_NOERROR;
 
-            String strTimeAsString = new String(szPathname);
-            strTimeAsString = strTimeAsString.TrimEnd('\0').Trim();
+            String strPathname = new String(szPathname);
+            strPathname = strPathname.TrimEnd('\0').Trim();
 
-            return strTimeAsString;
+            return strPathname;
         }
         public enumErrorCodes ConvertAutomationReset()
         {
@@ -3658,10 +3658,10 @@ namespace AudioSoundEditorApi
             {
                 m_errorLast = enumErrorCodes.ERR_NOERROR;
 
-                string strTimeAsString = new String(pszString);
-                strTimeAsString = strTimeAsString.TrimEnd('\0').Trim();
+                string strAttribute = new String(pszString);
+                strAttribute = strAttribute.TrimEnd('\0').Trim();
                 
-                return strTimeAsString;
+                return strAttribute;
             }
 
             m_errorLast = nRet;
