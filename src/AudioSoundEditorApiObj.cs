@@ -3906,7 +3906,7 @@ namespace AudioSoundEditorApi
 
             string strTitle = strDialogTitle;
             string strPath = strInitialDirectory;
-            string strFilter2 = strFilter;
+            string strDialogFilter = strFilter;
 
             // An empty initial directory falls back to the folder of the last accepted file.
             if(strPath.Equals("") == true)
@@ -3915,13 +3915,13 @@ namespace AudioSoundEditorApi
             // A trailing '|' is removed because a Filter that ends in a separator has an unmatched
             // pair and is rejected by the dialog. For example, "WAV|*.wav|" becomes "WAV|*.wav";
             // an empty filter, which has no '|', stays empty.
-            int dwIndex = strFilter2.LastIndexOf("|");
-            if(dwIndex >= 0 && dwIndex == (strFilter2.Length - 1))
-                strFilter2 = strFilter2.Substring(0, strFilter2.Length - 1);
+            int nLastBarIndex = strDialogFilter.LastIndexOf("|");
+            if(nLastBarIndex >= 0 && nLastBarIndex == (strDialogFilter.Length - 1))
+                strDialogFilter = strDialogFilter.Substring(0, strDialogFilter.Length - 1);
 
             OpenFileDialog dlg = new OpenFileDialog();
                            dlg.Title = strTitle;
-                           dlg.Filter = strFilter2;
+                           dlg.Filter = strDialogFilter;
                            dlg.InitialDirectory = strPath;
 
             DialogResult dlgRes = dlg.ShowDialog();
@@ -3930,20 +3930,20 @@ namespace AudioSoundEditorApi
 
             g_strCommonDialogOpenFullPathname = dlg.FileName;
             g_strCommonDialogOpenFilename = dlg.SafeFileName;
-            int dwIndex2 = g_strCommonDialogOpenFullPathname.LastIndexOf(Path.DirectorySeparatorChar);
-            int dwIndex3 = g_strCommonDialogOpenFullPathname.LastIndexOf(".");
-            g_strCommonDialogOpenPath = g_strCommonDialogOpenFullPathname.Substring(0, dwIndex2);
+            int nSeparatorIndex = g_strCommonDialogOpenFullPathname.LastIndexOf(Path.DirectorySeparatorChar);
+            int nDotIndex = g_strCommonDialogOpenFullPathname.LastIndexOf(".");
+            g_strCommonDialogOpenPath = g_strCommonDialogOpenFullPathname.Substring(0, nSeparatorIndex);
             // A dot counts as the extension only if it comes after the last path separator. For
             // "C:\a\song.mp3" the separator is at 4 and the dot at 9, so the length (9-1)-4 = 4
             // gives "song" and the extension is "mp3".
-            if(dwIndex3 > dwIndex2)
+            if(nDotIndex > nSeparatorIndex)
             {
-                g_strCommonDialogOpenFilenameNoExt = g_strCommonDialogOpenFullPathname.Substring(dwIndex2 + 1, (dwIndex3 - 1) - (dwIndex2));
-                g_strCommonDialogOpenExt = g_strCommonDialogOpenFullPathname.Substring(dwIndex3 + 1);
+                g_strCommonDialogOpenFilenameNoExt = g_strCommonDialogOpenFullPathname.Substring(nSeparatorIndex + 1, (nDotIndex - 1) - (nSeparatorIndex));
+                g_strCommonDialogOpenExt = g_strCommonDialogOpenFullPathname.Substring(nDotIndex + 1);
             }
             else
             {
-                g_strCommonDialogOpenFilenameNoExt = g_strCommonDialogOpenFullPathname.Substring(dwIndex2 + 1);
+                g_strCommonDialogOpenFilenameNoExt = g_strCommonDialogOpenFullPathname.Substring(nSeparatorIndex + 1);
                 g_strCommonDialogOpenExt = "";
             }
             nFilterIndex = dlg.FilterIndex;
@@ -3992,18 +3992,18 @@ namespace AudioSoundEditorApi
 
             string strTitle = strDialogTitle;
             string strPath = strInitialDirectory;
-            string strFilter2 = strFilter;
+            string strDialogFilter = strFilter;
 
             if(strPath.Equals("") == true)
                 strPath = g_strCommonDialogSavePath;
 
-            int dwIndex = strFilter2.LastIndexOf("|");
-            if(dwIndex >= 0 && dwIndex == (strFilter2.Length - 1))
-                strFilter2 = strFilter2.Substring(0, strFilter2.Length - 1);
+            int nLastBarIndex = strDialogFilter.LastIndexOf("|");
+            if(nLastBarIndex >= 0 && nLastBarIndex == (strDialogFilter.Length - 1))
+                strDialogFilter = strDialogFilter.Substring(0, strDialogFilter.Length - 1);
 
             SaveFileDialog dlg = new SaveFileDialog();
                            dlg.Title = strTitle;
-                           dlg.Filter = strFilter2;
+                           dlg.Filter = strDialogFilter;
                            dlg.InitialDirectory = strPath;
 
             DialogResult dlgRes = dlg.ShowDialog();
@@ -4015,23 +4015,23 @@ namespace AudioSoundEditorApi
             g_strCommonDialogSaveFilename = fi.Name;
 
             // path
-            int dwIndex2 = g_strCommonDialogSaveFullPathname.LastIndexOf(Path.DirectorySeparatorChar);
-            g_strCommonDialogSavePath = g_strCommonDialogSaveFullPathname.Substring(0, dwIndex2);
+            int nSeparatorIndex = g_strCommonDialogSaveFullPathname.LastIndexOf(Path.DirectorySeparatorChar);
+            g_strCommonDialogSavePath = g_strCommonDialogSaveFullPathname.Substring(0, nSeparatorIndex);
 
             // pos of .
-            int dwIndex3 = g_strCommonDialogSaveFullPathname.LastIndexOf(".");
-            if(dwIndex3 > dwIndex2)
+            int nDotIndex = g_strCommonDialogSaveFullPathname.LastIndexOf(".");
+            if(nDotIndex > nSeparatorIndex)
             {
-                g_strCommonDialogSaveFilenameNoExt = g_strCommonDialogSaveFullPathname.Substring(dwIndex2 + 1, (dwIndex3 - 1) - (dwIndex2));
-                g_strCommonDialogSaveExt = g_strCommonDialogSaveFullPathname.Substring(dwIndex3 + 1);
+                g_strCommonDialogSaveFilenameNoExt = g_strCommonDialogSaveFullPathname.Substring(nSeparatorIndex + 1, (nDotIndex - 1) - (nSeparatorIndex));
+                g_strCommonDialogSaveExt = g_strCommonDialogSaveFullPathname.Substring(nDotIndex + 1);
             }
             else
             {
-                // With no extension the name runs to the end: (nLen-1)-dwIndex2 characters
+                // With no extension the name runs to the end: (nLen-1)-nSeparatorIndex characters
                 // starting after the separator.
                 int nLen = g_strCommonDialogSaveFullPathname.Length;
 
-                g_strCommonDialogSaveFilenameNoExt = g_strCommonDialogSaveFullPathname.Substring(dwIndex2 + 1, (nLen - 1) - (dwIndex2));
+                g_strCommonDialogSaveFilenameNoExt = g_strCommonDialogSaveFullPathname.Substring(nSeparatorIndex + 1, (nLen - 1) - (nSeparatorIndex));
                 g_strCommonDialogSaveExt = "";
             }
 
