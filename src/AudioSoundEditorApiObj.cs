@@ -188,8 +188,8 @@ namespace AudioSoundEditorApi
             else
                 DJ = new DJx86();
 
-            // Indexes start at -1 so that calls made before InitEditor carry an index the shown
-            // code never hands out as valid; InitEditor overwrites them only on success.
+            // Indexes start at -1 so that calls made before InitEditor carry an index that is
+            // never handed out as valid; InitEditor overwrites them only on success.
             m_bInitialized    = false;
             m_nEditorIndex    = -1;
             m_nPlayerIndex    = -1;
@@ -313,7 +313,7 @@ namespace AudioSoundEditorApi
                     if(File.Exists(strPathname) == false)
                     {
                         // A zero byte file has to exist or the
-                        // GetShortPath will fail.
+                        // GetShortPathName will fail.
                         FileStream fs = File.Create(strPathname);
                         fs.Close();
                     }
