@@ -2956,7 +2956,6 @@ namespace AudioSoundEditorApi
             int     nCount;
             int     nRetValue;
             string  strResult;
-            string  strTmp;
 
             nCount = 1024;
             // The empty second argument is passed on both passes.
@@ -2972,8 +2971,7 @@ namespace AudioSoundEditorApi
             {
                 // The buffer is sized from the first pass.
                 chrs = new char[nCount];
-                strTmp = "";
-                nRetValue = m_editor.DJ.MP4GetTextField((short)nFrameId, strTmp, 
+                nRetValue = m_editor.DJ.MP4GetTextField((short)nFrameId, "", 
                                                         chrs, 
                                                         ref nCount);
                 if (nRetValue == 0)
