@@ -979,16 +979,16 @@ namespace AudioSoundEditorApi
         {
             // Both temporaries start at 0, so if the native call leaves them untouched, each
             // output becomes the enum member with value 0.
-            int nTemp = 0;
+            int nLyricsTypeTemp = 0;
             int nTimeFormatTemp = 0;
             
             m_editor.m_errorLast = (enumErrorCodes)
                                    m_editor.DJ.ID3V2SynchLyricsFrameInfoNumGet((short)nIndex,
-                                                                               ref nTemp,
+                                                                               ref nLyricsTypeTemp,
                                                                                ref nTimeFormatTemp);
             // The outputs are set even when the call fails. Check the returned code before
             // trusting them.
-            nLyricsType = (enumId3v2SyncLyricsType) nTemp;
+            nLyricsType = (enumId3v2SyncLyricsType) nLyricsTypeTemp;
             nTimeStampFormat = (enumId3v2TimeStampFormats) nTimeFormatTemp;
             return m_editor.m_errorLast;
         }
@@ -1032,14 +1032,14 @@ namespace AudioSoundEditorApi
                                                                   ref enumId3v2EventTimingTypes nEventTimingType,
                                                                   ref int nPositionInMs)
         {
-            int nTemp = 0;
+            int nEventTypeTemp = 0;
 
             m_editor.m_errorLast = (enumErrorCodes)
                                    m_editor.DJ.ID3V2EventTimingsFrameEventInfoGet((short)nIndex,
-                                                                                  ref nTemp,
+                                                                                  ref nEventTypeTemp,
                                                                                   ref nPositionInMs);
             // The event type is assigned whether or not the call succeeded.
-            nEventTimingType = (enumId3v2EventTimingTypes) nTemp;
+            nEventTimingType = (enumId3v2EventTimingTypes) nEventTypeTemp;
             return m_editor.m_errorLast;
         }
 
@@ -1355,13 +1355,13 @@ namespace AudioSoundEditorApi
         public enumErrorCodes ID3V2_CommercialFrameReceivedAsGet(int nIndex,
                                                                  ref enumId3v2ReceivedAsType nReceivedAs)
         {
-            int nTemp = 0;
+            int nReceivedAsTemp = 0;
 
             m_editor.m_errorLast = (enumErrorCodes)
                                    m_editor.DJ.ID3V2CommercialFrameReceivedAsGet((short)nIndex,
-                                                                                 ref nTemp);
+                                                                                 ref nReceivedAsTemp);
             // This is assigned even when the native call fails.
-            nReceivedAs = (enumId3v2ReceivedAsType) nTemp;
+            nReceivedAs = (enumId3v2ReceivedAsType) nReceivedAsTemp;
             return m_editor.m_errorLast;
         }
 
