@@ -2326,7 +2326,7 @@ namespace AudioSoundEditorApi
 
         /// <summary>
         /// No length comes back from this call. The full 1024-character buffer becomes the string,
-        /// and Trim removes only white space.
+        /// its unused '\0' tail is stripped, and Trim removes white space.
         /// </summary>
         public string APE_UniqueFramesIdGet(int nFrameIndex)
         {
@@ -2431,8 +2431,8 @@ namespace AudioSoundEditorApi
 
         /// <summary>
         /// Here the size comes from a separate size getter, not from a data call with no buffer.
-        /// A failed size query is kept as the last error; then nSize decides whether the data call
-        /// is made.
+        /// A failed size query is kept as the last error and gives ""; otherwise nSize decides
+        /// whether the data call is made.
         /// </summary>
         public string LYRICS3_LyricsGet()
         {
