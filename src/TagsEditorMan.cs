@@ -1840,7 +1840,7 @@ namespace AudioSoundEditorApi
 
         #endregion
 
-        #region User eURL
+        #region User URL
 
         /// <summary>
         /// User URL values are read through the fixed 1024-character buffer, not in two passes.
