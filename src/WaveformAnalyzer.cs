@@ -339,11 +339,6 @@ namespace AudioSoundEditorApi
             else
                 settings.bRulerTimeVisibleBottom = false;
 
-            if (settingsDll.bRulerTimeVisibleBottom == 1)
-                settings.bRulerTimeVisibleBottom = true;
-            else
-                settings.bRulerTimeVisibleBottom = false;
-
             if (settingsDll.bScrollbarVisibleTop == 1)
                 settings.bScrollbarVisibleTop = true;
             else
@@ -444,11 +439,6 @@ namespace AudioSoundEditorApi
                 settings.bRulerTimeVisibleTop = true;
             else
                 settings.bRulerTimeVisibleTop = false;
-
-            if (settingsDll.bRulerTimeVisibleBottom == 1)
-                settings.bRulerTimeVisibleBottom = true;
-            else
-                settings.bRulerTimeVisibleBottom = false;
 
             if (settingsDll.bRulerTimeVisibleBottom == 1)
                 settings.bRulerTimeVisibleBottom = true;
