@@ -235,16 +235,16 @@ namespace AudioSoundEditorApi
         //---------------------------------------------------------------------
         public enumErrorCodes ZoomIn()
         {
-            // The engine takes a single direction code: 0 here for zoom in, 1 in ZoomOut. The two
+            // The engine takes a single direction code: ZOOM_DIR_IN here, ZOOM_DIR_OUT in ZoomOut. The two
             // methods differ only in that value.
-            m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.WaveformAnalyzerZoom((short)(m_editor.m_nEditorIndex + 2000), 0);
+            m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.WaveformAnalyzerZoom((short)(m_editor.m_nEditorIndex + 2000), (int)enumZoomDirections.ZOOM_DIR_IN);
             return m_editor.m_errorLast;
         }
 
         //---------------------------------------------------------------------
         public enumErrorCodes ZoomOut()
         {
-            m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.WaveformAnalyzerZoom((short)(m_editor.m_nEditorIndex + 2000), 1);
+            m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.WaveformAnalyzerZoom((short)(m_editor.m_nEditorIndex + 2000), (int)enumZoomDirections.ZOOM_DIR_OUT);
             return m_editor.m_errorLast;
         }
 
