@@ -1226,7 +1226,7 @@ namespace AudioSoundEditorApi
             // This is the same 1/0 conversion as elsewhere, written with a single cast.
             settingsDll.bKeepVisible = (short)(settings.bKeepVisible ? 1 : 0);
 
-            m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.WaveformAnalyzerGraphicItemBuddyPictureSetFromHandle((short)(m_editor.m_nEditorIndex + 2000), nUniqueID, (IntPtr)hBitmap, ref settingsDll);
+            m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.WaveformAnalyzerGraphicItemBuddyPictureSetFromHandle((short)(m_editor.m_nEditorIndex + 2000), nUniqueID, hBitmap, ref settingsDll);
             return m_editor.m_errorLast;
         }
 
@@ -1234,7 +1234,7 @@ namespace AudioSoundEditorApi
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public enumErrorCodes GraphicItemBuddyPictureSetFromHandle(Int16 nUniqueID, IntPtr hBitmap, ref AdjRenvatecEngWrapper.WANALYZER_BUDDY_PICTURE_DLL settings)
         {
-            m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.WaveformAnalyzerGraphicItemBuddyPictureSetFromHandle((short)(m_editor.m_nEditorIndex + 2000), nUniqueID, (IntPtr)hBitmap, ref settings);
+            m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.WaveformAnalyzerGraphicItemBuddyPictureSetFromHandle((short)(m_editor.m_nEditorIndex + 2000), nUniqueID, hBitmap, ref settings);
             return m_editor.m_errorLast;
         }
 
