@@ -1168,7 +1168,7 @@ namespace AudioSoundEditorApi
             settingsDll.nAlignment = (int)settings.nAlignment;
             settingsDll.nResizeWidth = settings.nResizeWidth;
             settingsDll.nResizeHeight = settings.nResizeHeight;
-            // All five picture settings are copied before the call, so the picture and its
+            // All six picture settings are copied before the call, so the picture and its
             // parameters are set together.
             settingsDll.bKeepVisible = settings.bKeepVisible ? (short)1 : (short)0;
 
@@ -2280,7 +2280,7 @@ namespace AudioSoundEditorApi
         }
 
         //---------------------------------------------------------------------
-        // Gets the length of the buffer the GetPeaksBuffer must be filled with
+        // Gets the length of the buffer the PeaksBufferGet must be filled with
         // Value are in ms
         public enumErrorCodes PeaksBufferLengthGet(int nStartPos, int nEndPos, ref int nBufferLength)
         {
