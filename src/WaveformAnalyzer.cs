@@ -1078,7 +1078,7 @@ namespace AudioSoundEditorApi
         //---------------------------------------------------------------------
         public Int16 GraphicItemWaveRangeAdd(string strFriendlyName, string strDescription, int nStartPosInMs, int nEndPosInMs, WANALYZER_WAVE_RANGE settings)
         {
-            Int16               nLineHandle;
+            Int16               nRangeHandle;
             AdjRenvatecEngWrapper.WANALYZER_WAVE_RANGE_DLL
                                 settingsDll = new AdjRenvatecEngWrapper.WANALYZER_WAVE_RANGE_DLL();
 
@@ -1091,20 +1091,20 @@ namespace AudioSoundEditorApi
             settingsDll.colorWaveLineCenter = m_editor.ColorToInt(settings.colorWaveLineCenter);
 
             // The range is given by start and end in milliseconds.
-            nLineHandle = m_editor.DJ.WaveformAnalyzerGraphicItemWaveRangeAddEx((short)(m_editor.m_nEditorIndex + 2000), strFriendlyName, strDescription, nStartPosInMs, nEndPosInMs, ref settingsDll);
-            if (nLineHandle == 0)
+            nRangeHandle = m_editor.DJ.WaveformAnalyzerGraphicItemWaveRangeAddEx((short)(m_editor.m_nEditorIndex + 2000), strFriendlyName, strDescription, nStartPosInMs, nEndPosInMs, ref settingsDll);
+            if (nRangeHandle == 0)
                 m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.GetLastError();
-            return nLineHandle;
+            return nRangeHandle;
         }
 
         //---------------------------------------------------------------------
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public Int16 GraphicItemWaveRangeAdd(string strFriendlyName, string strDescription, int nStartPosInMs, int nEndPosInMs, ref AdjRenvatecEngWrapper.WANALYZER_WAVE_RANGE_DLL settings)
         {
-            Int16               nLineHandle = m_editor.DJ.WaveformAnalyzerGraphicItemWaveRangeAddEx((short)(m_editor.m_nEditorIndex + 2000), strFriendlyName, strDescription, nStartPosInMs, nEndPosInMs, ref settings);
-            if (nLineHandle == 0)
+            Int16               nRangeHandle = m_editor.DJ.WaveformAnalyzerGraphicItemWaveRangeAddEx((short)(m_editor.m_nEditorIndex + 2000), strFriendlyName, strDescription, nStartPosInMs, nEndPosInMs, ref settings);
+            if (nRangeHandle == 0)
                 m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.GetLastError();
-            return nLineHandle;
+            return nRangeHandle;
         }
 
         //---------------------------------------------------------------------
