@@ -127,16 +127,16 @@ namespace AudioSoundEditorApi
 
         public enumErrorCodes ZoomIn(bool bHorizontal)
         {
-            // The last argument selects the direction: 0 zooms in and 1 zooms out. ZoomOut shares
+            // The last argument selects the direction: ZOOM_DIR_IN or ZOOM_DIR_OUT. ZoomOut shares
             // the same native entry point.
-            m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.TrackBoardZoom((short)(m_editor.m_nEditorIndex + 2000), bHorizontal, 0);
+            m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.TrackBoardZoom((short)(m_editor.m_nEditorIndex + 2000), bHorizontal, (int)enumZoomDirections.ZOOM_DIR_IN);
             return m_editor.m_errorLast;
         }
 
         public enumErrorCodes ZoomOut(bool bHorizontal)
         {
-            // Same native call as ZoomIn, with 1 as the direction argument.
-            m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.TrackBoardZoom((short)(m_editor.m_nEditorIndex + 2000), bHorizontal, 1);
+            // Same native call as ZoomIn, with ZOOM_DIR_OUT as the direction argument.
+            m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.TrackBoardZoom((short)(m_editor.m_nEditorIndex + 2000), bHorizontal, (int)enumZoomDirections.ZOOM_DIR_OUT);
             return m_editor.m_errorLast;
         }
 
