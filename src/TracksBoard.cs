@@ -541,7 +541,7 @@ namespace AudioSoundEditorApi
             Int16 nNumTrack = 0;
             m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.TrackBoardMouseActionRectangleGet((short)(m_editor.m_nEditorIndex + 2000), xPos, yPos, ref nRect, ref nNumTrack, ref nItemUniqueId, ref nItemVolumePointIndex);
             nRectangle = (enumTracksBoardRectangles)nRect;
-            nTrack = (int)nNumTrack;
+            nTrack = nNumTrack;
             return m_editor.m_errorLast;
         }
 
@@ -668,7 +668,7 @@ namespace AudioSoundEditorApi
             // The track arrives as Int16 and is widened for the caller.
             Int16 nValue = 0;
             m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.TrackBoardItemTrackGet((short)(m_editor.m_nEditorIndex + 2000), nUniqueId, ref nValue);
-            nTrack = (int)nValue;
+            nTrack = nValue;
             return m_editor.m_errorLast;
         }
 
@@ -978,8 +978,7 @@ namespace AudioSoundEditorApi
 
         public enumErrorCodes ItemSpeechVoiceSet(int nUniqueId, int nVoice)
         {
-            // nVoice is already an int, so the cast has no effect.
-            m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.TrackBoardItemSpeechVoiceSet((short)(m_editor.m_nEditorIndex + 2000), nUniqueId, (int)nVoice);
+            m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.TrackBoardItemSpeechVoiceSet((short)(m_editor.m_nEditorIndex + 2000), nUniqueId, nVoice);
             return m_editor.m_errorLast;
         }
 
@@ -1014,7 +1013,7 @@ namespace AudioSoundEditorApi
             Int16 nValue = 0;
             // The track count arrives as Int16 and is widened to int.
             m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.TrackBoardTracksCountGet((short)(m_editor.m_nEditorIndex + 2000), ref nValue);
-            nTracks = (int)nValue;
+            nTracks = nValue;
             return m_editor.m_errorLast;
         }
 
@@ -1109,7 +1108,7 @@ namespace AudioSoundEditorApi
             Int16 nValue = 0;
             // The native count is Int16 and is widened for the caller.
             m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.TrackBoardSpeakersNumGet((short)(m_editor.m_nEditorIndex + 2000), ref nValue);
-            nSpeakers = (int)nValue;
+            nSpeakers = nValue;
             return m_editor.m_errorLast;
         }
 
