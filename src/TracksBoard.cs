@@ -956,14 +956,14 @@ namespace AudioSoundEditorApi
             }
             // One extra slot on top of the reported length, to leave room for a terminator.
             nBufferLength++;
-            char[] pszTextBlockBlock = new char[nBufferLength];
+            char[] pszTextBlock = new char[nBufferLength];
 
-            nResult = (enumErrorCodes)m_editor.DJ.TrackBoardItemSpeechTextGet((short)(m_editor.m_nEditorIndex + 2000), nUniqueId, ref bIsFile, pszTextBlockBlock, ref nBufferLength);
+            nResult = (enumErrorCodes)m_editor.DJ.TrackBoardItemSpeechTextGet((short)(m_editor.m_nEditorIndex + 2000), nUniqueId, ref bIsFile, pszTextBlock, ref nBufferLength);
             if (nResult == enumErrorCodes.ERR_NOERROR) {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                string strFriendlyName = new string(pszTextBlockBlock);
-                strFriendlyName = strFriendlyName.TrimEnd('\0').Trim();
-                return strFriendlyName;
+                string strText = new string(pszTextBlock);
+                strText = strText.TrimEnd('\0').Trim();
+                return strText;
             }
 
             m_editor.m_errorLast = nResult;
