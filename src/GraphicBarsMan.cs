@@ -84,14 +84,12 @@ namespace AudioSoundEditorApi
         {
             // Move, Show, Destroy, Refresh, range and value calls return the engine code directly
             // and leave the editor's last error unchanged.
-            enumErrorCodes nErrorCode = (enumErrorCodes)m_editor.DJ.GraphicBarMove(
+            return (enumErrorCodes)m_editor.DJ.GraphicBarMove(
                 hWndGraphicBar,
                 nLeft,
                 nTop,
                 nWidth,
                 nHeight);
-
-            return nErrorCode;
         }
 
 
@@ -102,11 +100,9 @@ namespace AudioSoundEditorApi
             IntPtr hWndGraphicBar,
             bool bShow)
         {
-            enumErrorCodes nErrorCode = (enumErrorCodes)m_editor.DJ.GraphicBarShow(
+            return (enumErrorCodes)m_editor.DJ.GraphicBarShow(
                 hWndGraphicBar,
                 bShow);
-
-            return nErrorCode;
         }
 
 
@@ -117,10 +113,8 @@ namespace AudioSoundEditorApi
         public enumErrorCodes Destroy(
             IntPtr hWndGraphicBar)
         {
-            enumErrorCodes nErrorCode = (enumErrorCodes)m_editor.DJ.GraphicBarDestroy(
+            return (enumErrorCodes)m_editor.DJ.GraphicBarDestroy(
                 hWndGraphicBar);
-
-            return nErrorCode;
         }
 
 
@@ -130,10 +124,8 @@ namespace AudioSoundEditorApi
         public enumErrorCodes Refresh(
             IntPtr hWndGraphicBar)
         {
-            enumErrorCodes nErrorCode = (enumErrorCodes)m_editor.DJ.GraphicBarRefresh(
+            return (enumErrorCodes)m_editor.DJ.GraphicBarRefresh(
                 hWndGraphicBar);
-
-            return nErrorCode;
         }
 
         /// <summary>
@@ -145,12 +137,10 @@ namespace AudioSoundEditorApi
             ref int nMaxValue)
         {
 
-            enumErrorCodes nErrorCode = (enumErrorCodes)m_editor.DJ.GraphicBarGetRange(
+            return (enumErrorCodes)m_editor.DJ.GraphicBarGetRange(
                 hWndGraphicBar,
                 ref nMinValue,
                 ref nMaxValue);
-
-            return nErrorCode;
         }
 
         /// <summary>
@@ -161,12 +151,10 @@ namespace AudioSoundEditorApi
             int nMinValue,
             int nMaxValue)
         {
-            enumErrorCodes nErrorCode = (enumErrorCodes)m_editor.DJ.GraphicBarSetRange(
+            return (enumErrorCodes)m_editor.DJ.GraphicBarSetRange(
                 hWndGraphicBar,
                 nMinValue,
                 nMaxValue);
-
-            return nErrorCode;
         }
 
         /// <summary>
@@ -176,11 +164,9 @@ namespace AudioSoundEditorApi
             IntPtr hWndGraphicBar,
             ref int nValue)
         {
-            enumErrorCodes nErrorCode = (enumErrorCodes)m_editor.DJ.GraphicBarGetValue(
+            return (enumErrorCodes)m_editor.DJ.GraphicBarGetValue(
                 hWndGraphicBar,
                 ref nValue);
-
-            return nErrorCode;
         }
 
 
@@ -191,11 +177,9 @@ namespace AudioSoundEditorApi
             IntPtr hWndGraphicBar,
             int nValue)
         {
-            enumErrorCodes nErrorCode = (enumErrorCodes)m_editor.DJ.GraphicBarSetValue(
+            return (enumErrorCodes)m_editor.DJ.GraphicBarSetValue(
                 hWndGraphicBar,
                 nValue);
-
-            return nErrorCode;
         }
 
 
@@ -268,8 +252,7 @@ namespace AudioSoundEditorApi
 
             settings.nShape = (enumGraphicBarShapes)settingsDll.nShape;
 
-            enumErrorCodes nErrorCode = m_editor.m_errorLast;
-            return nErrorCode;
+            return m_editor.m_errorLast;
         }
 
 
@@ -286,8 +269,7 @@ namespace AudioSoundEditorApi
                       hWndGraphicBar,
                       ref settings);
 
-            enumErrorCodes nErrorCode = m_editor.m_errorLast;
-            return nErrorCode;
+            return m_editor.m_errorLast;
         }
 
 
@@ -345,8 +327,7 @@ namespace AudioSoundEditorApi
                       hWndGraphicBar,
                       ref settingsDll);
 
-            enumErrorCodes nErrorCode = m_editor.m_errorLast;
-            return nErrorCode;
+            return m_editor.m_errorLast;
         }
 
 
@@ -363,8 +344,7 @@ namespace AudioSoundEditorApi
                       hWndGraphicBar,
                       ref settings);
 
-            enumErrorCodes nErrorCode = m_editor.m_errorLast;
-            return nErrorCode;
+            return m_editor.m_errorLast;
         }
 
         /// <summary>
@@ -382,12 +362,10 @@ namespace AudioSoundEditorApi
 
             // The width is narrowed to short, so values outside the short range wrap before they
             // reach the engine.
-            enumErrorCodes nErrorCode = (enumErrorCodes)m_editor.DJ.GraphicBarSetFlatBorder(
+            return (enumErrorCodes)m_editor.DJ.GraphicBarSetFlatBorder(
                 hWndGraphicBar,
                 (short)nWidth,
                 nColor);
-
-            return nErrorCode;
         }
     }// class GraphicBarsMan
 } // namespace AudioSoundEditorApi
