@@ -30,7 +30,7 @@ namespace AudioSoundEditorApi
         }
 
         /// <summary>
-        /// CREATES A NEW (INVISIBLE) WAVEFORMSCROLLER CONTROL (see class description for more on WaveformScoller)
+        /// CREATES A NEW (INVISIBLE) WAVEFORMSCROLLER CONTROL
         /// </summary>
         /// <param name="hWndParent">handle of the parent app's container window (for example a panel's handle)</param>
         /// <param name="nLeft">left position (upper left corner) [pixels, relative to parent window]</param>
