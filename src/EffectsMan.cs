@@ -229,8 +229,7 @@ namespace AudioSoundEditorApi
 			catch (ArgumentException)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_VALUE_OUT_OF_RANGE;
-				enumErrorCodes result = this.m_editor.m_errorLast;
-				return result;
+				return this.m_editor.m_errorLast;
 			}
 			EffectsChorus_DLL fx2 = default(EffectsChorus_DLL);
 			fx2.WetDryMix = fx.WetDryMix;
@@ -267,8 +266,7 @@ namespace AudioSoundEditorApi
 			catch (ArgumentException)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_VALUE_OUT_OF_RANGE;
-				enumErrorCodes result = this.m_editor.m_errorLast;
-				return result;
+				return this.m_editor.m_errorLast;
 			}
 			this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.EditorDMOChorusApply(this.m_editor.m_nEditorIndex, nStartPosition, nEndPosition, ref fx);
 			return this.m_editor.m_errorLast;
@@ -291,8 +289,7 @@ namespace AudioSoundEditorApi
 			catch (ArgumentException)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_VALUE_OUT_OF_RANGE;
-				enumErrorCodes result = this.m_editor.m_errorLast;
-				return result;
+				return this.m_editor.m_errorLast;
 			}
 			EffectsCompressor_DLL fx2 = default(EffectsCompressor_DLL);
 			fx2.Gain = fx.Gain;
@@ -323,8 +320,7 @@ namespace AudioSoundEditorApi
 			catch (ArgumentException)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_VALUE_OUT_OF_RANGE;
-				enumErrorCodes result = this.m_editor.m_errorLast;
-				return result;
+				return this.m_editor.m_errorLast;
 			}
 			this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.EditorDMOCompressorApply(this.m_editor.m_nEditorIndex, nStartPosition, nEndPosition, ref fx);
 			return this.m_editor.m_errorLast;
@@ -346,8 +342,7 @@ namespace AudioSoundEditorApi
 			catch (ArgumentException)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_VALUE_OUT_OF_RANGE;
-				enumErrorCodes result = this.m_editor.m_errorLast;
-				return result;
+				return this.m_editor.m_errorLast;
 			}
 			EffectsDistortion_DLL fx2 = default(EffectsDistortion_DLL);
 			fx2.Gain = fx.Gain;
@@ -376,8 +371,7 @@ namespace AudioSoundEditorApi
 			catch (ArgumentException)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_VALUE_OUT_OF_RANGE;
-				enumErrorCodes result = this.m_editor.m_errorLast;
-				return result;
+				return this.m_editor.m_errorLast;
 			}
 			this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.EditorDMODistortionApply(this.m_editor.m_nEditorIndex, nStartPosition, nEndPosition, ref fx);
 			return this.m_editor.m_errorLast;
@@ -399,8 +393,7 @@ namespace AudioSoundEditorApi
 			catch (ArgumentException)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_VALUE_OUT_OF_RANGE;
-				enumErrorCodes result = this.m_editor.m_errorLast;
-				return result;
+				return this.m_editor.m_errorLast;
 			}
 			EffectsEcho_DLL fx2 = default(EffectsEcho_DLL);
 			fx2.WetDryMix = fx.WetDryMix;
@@ -429,8 +422,7 @@ namespace AudioSoundEditorApi
 			catch (ArgumentException)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_VALUE_OUT_OF_RANGE;
-				enumErrorCodes result = this.m_editor.m_errorLast;
-				return result;
+				return this.m_editor.m_errorLast;
 			}
 			this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.EditorDMOEchoApply(this.m_editor.m_nEditorIndex, nStartPosition, nEndPosition, ref fx);
 			return this.m_editor.m_errorLast;
@@ -454,8 +446,7 @@ namespace AudioSoundEditorApi
 			catch (ArgumentException)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_VALUE_OUT_OF_RANGE;
-				enumErrorCodes result = this.m_editor.m_errorLast;
-				return result;
+				return this.m_editor.m_errorLast;
 			}
 			EffectsFlanger_DLL fx2 = default(EffectsFlanger_DLL);
 			fx2.WetDryMix = fx.WetDryMix;
@@ -488,8 +479,7 @@ namespace AudioSoundEditorApi
 			catch (ArgumentException)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_VALUE_OUT_OF_RANGE;
-				enumErrorCodes result = this.m_editor.m_errorLast;
-				return result;
+				return this.m_editor.m_errorLast;
 			}
 			this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.EditorDMOFlangerApply(this.m_editor.m_nEditorIndex, nStartPosition, nEndPosition, ref fx);
 			return this.m_editor.m_errorLast;
@@ -504,8 +494,7 @@ namespace AudioSoundEditorApi
 			catch (ArgumentException)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_VALUE_OUT_OF_RANGE;
-				enumErrorCodes result = this.m_editor.m_errorLast;
-				return result;
+				return this.m_editor.m_errorLast;
 			}
 			EffectsGargle_DLL fx2 = default(EffectsGargle_DLL);
 			fx2.RateHz = fx.RateHz;
@@ -528,8 +517,7 @@ namespace AudioSoundEditorApi
 			catch (ArgumentException)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_VALUE_OUT_OF_RANGE;
-				enumErrorCodes result = this.m_editor.m_errorLast;
-				return result;
+				return this.m_editor.m_errorLast;
 			}
 			this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.EditorDMOGargleApply(this.m_editor.m_nEditorIndex, nStartPosition, nEndPosition, ref fx);
 			return this.m_editor.m_errorLast;
@@ -548,8 +536,7 @@ namespace AudioSoundEditorApi
 			catch (ArgumentException)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_VALUE_OUT_OF_RANGE;
-				enumErrorCodes result = this.m_editor.m_errorLast;
-				return result;
+				return this.m_editor.m_errorLast;
 			}
 			EffectsParamEq_DLL fx2 = default(EffectsParamEq_DLL);
 			fx2.Center = fx.Center;
@@ -574,8 +561,7 @@ namespace AudioSoundEditorApi
 			catch (ArgumentException)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_VALUE_OUT_OF_RANGE;
-				enumErrorCodes result = this.m_editor.m_errorLast;
-				return result;
+				return this.m_editor.m_errorLast;
 			}
 			this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.EditorDMOParamEqApply(this.m_editor.m_nEditorIndex, nStartPosition, nEndPosition, ref fx);
 			return this.m_editor.m_errorLast;
@@ -604,8 +590,7 @@ namespace AudioSoundEditorApi
 			catch (ArgumentException)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_VALUE_OUT_OF_RANGE;
-				enumErrorCodes result = this.m_editor.m_errorLast;
-				return result;
+				return this.m_editor.m_errorLast;
 			}
 			EffectsInteractive3DLevel2Reverb_DLL fx2 = default(EffectsInteractive3DLevel2Reverb_DLL);
 			fx2.Room = fx.Room;
@@ -648,8 +633,7 @@ namespace AudioSoundEditorApi
 			catch (ArgumentException)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_VALUE_OUT_OF_RANGE;
-				enumErrorCodes result = this.m_editor.m_errorLast;
-				return result;
+				return this.m_editor.m_errorLast;
 			}
 			this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.EditorDMOInteractive3DLevel2ReverbApply(this.m_editor.m_nEditorIndex, nStartPosition, nEndPosition, ref fx);
 			return this.m_editor.m_errorLast;
@@ -670,8 +654,7 @@ namespace AudioSoundEditorApi
 			catch (ArgumentException)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_VALUE_OUT_OF_RANGE;
-				enumErrorCodes result = this.m_editor.m_errorLast;
-				return result;
+				return this.m_editor.m_errorLast;
 			}
 			EffectsWavesReverb_DLL fx2 = default(EffectsWavesReverb_DLL);
 			fx2.InGain = fx.InGain;
@@ -698,8 +681,7 @@ namespace AudioSoundEditorApi
 			catch (ArgumentException)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_VALUE_OUT_OF_RANGE;
-				enumErrorCodes result = this.m_editor.m_errorLast;
-				return result;
+				return this.m_editor.m_errorLast;
 			}
 			this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.EditorDMOWavesReverbApply(this.m_editor.m_nEditorIndex, nStartPosition, nEndPosition, ref fx);
 			return this.m_editor.m_errorLast;
@@ -859,14 +841,12 @@ namespace AudioSoundEditorApi
 		public enumErrorCodes CustomDspExternalGetParameters(int nIdDsp, IntPtr pParameters)
 		{
 			this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.CustomDSPExternalGetParams((short)(this.m_editor.m_nEditorIndex + 2000), nIdDsp, (int)pParameters);
-			enumErrorCodes lastError = this.m_editor.m_errorLast;
-			return lastError;
+			return this.m_editor.m_errorLast;
 		}
 		public enumErrorCodes CustomDspExternalSetParameters(int nIdDsp, IntPtr pParameters)
 		{
 			this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.CustomDSPExternalSetParams((short)(this.m_editor.m_nEditorIndex + 2000), nIdDsp, (int)pParameters);
-			enumErrorCodes lastError = this.m_editor.m_errorLast;
-			return lastError;
+			return this.m_editor.m_errorLast;
 		}
 		/// <summary>
 		/// A non-negative result is passed through as the command's answer. So is any result below
@@ -902,14 +882,12 @@ namespace AudioSoundEditorApi
 		public enumErrorCodes CustomDspExternalEditorShow(int nIdDsp, bool bShow, IntPtr hWndParent, int leftPos, int topPos)
 		{
 			this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.CustomDSPExternalEditorShow((short)(this.m_editor.m_nEditorIndex + 2000), nIdDsp, bShow, (int)hWndParent, leftPos, topPos);
-			enumErrorCodes lastError = this.m_editor.m_errorLast;
-			return lastError;
+			return this.m_editor.m_errorLast;
 		}
 		public enumErrorCodes CustomDspExternalEditorGetInfo(int nIdDsp, IntPtr pInfo)
 		{
 			this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.CustomDSPExternalEditorGetInfo((short)(this.m_editor.m_nEditorIndex + 2000), nIdDsp, (int)pInfo);
-			enumErrorCodes lastError = this.m_editor.m_errorLast;
-			return lastError;
+			return this.m_editor.m_errorLast;
 		}
 		public enumErrorCodes CustomDspUseFloatSamples(bool bUseFloatSamples)
 		{
