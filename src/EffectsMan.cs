@@ -489,7 +489,7 @@ namespace AudioSoundEditorApi
 			try
 			{
 				EffectsMan.CheckParam("EffectsGargle.RateHz", fx.RateHz, 1f, 1000f);
-				EffectsMan.CheckParam("EffectsGargle.RateHz", fx.WaveShape, 0f, 1f);
+				EffectsMan.CheckParam("EffectsGargle.WaveShape", fx.WaveShape, 0f, 1f);
 			}
 			catch (ArgumentException)
 			{
@@ -512,7 +512,7 @@ namespace AudioSoundEditorApi
 			try
 			{
 				EffectsMan.CheckParam("EffectsGargle.RateHz", fx.RateHz, 1f, 1000f);
-				EffectsMan.CheckParam("EffectsGargle.RateHz", fx.WaveShape, 0f, 1f);
+				EffectsMan.CheckParam("EffectsGargle.WaveShape", fx.WaveShape, 0f, 1f);
 			}
 			catch (ArgumentException)
 			{
