@@ -793,26 +793,24 @@ namespace AudioSoundEditorApi
 		public int CustomDspExternalLoad(string strPathname)
 		{
 			strPathname = this.m_editor.CheckUnicodePathname(strPathname, false);
-			int num = this.m_editor.DJ.CustomDSPExternalLoad((short)(this.m_editor.m_nEditorIndex + 2000), strPathname);
-			bool flag = num == 0;
-			if (flag)
+			int nIdDsp = this.m_editor.DJ.CustomDSPExternalLoad((short)(this.m_editor.m_nEditorIndex + 2000), strPathname);
+			if (nIdDsp == 0)
 			{
 				this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.GetLastError();
 			}
-			return num;
+			return nIdDsp;
 		}
 		/// <summary>
 		/// A zero id means failure, and m_errorLast is then filled from the engine's last error.
 		/// </summary>
 		public int CustomDspInternalLoad()
 		{
-			int num = this.m_editor.DJ.CustomDSPInternalLoad((short)(this.m_editor.m_nEditorIndex + 2000));
-			bool flag = num == 0;
-			if (flag)
+			int nIdDsp = this.m_editor.DJ.CustomDSPInternalLoad((short)(this.m_editor.m_nEditorIndex + 2000));
+			if (nIdDsp == 0)
 			{
 				this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.GetLastError();
 			}
-			return num;
+			return nIdDsp;
 		}
 		/// <summary>
 		/// The engine result is stored in m_errorLast and returned, as VstFree does.
@@ -855,26 +853,25 @@ namespace AudioSoundEditorApi
 		/// </summary>
 		public int CustomDspExternalSendCommand(int nIdDsp, IntPtr hWndParent, string strCommand)
 		{
-			int num = (int)this.m_editor.DJ.CustomDSPExternalSendCmd((short)(this.m_editor.m_nEditorIndex + 2000), nIdDsp, (int)hWndParent, strCommand);
-			bool flag;
-			if (num >= 0)
+			int nReturn = this.m_editor.DJ.CustomDSPExternalSendCmd((short)(this.m_editor.m_nEditorIndex + 2000), nIdDsp, (int)hWndParent, strCommand);
+			bool bIsAnswer;
+			if (nReturn >= 0)
 			{
-				flag = true;
+				bIsAnswer = true;
 			}
 			else
 			{
-				flag = (num < -1000);
+				bIsAnswer = (nReturn < -1000);
 			}
-			bool flag2 = flag;
 			int result;
-			if (flag2)
+			if (bIsAnswer)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				result = num;
+				result = nReturn;
 			}
 			else
 			{
-				this.m_editor.m_errorLast = (enumErrorCodes)num;
+				this.m_editor.m_errorLast = (enumErrorCodes)nReturn;
 				result = (int)this.m_editor.m_errorLast;
 			}
 			return result;
@@ -905,13 +902,12 @@ namespace AudioSoundEditorApi
 		public int VstLoad(string strPathname)
 		{
 			strPathname = this.m_editor.CheckUnicodePathname(strPathname, false);
-			int num = this.m_editor.DJ.VSTLoad((short)(this.m_editor.m_nEditorIndex + 2000), strPathname);
-			bool flag = num == 0;
-			if (flag)
+			int nIdVST = this.m_editor.DJ.VSTLoad((short)(this.m_editor.m_nEditorIndex + 2000), strPathname);
+			if (nIdVST == 0)
 			{
 				this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.GetLastError();
 			}
-			return num;
+			return nIdVST;
 		}
 		public enumErrorCodes VstFree(int nIdVST)
 		{
@@ -926,9 +922,8 @@ namespace AudioSoundEditorApi
 		{
 			VstEffectInfo_DLL vstEffectInfo_DLL = default(VstEffectInfo_DLL);
 			this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.VSTGetInfo((short)(this.m_editor.m_nEditorIndex + 2000), nIdVST, ref vstEffectInfo_DLL);
-			bool flag = (int)this.m_editor.m_errorLast != 0;
 			enumErrorCodes result;
-			if (flag)
+			if (this.m_editor.m_errorLast != enumErrorCodes.ERR_NOERROR)
 			{
 				result = this.m_editor.m_errorLast;
 			}
@@ -958,22 +953,20 @@ namespace AudioSoundEditorApi
 		/// </summary>
 		public string VstGetInfoString(int nIdVST, enumVstInfo nInfo)
 		{
-			char[] array = new char[255];
-			int num = this.m_editor.DJ.VSTGetInfoStringDotNet((short)(this.m_editor.m_nEditorIndex + 2000), nIdVST, (short)nInfo, array, 255u);
-			bool flag = num == 0L;
+			char[] chInfo = new char[255];
+			int nReturn = this.m_editor.DJ.VSTGetInfoStringDotNet((short)(this.m_editor.m_nEditorIndex + 2000), nIdVST, (short)nInfo, chInfo, 255u);
 			string result;
-			if (flag)
+			if (nReturn == (int)enumErrorCodes.ERR_NOERROR)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string text = new string(array);
-				text = text.TrimEnd('\0').Trim();
-				result = text;
+				string strInfo = new string(chInfo);
+				strInfo = strInfo.TrimEnd('\0').Trim();
+				result = strInfo;
 			}
 			else
 			{
-				this.m_editor.m_errorLast = (enumErrorCodes)num;
-				string text = "";
-				result = text;
+				this.m_editor.m_errorLast = (enumErrorCodes)nReturn;
+				result = "";
 			}
 			return result;
 		}
@@ -996,8 +989,7 @@ namespace AudioSoundEditorApi
 		{
 			VstEditorInfo_DLL vstEditorInfo_DLL = default(VstEditorInfo_DLL);
 			this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.VSTEditorGetInfo((short)(this.m_editor.m_nEditorIndex + 2000), nIdVST, ref vstEditorInfo_DLL);
-			bool flag = vstEditorInfo_DLL.bIsEditorAvailable == 0;
-			if (flag)
+			if (vstEditorInfo_DLL.bIsEditorAvailable == 0)
 			{
 				Info.bIsEditorAvailable = false;
 			}
@@ -1005,8 +997,7 @@ namespace AudioSoundEditorApi
 			{
 				Info.bIsEditorAvailable = true;
 			}
-			bool flag2 = vstEditorInfo_DLL.bIsEditorVisible == 0;
-			if (flag2)
+			if (vstEditorInfo_DLL.bIsEditorVisible == 0)
 			{
 				Info.bIsEditorVisible = false;
 			}
@@ -1111,22 +1102,20 @@ namespace AudioSoundEditorApi
 		/// </summary>
 		public string VstProgramParamGetInfo(int nIdVST, short nProgramIndex, short nParamIndex, enumVstParamInfo nInfo)
 		{
-			char[] array = new char[255];
-			int num = this.m_editor.DJ.VSTProgramParamGetInfoDotNet((short)(this.m_editor.m_nEditorIndex + 2000), nIdVST, nProgramIndex, nParamIndex, (short)nInfo, array, 255u);
-			bool flag = num == 0L;
+			char[] chInfo = new char[255];
+			int nReturn = this.m_editor.DJ.VSTProgramParamGetInfoDotNet((short)(this.m_editor.m_nEditorIndex + 2000), nIdVST, nProgramIndex, nParamIndex, (short)nInfo, chInfo, 255u);
 			string result;
-			if (flag)
+			if (nReturn == (int)enumErrorCodes.ERR_NOERROR)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string text = new string(array);
-				text = text.TrimEnd('\0').Trim();
-				result = text;
+				string strInfo = new string(chInfo);
+				strInfo = strInfo.TrimEnd('\0').Trim();
+				result = strInfo;
 			}
 			else
 			{
-				this.m_editor.m_errorLast = (enumErrorCodes)num;
-				string text = "";
-				result = text;
+				this.m_editor.m_errorLast = (enumErrorCodes)nReturn;
+				result = "";
 			}
 			return result;
 		}
@@ -1136,22 +1125,20 @@ namespace AudioSoundEditorApi
 		/// </summary>
 		public string VstProgramNameGet(int nIdVST, short nProgramIndex)
 		{
-			char[] array = new char[255];
-			int num = this.m_editor.DJ.VSTProgramNameGetDotNet((short)(this.m_editor.m_nEditorIndex + 2000), nIdVST, nProgramIndex, array, 255u);
-			bool flag = num == 0L;
+			char[] chName = new char[255];
+			int nReturn = this.m_editor.DJ.VSTProgramNameGetDotNet((short)(this.m_editor.m_nEditorIndex + 2000), nIdVST, nProgramIndex, chName, 255u);
 			string result;
-			if (flag)
+			if (nReturn == (int)enumErrorCodes.ERR_NOERROR)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string text = new string(array);
-				text = text.TrimEnd('\0').Trim();
-				result = text;
+				string strName = new string(chName);
+				strName = strName.TrimEnd('\0').Trim();
+				result = strName;
 			}
 			else
 			{
-				this.m_editor.m_errorLast = (enumErrorCodes)num;
-				string text = "";
-				result = text;
+				this.m_editor.m_errorLast = (enumErrorCodes)nReturn;
+				result = "";
 			}
 			return result;
 		}
