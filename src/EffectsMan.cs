@@ -1025,7 +1025,7 @@ namespace AudioSoundEditorApi
 		{
 			short result;
 			short num;
-			if ((num = (short)this.m_editor.DJ.VSTProgramsGetCount((short)(this.m_editor.m_nEditorIndex + 2000), nIdVST)) >= 0)
+			if ((num = this.m_editor.DJ.VSTProgramsGetCount((short)(this.m_editor.m_nEditorIndex + 2000), nIdVST)) >= 0)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
 				result = num;
@@ -1045,7 +1045,7 @@ namespace AudioSoundEditorApi
 		{
 			short result;
 			short num;
-			if ((num = (short)this.m_editor.DJ.VSTProgramGetCurrent((short)(this.m_editor.m_nEditorIndex + 2000), nIdVST)) >= 0)
+			if ((num = this.m_editor.DJ.VSTProgramGetCurrent((short)(this.m_editor.m_nEditorIndex + 2000), nIdVST)) >= 0)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
 				result = num;
@@ -1069,7 +1069,7 @@ namespace AudioSoundEditorApi
 		{
 			short result;
 			short num;
-			if ((num = (short)this.m_editor.DJ.VSTProgramParamsGetCount((short)(this.m_editor.m_nEditorIndex + 2000), nIdVST, nProgramIndex)) >= 0)
+			if ((num = this.m_editor.DJ.VSTProgramParamsGetCount((short)(this.m_editor.m_nEditorIndex + 2000), nIdVST, nProgramIndex)) >= 0)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
 				result = num;
@@ -1241,17 +1241,17 @@ namespace AudioSoundEditorApi
 		/// </summary>
 		public enumErrorCodes ChannelsRemapApply(enumRemapChannels[] mapChans, short nChannelsToMap)
 		{
-			int[] array = new int[(int)nChannelsToMap];
+			int[] array = new int[nChannelsToMap];
 			try
 			{
-				for (int i = 0; i < (int)nChannelsToMap; i++)
+				for (int i = 0; i < nChannelsToMap; i++)
 				{
 					array[i] = (int)mapChans[i];
 				}
 			}
 			catch (Exception ex)
 			{
-				Console.WriteLine("Exception on map " + ex.Message.ToString());
+				Console.WriteLine("Exception on map " + ex.Message);
 				return enumErrorCodes.ERR_INVALID_FORMAT;
 			}
 			this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.EditorRemapChannels((short)(this.m_editor.m_nEditorIndex + 2000), array, nChannelsToMap);
