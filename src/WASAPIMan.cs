@@ -52,10 +52,10 @@ namespace AudioSoundEditorApi
             char[] arrName = new char[1024];
 
             //Получить описание WASAPI устройства
-            int nReadChars = m_editor.DJ.WasapiGetDeviceDescDotNet((short)nDeviceIndex, (int)EngineOut.EndpointRole.eRender, arrName, 1024);
-            // Despite the name, the call returns an error code here: 0 means success and the
+            int nReturn = m_editor.DJ.WasapiGetDeviceDescDotNet((short)nDeviceIndex, (int)EngineOut.EndpointRole.eRender, arrName, 1024);
+            // The call returns an error code here: 0 means success and the
             // description is in arrName, while a negative value is the error to store.
-            if (nReadChars == 0L) //ERR_NOERROR
+            if (nReturn == (int)enumErrorCodes.ERR_NOERROR)
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 // The buffer is built from all 1024 chars, so TrimEnd strips the unused '\0' tail
@@ -65,7 +65,7 @@ namespace AudioSoundEditorApi
                 return sTmp;
             }
 
-            m_editor.m_errorLast = (enumErrorCodes)nReadChars;
+            m_editor.m_errorLast = (enumErrorCodes)nReturn;
             return "";
         }
 
