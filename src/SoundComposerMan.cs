@@ -468,7 +468,7 @@ namespace AudioSoundEditorApi
             // The engine uses a short channel, which is widened to int for the caller.
             short nChannel2 = 0;
             m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.SoundGeneratorStreamElementChannelGet((short)(m_editor.m_nEditorIndex + 2000), nUniqueId, ref nChannel2);
-            nChannel = (int)nChannel2;
+            nChannel = nChannel2;
             return m_editor.m_errorLast;
         }
         public enumErrorCodes ItemChannelSet(int nUniqueId, int nChannel)
@@ -481,7 +481,7 @@ namespace AudioSoundEditorApi
         {
             short nChannels2 = 0;
             m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.SoundComposerEditorItemSoundFileOriginalChannelsGet(m_editor.m_nEditorIndex, nUniqueId, ref nChannels2);
-            nChannels = (int)nChannels2;
+            nChannels = nChannels2;
             return m_editor.m_errorLast;
         }
         /// <summary>
@@ -538,7 +538,7 @@ namespace AudioSoundEditorApi
             // must fit that range.
             short nLoops2 = 0;
             m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.SoundComposerEditorItemSoundFileLoopGet(m_editor.m_nEditorIndex, nUniqueId, ref nLoops2);
-            nLoops = (int)nLoops2;
+            nLoops = nLoops2;
             return m_editor.m_errorLast;
         }
         public enumErrorCodes ItemSoundFileLoopSet(int nUniqueId, int nLoops)
