@@ -108,8 +108,7 @@ namespace AudioSoundEditorApi
                 // On failure the empty string is returned as well, so an empty name cannot be told
                 // apart from an error; check m_errorLast.
                 m_editor.m_errorLast = (enumErrorCodes)nReturn;
-                string strName = "";
-                return strName;
+                return "";
             }
         }
 
