@@ -104,15 +104,15 @@ namespace AudioSoundEditorApi
 		public int VolumeAutomationPointGetCount()
 		{
 			int result;
-			int num;
-			if ((num = this.m_editor.DJ.VolumeAutomationGetPoints((short)(this.m_editor.m_nEditorIndex + 2000))) >= 0)
+			int nPoints;
+			if ((nPoints = this.m_editor.DJ.VolumeAutomationGetPoints((short)(this.m_editor.m_nEditorIndex + 2000))) >= 0)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				result = num;
+				result = nPoints;
 			}
 			else
 			{
-				this.m_editor.m_errorLast = (enumErrorCodes)num;
+				this.m_editor.m_errorLast = (enumErrorCodes)nPoints;
 				result = (int)this.m_editor.m_errorLast;
 			}
 			return result;
@@ -157,15 +157,15 @@ namespace AudioSoundEditorApi
 		{
 			// The count is not checked for an error here. A negative error code would just become
 			// part of the name.
-			int num = this.m_editor.DJ.VolumeAutomationGetPoints((short)(this.m_editor.m_nEditorIndex + 2000));
-			string strName = "VolumePoint" + num.ToString();
+			int nPoints = this.m_editor.DJ.VolumeAutomationGetPoints((short)(this.m_editor.m_nEditorIndex + 2000));
+			string strName = "VolumePoint" + nPoints.ToString();
 			this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.VolumeAutomationAddPointEx((short)(this.m_editor.m_nEditorIndex + 2000), strName, (short)this.m_nPosUnit, fPosition, fVolumeLevel, (short)this.m_nScaleType, (short)nCurveType, nCurveEditorUniqueId);
 			return this.m_editor.m_errorLast;
 		}
 		public enumErrorCodes VolumeAutomationPointAddNewWithCustomCurve(float fPosition, float fVolumeLevel, int nLeftX, int nLeftY, int nRightX, int nRightY)
 		{
-			int num = this.m_editor.DJ.VolumeAutomationGetPoints((short)(this.m_editor.m_nEditorIndex + 2000));
-			string strName = "VolumePoint" + num.ToString();
+			int nPoints = this.m_editor.DJ.VolumeAutomationGetPoints((short)(this.m_editor.m_nEditorIndex + 2000));
+			string strName = "VolumePoint" + nPoints.ToString();
 			this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.VolumeAutomationAddPointCustom((short)(this.m_editor.m_nEditorIndex + 2000), strName, (short)this.m_nPosUnit, fPosition, fVolumeLevel, (short)this.m_nScaleType, nLeftX, nLeftY, nRightX, nRightY);
 			return this.m_editor.m_errorLast;
 		}
@@ -188,9 +188,9 @@ namespace AudioSoundEditorApi
 		public enumErrorCodes VolumeAutomationPointGetParameters(int nIndexVolumePoint, ref float fPosition, ref float fVolumeLevel, ref enumVolumeCurves nCurveType)
 		{
 			string strName = "VolumePoint" + nIndexVolumePoint.ToString();
-			short num = 0;
-			this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.VolumeAutomationGetPointParamsEx((short)(this.m_editor.m_nEditorIndex + 2000), strName, (short)this.m_nPosUnit, ref fPosition, ref fVolumeLevel, (short)this.m_nScaleType, ref num);
-			nCurveType = (enumVolumeCurves)num;
+			short nCurveType2 = 0;
+			this.m_editor.m_errorLast = (enumErrorCodes)this.m_editor.DJ.VolumeAutomationGetPointParamsEx((short)(this.m_editor.m_nEditorIndex + 2000), strName, (short)this.m_nPosUnit, ref fPosition, ref fVolumeLevel, (short)this.m_nScaleType, ref nCurveType2);
+			nCurveType = (enumVolumeCurves)nCurveType2;
 			return this.m_editor.m_errorLast;
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -719,15 +719,15 @@ namespace AudioSoundEditorApi
 		public int EqualizerBandGetCount()
 		{
 			int result;
-			int num;
-			if ((num = this.m_editor.DJ.EditorEqualizerBandGetCount(this.m_editor.m_nEditorIndex)) >= 0)
+			int nBands;
+			if ((nBands = this.m_editor.DJ.EditorEqualizerBandGetCount(this.m_editor.m_nEditorIndex)) >= 0)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				result = num;
+				result = nBands;
 			}
 			else
 			{
-				this.m_editor.m_errorLast = (enumErrorCodes)num;
+				this.m_editor.m_errorLast = (enumErrorCodes)nBands;
 				result = (int)this.m_editor.m_errorLast;
 			}
 			return result;
@@ -738,15 +738,15 @@ namespace AudioSoundEditorApi
 		public float EqualizerBandGetFrequency(int nIndex)
 		{
 			float result;
-			float num;
-			if ((num = this.m_editor.DJ.EditorEqualizerBandGetFrequency(this.m_editor.m_nEditorIndex, nIndex)) >= 0f)
+			float fFrequency;
+			if ((fFrequency = this.m_editor.DJ.EditorEqualizerBandGetFrequency(this.m_editor.m_nEditorIndex, nIndex)) >= 0f)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				result = num;
+				result = fFrequency;
 			}
 			else
 			{
-				this.m_editor.m_errorLast = (enumErrorCodes)(int)num;
+				this.m_editor.m_errorLast = (enumErrorCodes)(int)fFrequency;
 				result = (float)this.m_editor.m_errorLast;
 			}
 			return result;
@@ -1024,15 +1024,15 @@ namespace AudioSoundEditorApi
 		public short VstProgramsGetCount(int nIdVST)
 		{
 			short result;
-			short num;
-			if ((num = this.m_editor.DJ.VSTProgramsGetCount((short)(this.m_editor.m_nEditorIndex + 2000), nIdVST)) >= 0)
+			short nPrograms;
+			if ((nPrograms = this.m_editor.DJ.VSTProgramsGetCount((short)(this.m_editor.m_nEditorIndex + 2000), nIdVST)) >= 0)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				result = num;
+				result = nPrograms;
 			}
 			else
 			{
-				this.m_editor.m_errorLast = (enumErrorCodes)num;
+				this.m_editor.m_errorLast = (enumErrorCodes)nPrograms;
 				result = (short)this.m_editor.m_errorLast;
 			}
 			return result;
@@ -1044,15 +1044,15 @@ namespace AudioSoundEditorApi
 		public short VstProgramGetCurrent(int nIdVST)
 		{
 			short result;
-			short num;
-			if ((num = this.m_editor.DJ.VSTProgramGetCurrent((short)(this.m_editor.m_nEditorIndex + 2000), nIdVST)) >= 0)
+			short nCurrentProgram;
+			if ((nCurrentProgram = this.m_editor.DJ.VSTProgramGetCurrent((short)(this.m_editor.m_nEditorIndex + 2000), nIdVST)) >= 0)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				result = num;
+				result = nCurrentProgram;
 			}
 			else
 			{
-				this.m_editor.m_errorLast = (enumErrorCodes)num;
+				this.m_editor.m_errorLast = (enumErrorCodes)nCurrentProgram;
 				result = (short)this.m_editor.m_errorLast;
 			}
 			return result;
@@ -1068,15 +1068,15 @@ namespace AudioSoundEditorApi
 		public short VstProgramParamsGetCount(int nIdVST, short nProgramIndex)
 		{
 			short result;
-			short num;
-			if ((num = this.m_editor.DJ.VSTProgramParamsGetCount((short)(this.m_editor.m_nEditorIndex + 2000), nIdVST, nProgramIndex)) >= 0)
+			short nParams;
+			if ((nParams = this.m_editor.DJ.VSTProgramParamsGetCount((short)(this.m_editor.m_nEditorIndex + 2000), nIdVST, nProgramIndex)) >= 0)
 			{
 				this.m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				result = num;
+				result = nParams;
 			}
 			else
 			{
-				this.m_editor.m_errorLast = (enumErrorCodes)num;
+				this.m_editor.m_errorLast = (enumErrorCodes)nParams;
 				result = (short)this.m_editor.m_errorLast;
 			}
 			return result;
