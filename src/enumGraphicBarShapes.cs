@@ -1,7 +1,7 @@
 namespace AudioSoundEditorApi
 {
     /// <summary>
-    /// The code names no member; it only casts the engine's number to it.
+    /// The code names no member; it only converts between the value and the engine's number.
     /// </summary>
     public enum enumGraphicBarShapes
     {
